@@ -1,0 +1,62 @@
+namespace SelteDex.Helpers
+{
+	using Newtonsoft.Json.Linq;
+
+	/// <summary>
+	/// Provides method to merge tokens.
+	/// </summary>
+	public static class JTokenMerge
+	{
+		/// <summary>
+		/// Merges the token with this one.
+		/// </summary>
+		/// <param name="left">Token to merge with.</param>
+		/// <param name="right">Token to merge into.</param>
+		public static void MergeInto(this JContainer left, JToken right)
+		{
+			foreach (var rightChild in right.Children<JProperty>())
+			{
+				var rightProp = rightChild;
+				var leftProp = left.SelectToken(rightProp.Name);
+				// no matching property, just add
+				if (leftProp == null)
+				{
+					left.Add(rightChild);
+				}
+				else
+				{
+					var leftObj = leftProp as JObject;
+					// no objects - replace
+					if (leftObj == null)
+					{
+						var leftProperty = leftProp.Parent as JProperty;
+						leftProperty.Value = rightProp.Value;
+					}
+					else
+					{
+						MergeInto(leftObj, rightProp.Value);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Merges the token with this one.
+		/// </summary>
+		/// <param name="left">Token to merge with.</param>
+		/// <param name="right">Token to merge into.</param>
+		/// <returns>Merged token</returns>
+		public static JToken Merge(this JToken left, JToken right)
+		{
+			if (left.Type != JTokenType.Object)
+			{
+				return right.DeepClone();
+			}
+
+			var o = (JContainer)left.DeepClone();
+			o.MergeInto(right);
+			return o;
+		}
+
+	}
+}

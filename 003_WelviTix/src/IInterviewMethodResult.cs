@@ -1,0 +1,7 @@
+namespace WelviTix
+{
+    public interface IInterviewMethodResult : IMethodResult
+    {
+        bool IsCompleted { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace WelviTix
+{
+    /// <summary>
+    /// Contact availability figures.
+    /// </summary>
+    public interface IQuotaAvailability
+    {
+        int Available { get; set; }
+        int AvailableNow { get; set; }
+        int OverCallback { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WelviTix
+{
+    /// <summary>
+    /// Availability entries reached by index.
+    /// </summary>
+    public interface IQuotaAvailabilityCollection
+    {
+        IQuotaAvailability this[int index] { get; set; }
+    }
+}

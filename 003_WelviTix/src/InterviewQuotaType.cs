@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum InterviewQuotaType
+	{
+		StartInterview,
+		StartSession,
+		Live
+	}
+}

@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum LinkedResponseVisibility
+	{
+		Inherit,
+		AlwaysHidden,
+		AlwaysVisible
+	}
+}

@@ -1,0 +1,8 @@
+namespace WelviTix
+{
+	public enum MediaElementUnit
+	{
+		Percentage,
+		Pixel
+	}
+}

@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum QuestionImportationClosedMatchingType
+	{
+		Caption,
+		Order,
+		EntryCode
+	}
+}

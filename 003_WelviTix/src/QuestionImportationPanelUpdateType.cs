@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum QuestionImportationPanelUpdateType
+	{
+		ReadWrite,
+		Read,
+		Write
+	}
+}

@@ -1,0 +1,11 @@
+namespace WelviTix
+{
+	public enum QuestionLinkType
+	{
+		None,
+		All,
+		Selected,
+		NoneSelected,
+		RecursivelySelected
+	} ;
+}

@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum QuestionVisibilityType
+	{
+		Full,
+		OnlySubQuestions,
+		None
+	} ;
+}

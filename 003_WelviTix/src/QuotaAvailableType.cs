@@ -1,0 +1,10 @@
+namespace WelviTix
+{
+	public enum QuotaAvailableType
+	{
+		None = 0,
+		Web,
+		Telephony,
+		All
+	}
+}

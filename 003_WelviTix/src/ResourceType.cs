@@ -1,0 +1,11 @@
+namespace WelviTix
+{
+	public enum ResourceType
+	{
+		Image,
+		Sound,
+		Animation,
+		Object,
+		Misc,
+	}
+}

@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum ResponseBaseType
+	{
+		Normal,
+		NoResponse,
+		NotAsked,
+	}
+}

@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum ResponseRotationBehaviour
+	{
+		Authorised,
+		Fixed,
+		AlwaysFollowPrevious,
+	}
+}

@@ -1,0 +1,12 @@
+namespace WelviTix
+{
+	public enum RoutingCaptionType
+	{
+		Message,
+		MailFrom,
+		MailTo,
+		MailBcc,
+		MailSubject,
+		MailMessage,
+	}
+}

@@ -1,0 +1,12 @@
+namespace WelviTix
+{
+	public enum RoutingTargetType
+	{
+		Question,
+		Response,
+		ResponseNotToAsk,
+		Language,
+		Scenario,
+		Resource,
+	}
+}

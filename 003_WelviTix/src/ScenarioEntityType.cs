@@ -1,0 +1,9 @@
+namespace WelviTix
+{
+	public enum ScenarioEntityType
+	{
+		Question,
+		Response,
+		Routing,
+	}
+}

@@ -1,0 +1,11 @@
+namespace WelviTix
+{
+	public enum SurveyIntegrityErrorSeverity
+	{
+		Undefined,
+		Low,
+		Medium,
+		High,
+		Critical,
+	}
+}
