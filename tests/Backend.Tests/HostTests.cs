@@ -1,0 +1,21 @@
+using System.Net;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class HostTests
+    {
+        [Fact]
+        public void HomePageIsServed()
+        {
+            Assert.Contains("<h1>SelteDex</h1>", Api.Raw(""));
+        }
+
+        [Fact]
+        public void KeyedActionWithoutTokenIsRefused()
+        {
+            var reply = Api.Get("Server/UpdateId", auth: false);
+            Assert.Equal(HttpStatusCode.Unauthorized, reply.Item1);
+        }
+    }
+}
