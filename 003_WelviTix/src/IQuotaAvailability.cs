@@ -8,5 +8,6 @@ namespace WelviTix
         int Available { get; set; }
         int AvailableNow { get; set; }
         int OverCallback { get; set; }
+        int OtherNotAvailable { get; set; }
     }
 }

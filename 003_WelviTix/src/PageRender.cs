@@ -1,6 +1,5 @@
 namespace WelviTix
 {
-	using AtlasModel;
 	using System.Collections.Generic;
 
 	public class PageRender : IPageRender

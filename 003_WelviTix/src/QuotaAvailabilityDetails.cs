@@ -178,6 +178,12 @@ namespace WelviTix
 			}
 		}
 
+		public virtual IQuotaAvailability TotalAvailability
+		{
+			get;
+			set;
+		}
+
 		/// <summary>
 		/// Exposed under the name Element. Reads the breakdown by position.
 		/// </summary>

@@ -231,10 +231,60 @@ namespace WelviTix
 		// Returns:
 		//     True if the quota collection contains a quota that matches the specified
 		//     identifier; otherwise, false.
-		public virtual bool TryGetValue(int nToken, ref IQuotaAvailabilityDetails item)
+		public virtual bool TryGetValue(int nToken, out IQuotaAvailabilityDetails item)
 		{
 			// On a miss item is set to null and false is returned.
 			return this._dicAvailability.TryGetValue(nToken, out item);
+		}
+
+		// Summary:
+		//     Fills the collection from the raw availability buffer, one node after another.
+		//     A node is 13 header ints (token, an unused value, 11 totals) followed by 29
+		//     available, 29 available-now, 29 over-callback and 29 other-not-available values.
+		//
+		// Returns:
+		//     True if the buffer holds whole nodes; otherwise false, and the collection is
+		//     left unchanged.
+		public virtual bool Parse(byte[] data)
+		{
+			const int headerCount = 13;
+			const int resultCount = 29;
+			int nodeSize = (headerCount + resultCount * 4) * sizeof(int);
+			if (data == null || data.Length % nodeSize != 0)
+				return false;
+
+			this._dicAvailability.Clear();
+			int[] node = new int[nodeSize / sizeof(int)];
+			for (int offset = 0; offset < data.Length; offset += nodeSize)
+			{
+				Buffer.BlockCopy(data, offset, node, 0, nodeSize);
+				QuotaAvailabilityDetails details = new QuotaAvailabilityDetails();
+				int j = 0;
+				details.Token = node[j++];
+				++j; // unused value
+				details.TotalAvailable = node[j++];
+				details.TotalAvailableNow = node[j++];
+				details.TotalOverCallback = node[j++];
+				details.TotalOverMaxCalls = node[j++];
+				details.TotalQuotaReached = node[j++];
+				details.TotalOnDNCList = node[j++];
+				details.TotalInvalid = node[j++];
+				details.TotalPriority0 = node[j++];
+				details.TotalInUse = node[j++];
+				details.TotalDifferentMode = node[j++];
+				details.TotalFiltered = node[j++];
+				for (int k = 0; k < resultCount; ++k)
+				{
+					IQuotaAvailability availability = details.Availability[k];
+					availability.Available = node[headerCount + k];
+					availability.AvailableNow = node[headerCount + resultCount + k];
+					availability.OverCallback = node[headerCount + resultCount * 2 + k];
+					availability.OtherNotAvailable = node[headerCount + resultCount * 3 + k];
+				}
+				// A repeated token replaces the earlier node.
+				this.Add(details);
+			}
+			return true;
 		}
 
 		// Summary:

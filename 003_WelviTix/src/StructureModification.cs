@@ -1,28 +1,4 @@
 using System.Collections.Generic;
-using static ATL.qts.query.query_SurveyTag_id;
-using static ATL.qts.query.query_SurveyTag_set_id;
-using static ATL.qts.query.query_SurveyTag_Name;
-using static ATL.qes.functions;
-using static ATL.qlk.query.query_QuotaLock_questionnaire;
-using static ATL.qlk.query.query_QuotaLock_question;
-using static ATL.qlk.query.query_QuotaLock_subQuestion;
-using static ATL.qst.query.query_SubTitleQuestion_questionnaire;
-using static ATL.qfd.query.query_FormDesignQuestion_questionnaire;
-using static ATL.qbx.query.query_Box_question;
-using static ATL.qbx.query.query_Box_questionnaire;
-using static ATL.qtr.query.query_Trigger_question;
-using static ATL.qtr.query.query_Trigger_questionnaire;
-using static ATL.qtr.query.query_Trigger_delayMaximum;
-using static ATL.qtr.query.query_Trigger_delayMinimum;
-using static ATL.qtr.query.query_Trigger_destinationNoIfEvent;
-using static ATL.qtr.query.query_Trigger_module;
-using static ATL.qtr.query.query_Trigger_moduleAfterIterate;
-using static ATL.qtr.query.query_Trigger_moduleBeforeIterate;
-using static ATL.qtr.query.query_Trigger_moduleBeforeIteration;
-using static ATL.qtr.query.query_Trigger_passNoIfEvent;
-using static ATL.qrsp.query.query_Response_rsp_questionnaire;
-using static ATL.qst.query.query_SubTitleQuestion_Image;
-using static ATL.qst.query.query_SubTitleQuestion_Caption;
 
 namespace WelviTix
 {

@@ -1,0 +1,7 @@
+namespace WelviTix
+{
+    public interface IPageTemplateCreationResult : IMethodResult
+    {
+        IPageTemplate PageTemplate { get; }
+    }
+}

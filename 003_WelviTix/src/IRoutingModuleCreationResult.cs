@@ -1,0 +1,7 @@
+namespace WelviTix
+{
+    public interface IRoutingModuleCreationResult : IMethodResult
+    {
+        IRoutingModule RoutingModule { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WelviTix
+{
+    public interface ISurveyResult : IMethodResult
+    {
+        ISurvey Survey { get; }
+    }
+}
