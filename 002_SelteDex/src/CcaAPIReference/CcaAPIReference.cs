@@ -1,3 +1,5 @@
+using LocationSelectionMode = ContactCenter.Models.CcaObject.LocationSelectionMode;
+using ObjectRestrictionType = ContactCenter.Models.CcaObject.ObjectRestrictionType;
 namespace SelteDex.CcaAPIReference {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -54,7 +54,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetListJobUpdateDataResponse> SetListJobUpdateDataAsync(SelteDex.CcaAPIReference.SetListJobUpdateDataRequest request) {
-            return base.Channel.SetListJobUpdateDataAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListJobUpdateData(request));
         }
         
         /// <remarks/>
@@ -64,7 +64,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteListJobUpdateDataAsync(string token, long id) {
-            return base.Channel.DeleteListJobUpdateDataAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteListJobUpdateData(token, id));
         }
         
         /// <remarks/>
@@ -88,7 +88,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetListJobSwitchContactModesResponse> GetListJobSwitchContactModesAsync(SelteDex.CcaAPIReference.GetListJobSwitchContactModesRequest request) {
-            return base.Channel.GetListJobSwitchContactModesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetListJobSwitchContactModes(request));
         }
         
         /// <remarks/>
@@ -111,7 +111,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetListJobSwitchContactModeResponse> SetListJobSwitchContactModeAsync(SelteDex.CcaAPIReference.SetListJobSwitchContactModeRequest request) {
-            return base.Channel.SetListJobSwitchContactModeAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListJobSwitchContactMode(request));
         }
         
         /// <remarks/>
@@ -121,7 +121,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteListJobSwitchContactModeAsync(string token, long id) {
-            return base.Channel.DeleteListJobSwitchContactModeAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteListJobSwitchContactMode(token, id));
         }
         
         /// <remarks/>
@@ -145,7 +145,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSpeechJobsResponse> GetSpeechJobsAsync(SelteDex.CcaAPIReference.GetSpeechJobsRequest request) {
-            return base.Channel.GetSpeechJobsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSpeechJobs(request));
         }
         
         /// <remarks/>
@@ -168,7 +168,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetSpeechJobResponse> SetSpeechJobAsync(SelteDex.CcaAPIReference.SetSpeechJobRequest request) {
-            return base.Channel.SetSpeechJobAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSpeechJob(request));
         }
         
         /// <remarks/>
@@ -178,7 +178,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteSpeechJobAsync(string token, long id) {
-            return base.Channel.DeleteSpeechJobAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSpeechJob(token, id));
         }
         
         /// <remarks/>
@@ -202,7 +202,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetJobLinksResponse> GetJobLinksAsync(SelteDex.CcaAPIReference.GetJobLinksRequest request) {
-            return base.Channel.GetJobLinksAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetJobLinks(request));
         }
         
         /// <remarks/>
@@ -225,7 +225,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetJobLinkResponse> SetJobLinkAsync(SelteDex.CcaAPIReference.SetJobLinkRequest request) {
-            return base.Channel.SetJobLinkAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetJobLink(request));
         }
         
         /// <remarks/>
@@ -235,7 +235,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteJobLinkAsync(string token, long id) {
-            return base.Channel.DeleteJobLinkAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteJobLink(token, id));
         }
         
         /// <remarks/>
@@ -259,7 +259,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSpeechJobLinksResponse> GetSpeechJobLinksAsync(SelteDex.CcaAPIReference.GetSpeechJobLinksRequest request) {
-            return base.Channel.GetSpeechJobLinksAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSpeechJobLinks(request));
         }
         
         /// <remarks/>
@@ -282,7 +282,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetSpeechJobLinkResponse> SetSpeechJobLinkAsync(SelteDex.CcaAPIReference.SetSpeechJobLinkRequest request) {
-            return base.Channel.SetSpeechJobLinkAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSpeechJobLink(request));
         }
         
         /// <remarks/>
@@ -292,7 +292,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteSpeechJobLinkAsync(string token, long id) {
-            return base.Channel.DeleteSpeechJobLinkAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSpeechJobLink(token, id));
         }
         
         /// <remarks/>
@@ -316,7 +316,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetJobSchedulesResponse> GetJobSchedulesAsync(SelteDex.CcaAPIReference.GetJobSchedulesRequest request) {
-            return base.Channel.GetJobSchedulesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetJobSchedules(request));
         }
         
         /// <remarks/>
@@ -339,7 +339,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetJobScheduleResponse> SetJobScheduleAsync(SelteDex.CcaAPIReference.SetJobScheduleRequest request) {
-            return base.Channel.SetJobScheduleAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetJobSchedule(request));
         }
         
         /// <remarks/>
@@ -349,7 +349,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteJobScheduleAsync(string token, long id) {
-            return base.Channel.DeleteJobScheduleAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteJobSchedule(token, id));
         }
         
         /// <remarks/>
@@ -373,7 +373,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSpeechKeywordGroupsResponse> GetSpeechKeywordGroupsAsync(SelteDex.CcaAPIReference.GetSpeechKeywordGroupsRequest request) {
-            return base.Channel.GetSpeechKeywordGroupsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSpeechKeywordGroups(request));
         }
         
         /// <remarks/>
@@ -396,7 +396,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetSpeechKeywordGroupResponse> SetSpeechKeywordGroupAsync(SelteDex.CcaAPIReference.SetSpeechKeywordGroupRequest request) {
-            return base.Channel.SetSpeechKeywordGroupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSpeechKeywordGroup(request));
         }
         
         /// <remarks/>
@@ -406,7 +406,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteSpeechKeywordGroupAsync(string token, long id) {
-            return base.Channel.DeleteSpeechKeywordGroupAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSpeechKeywordGroup(token, id));
         }
         
         /// <remarks/>
@@ -427,7 +427,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetObjectListResponse> GetObjectListAsync(SelteDex.CcaAPIReference.GetObjectListRequest request) {
-            return base.Channel.GetObjectListAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetObjectList(request));
         }
         
         /// <remarks/>
@@ -437,7 +437,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> RequestLockObjectAsync(string token, SelteDex.CcaAPIReference.CcaObjectType objectType, long objectId, SelteDex.CcaAPIReference.ObjectLockType lockType) {
-            return base.Channel.RequestLockObjectAsync(token, objectType, objectId, lockType);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RequestLockObject(token, objectType, objectId, lockType));
         }
         
         /// <remarks/>
@@ -447,7 +447,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> UnlockObjectAsync(string token, SelteDex.CcaAPIReference.CcaObjectType objectType, long objectId) {
-            return base.Channel.UnlockObjectAsync(token, objectType, objectId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UnlockObject(token, objectType, objectId));
         }
         
         /// <remarks/>
@@ -457,7 +457,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<bool> CheckForUpdatesAsync(int version, string objType) {
-            return base.Channel.CheckForUpdatesAsync(version, objType);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CheckForUpdates(version, objType));
         }
         
         /// <remarks/>
@@ -467,7 +467,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SubscribeToObjectUpdateNotificationsAsync(string token, string connectionId, string subscriptionId, SelteDex.CcaAPIReference.CcaObjectType objectType, long[] objectIds, string[] properties) {
-            return base.Channel.SubscribeToObjectUpdateNotificationsAsync(token, connectionId, subscriptionId, objectType, objectIds, properties);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SubscribeToObjectUpdateNotifications(token, connectionId, subscriptionId, objectType, objectIds, properties));
         }
         
         /// <remarks/>
@@ -477,7 +477,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> UnsubscribeFromObjectUpdateNotificationsAsync(string token, string connectionId, string subscriptionId) {
-            return base.Channel.UnsubscribeFromObjectUpdateNotificationsAsync(token, connectionId, subscriptionId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UnsubscribeFromObjectUpdateNotifications(token, connectionId, subscriptionId));
         }
         
         /// <remarks/>
@@ -487,7 +487,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SubscribeToObjectEventNotificationsAsync(string token, string connectionId, string subscriptionId, SelteDex.CcaAPIReference.CcaObjectType objectType, long[] objectIds, string eventName) {
-            return base.Channel.SubscribeToObjectEventNotificationsAsync(token, connectionId, subscriptionId, objectType, objectIds, eventName);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SubscribeToObjectEventNotifications(token, connectionId, subscriptionId, objectType, objectIds, eventName));
         }
         
         /// <remarks/>
@@ -497,7 +497,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> UnsubscribeFromObjectEventNotificationsAsync(string token, string connectionId, string subscriptionId) {
-            return base.Channel.UnsubscribeFromObjectEventNotificationsAsync(token, connectionId, subscriptionId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UnsubscribeFromObjectEventNotifications(token, connectionId, subscriptionId));
         }
         
         /// <remarks/>
@@ -521,7 +521,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetGeneralSettingsResponse> GetGeneralSettingsAsync(SelteDex.CcaAPIReference.GetGeneralSettingsRequest request) {
-            return base.Channel.GetGeneralSettingsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetGeneralSettings(request));
         }
         
         /// <remarks/>
@@ -544,7 +544,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetGeneralSettingResponse> SetGeneralSettingAsync(SelteDex.CcaAPIReference.SetGeneralSettingRequest request) {
-            return base.Channel.SetGeneralSettingAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetGeneralSetting(request));
         }
         
         /// <remarks/>
@@ -568,7 +568,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAgentsResponse> GetAgentsAsync(SelteDex.CcaAPIReference.GetAgentsRequest request) {
-            return base.Channel.GetAgentsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAgents(request));
         }
         
         /// <remarks/>
@@ -591,7 +591,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetAgentResponse> SetAgentAsync(SelteDex.CcaAPIReference.SetAgentRequest request) {
-            return base.Channel.SetAgentAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetAgent(request));
         }
         
         /// <remarks/>
@@ -601,7 +601,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteAgentAsync(string token, long id) {
-            return base.Channel.DeleteAgentAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteAgent(token, id));
         }
         
         /// <remarks/>
@@ -625,7 +625,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetCapiGroupsResponse> GetCapiGroupsAsync(SelteDex.CcaAPIReference.GetCapiGroupsRequest request) {
-            return base.Channel.GetCapiGroupsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCapiGroups(request));
         }
         
         /// <remarks/>
@@ -648,7 +648,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetCapiGroupResponse> SetCapiGroupAsync(SelteDex.CcaAPIReference.SetCapiGroupRequest request) {
-            return base.Channel.SetCapiGroupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetCapiGroup(request));
         }
         
         /// <remarks/>
@@ -658,7 +658,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteCapiGroupAsync(string token, long id) {
-            return base.Channel.DeleteCapiGroupAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteCapiGroup(token, id));
         }
         
         /// <remarks/>
@@ -682,7 +682,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetCodingGroupsResponse> GetCodingGroupsAsync(SelteDex.CcaAPIReference.GetCodingGroupsRequest request) {
-            return base.Channel.GetCodingGroupsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCodingGroups(request));
         }
         
         /// <remarks/>
@@ -705,7 +705,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetCodingGroupResponse> SetCodingGroupAsync(SelteDex.CcaAPIReference.SetCodingGroupRequest request) {
-            return base.Channel.SetCodingGroupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetCodingGroup(request));
         }
         
         /// <remarks/>
@@ -715,7 +715,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteCodingGroupAsync(string token, long id) {
-            return base.Channel.DeleteCodingGroupAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteCodingGroup(token, id));
         }
         
         /// <remarks/>
@@ -739,7 +739,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetInboundGroupsResponse> GetInboundGroupsAsync(SelteDex.CcaAPIReference.GetInboundGroupsRequest request) {
-            return base.Channel.GetInboundGroupsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetInboundGroups(request));
         }
         
         /// <remarks/>
@@ -762,7 +762,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetInboundGroupResponse> SetInboundGroupAsync(SelteDex.CcaAPIReference.SetInboundGroupRequest request) {
-            return base.Channel.SetInboundGroupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetInboundGroup(request));
         }
         
         /// <remarks/>
@@ -772,7 +772,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteInboundGroupAsync(string token, long id) {
-            return base.Channel.DeleteInboundGroupAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteInboundGroup(token, id));
         }
         
         /// <remarks/>
@@ -796,7 +796,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetOutboundGroupsResponse> GetOutboundGroupsAsync(SelteDex.CcaAPIReference.GetOutboundGroupsRequest request) {
-            return base.Channel.GetOutboundGroupsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetOutboundGroups(request));
         }
         
         /// <remarks/>
@@ -819,7 +819,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetOutboundGroupResponse> SetOutboundGroupAsync(SelteDex.CcaAPIReference.SetOutboundGroupRequest request) {
-            return base.Channel.SetOutboundGroupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetOutboundGroup(request));
         }
         
         /// <remarks/>
@@ -829,7 +829,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteOutboundGroupAsync(string token, long id) {
-            return base.Channel.DeleteOutboundGroupAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteOutboundGroup(token, id));
         }
         
         /// <remarks/>
@@ -839,7 +839,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<string> GetWorkingCopyAsync(string token, int objtype, long taskId) {
-            return base.Channel.GetWorkingCopyAsync(token, objtype, taskId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetWorkingCopy(token, objtype, taskId));
         }
         
         /// <remarks/>
@@ -863,7 +863,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetCTScriptTasksResponse> GetCTScriptTasksAsync(SelteDex.CcaAPIReference.GetCTScriptTasksRequest request) {
-            return base.Channel.GetCTScriptTasksAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCTScriptTasks(request));
         }
         
         /// <remarks/>
@@ -887,7 +887,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetCTScriptTaskResponse> SetCTScriptTaskAsync(SelteDex.CcaAPIReference.SetCTScriptTaskRequest request) {
-            return base.Channel.SetCTScriptTaskAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetCTScriptTask(request));
         }
         
         /// <remarks/>
@@ -897,7 +897,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteCTScriptTaskAsync(string token, long id) {
-            return base.Channel.DeleteCTScriptTaskAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteCTScriptTask(token, id));
         }
         
         /// <remarks/>
@@ -921,7 +921,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetVBScriptTasksResponse> GetVBScriptTasksAsync(SelteDex.CcaAPIReference.GetVBScriptTasksRequest request) {
-            return base.Channel.GetVBScriptTasksAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetVBScriptTasks(request));
         }
         
         /// <remarks/>
@@ -945,7 +945,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetVBScriptTaskResponse> SetVBScriptTaskAsync(SelteDex.CcaAPIReference.SetVBScriptTaskRequest request) {
-            return base.Channel.SetVBScriptTaskAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetVBScriptTask(request));
         }
         
         /// <remarks/>
@@ -955,7 +955,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteVBScriptTaskAsync(string token, long id) {
-            return base.Channel.DeleteVBScriptTaskAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteVBScriptTask(token, id));
         }
         
         /// <remarks/>
@@ -979,7 +979,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSurveyTasksResponse> GetSurveyTasksAsync(SelteDex.CcaAPIReference.GetSurveyTasksRequest request) {
-            return base.Channel.GetSurveyTasksAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyTasks(request));
         }
         
         /// <remarks/>
@@ -1003,7 +1003,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetSurveyTaskResponse> SetSurveyTaskAsync(SelteDex.CcaAPIReference.SetSurveyTaskRequest request) {
-            return base.Channel.SetSurveyTaskAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSurveyTask(request));
         }
         
         /// <remarks/>
@@ -1013,7 +1013,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteSurveyTaskAsync(string token, long id) {
-            return base.Channel.DeleteSurveyTaskAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSurveyTask(token, id));
         }
         
         /// <remarks/>
@@ -1034,7 +1034,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSurveyTaskSurveyXmlResponse> GetSurveyTaskSurveyXmlAsync(SelteDex.CcaAPIReference.GetSurveyTaskSurveyXmlRequest request) {
-            return base.Channel.GetSurveyTaskSurveyXmlAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyTaskSurveyXml(request));
         }
         
         /// <remarks/>
@@ -1055,7 +1055,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSurveyTaskResourcesResponse> GetSurveyTaskResourcesAsync(SelteDex.CcaAPIReference.GetSurveyTaskResourcesRequest request) {
-            return base.Channel.GetSurveyTaskResourcesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyTaskResources(request));
         }
         
         /// <remarks/>
@@ -1077,7 +1077,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSurveyTaskResourceResponse> GetSurveyTaskResourceAsync(SelteDex.CcaAPIReference.GetSurveyTaskResourceRequest request) {
-            return base.Channel.GetSurveyTaskResourceAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyTaskResource(request));
         }
         
         /// <remarks/>
@@ -1087,7 +1087,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> AddOrUpdateInterviewAsync(string token, int surveyId, byte[] data, SelteDex.CcaAPIReference.InterviewDataFormat type) {
-            return base.Channel.AddOrUpdateInterviewAsync(token, surveyId, data, type);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddOrUpdateInterview(token, surveyId, data, type));
         }
         
         /// <remarks/>
@@ -1111,7 +1111,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetEmailBoxesResponse> GetEmailBoxesAsync(SelteDex.CcaAPIReference.GetEmailBoxesRequest request) {
-            return base.Channel.GetEmailBoxesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetEmailBoxes(request));
         }
         
         /// <remarks/>
@@ -1134,7 +1134,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetEmailBoxResponse> SetEmailBoxAsync(SelteDex.CcaAPIReference.SetEmailBoxRequest request) {
-            return base.Channel.SetEmailBoxAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetEmailBox(request));
         }
         
         /// <remarks/>
@@ -1144,7 +1144,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteEmailBoxAsync(string token, long id) {
-            return base.Channel.DeleteEmailBoxAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteEmailBox(token, id));
         }
         
         /// <remarks/>
@@ -1168,7 +1168,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetInboundNumbersResponse> GetInboundNumbersAsync(SelteDex.CcaAPIReference.GetInboundNumbersRequest request) {
-            return base.Channel.GetInboundNumbersAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetInboundNumbers(request));
         }
         
         /// <remarks/>
@@ -1191,7 +1191,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetInboundNumberResponse> SetInboundNumberAsync(SelteDex.CcaAPIReference.SetInboundNumberRequest request) {
-            return base.Channel.SetInboundNumberAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetInboundNumber(request));
         }
         
         /// <remarks/>
@@ -1201,7 +1201,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteInboundNumberAsync(string token, long id) {
-            return base.Channel.DeleteInboundNumberAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteInboundNumber(token, id));
         }
         
         /// <remarks/>
@@ -1225,7 +1225,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetListsResponse> GetListsAsync(SelteDex.CcaAPIReference.GetListsRequest request) {
-            return base.Channel.GetListsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetLists(request));
         }
         
         /// <remarks/>
@@ -1248,7 +1248,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetListResponse> SetListAsync(SelteDex.CcaAPIReference.SetListRequest request) {
-            return base.Channel.SetListAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetList(request));
         }
         
         /// <remarks/>
@@ -1258,7 +1258,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteListAsync(string token, long id) {
-            return base.Channel.DeleteListAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteList(token, id));
         }
         
         /// <remarks/>
@@ -1282,7 +1282,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetLocationsResponse> GetLocationsAsync(SelteDex.CcaAPIReference.GetLocationsRequest request) {
-            return base.Channel.GetLocationsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetLocations(request));
         }
         
         /// <remarks/>
@@ -1306,7 +1306,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetRecordingsResponse> GetRecordingsAsync(SelteDex.CcaAPIReference.GetRecordingsRequest request) {
-            return base.Channel.GetRecordingsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRecordings(request));
         }
         
         /// <remarks/>
@@ -1329,7 +1329,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetRecordingResponse> SetRecordingAsync(SelteDex.CcaAPIReference.SetRecordingRequest request) {
-            return base.Channel.SetRecordingAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetRecording(request));
         }
         
         /// <remarks/>
@@ -1339,7 +1339,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         /// <remarks/>
-        public SelteDex.CcaAPIReference.ResultCode GetRecordingFile(string token, int callId, SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource, SelteDex.CcaAPIReference.AnnotationSource[] annotationSource, bool annotationSourcesShouldMatch, SelteDex.CcaAPIReference.RecordingRequestType recordingResultType, ref long recordingId) {
+        public SelteDex.CcaAPIReference.ResultCode GetRecordingFile(string token, int callId, SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource, SelteDex.CcaAPIReference.AnnotationSource[] annotationSource, bool annotationSourcesShouldMatch, ContactCenter.Models.CcaObject.RecordingRequestType recordingResultType, ref long recordingId) {
             SelteDex.CcaAPIReference.GetRecordingFileRequest inValue = new SelteDex.CcaAPIReference.GetRecordingFileRequest();
             inValue.token = token;
             inValue.callId = callId;
@@ -1355,7 +1355,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetRecordingFileResponse> GetRecordingFileAsync(SelteDex.CcaAPIReference.GetRecordingFileRequest request) {
-            return base.Channel.GetRecordingFileAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRecordingFile(request));
         }
         
         /// <remarks/>
@@ -1365,7 +1365,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         /// <remarks/>
-        public SelteDex.CcaAPIReference.ResultCode GetRecordingFileStatus(string token, int callId, SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource, SelteDex.CcaAPIReference.AnnotationSource[] annotationSource, bool requestDataToken, bool annotationSourcesShouldMatch, SelteDex.CcaAPIReference.RecordingRequestType recordingResultType, ref SelteDex.CcaAPIReference.DataTokenInfo info) {
+        public SelteDex.CcaAPIReference.ResultCode GetRecordingFileStatus(string token, int callId, SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource, SelteDex.CcaAPIReference.AnnotationSource[] annotationSource, bool requestDataToken, bool annotationSourcesShouldMatch, ContactCenter.Models.CcaObject.RecordingRequestType recordingResultType, ref SelteDex.CcaAPIReference.DataTokenInfo info) {
             SelteDex.CcaAPIReference.GetRecordingFileStatusRequest inValue = new SelteDex.CcaAPIReference.GetRecordingFileStatusRequest();
             inValue.token = token;
             inValue.callId = callId;
@@ -1382,7 +1382,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetRecordingFileStatusResponse> GetRecordingFileStatusAsync(SelteDex.CcaAPIReference.GetRecordingFileStatusRequest request) {
-            return base.Channel.GetRecordingFileStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRecordingFileStatus(request));
         }
         
         /// <remarks/>
@@ -1392,7 +1392,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteRecordingAsync(string token, long callId, long recordingid) {
-            return base.Channel.DeleteRecordingAsync(token, callId, recordingid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteRecording(token, callId, recordingid));
         }
         
         /// <remarks/>
@@ -1416,7 +1416,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetPausesResponse> GetPausesAsync(SelteDex.CcaAPIReference.GetPausesRequest request) {
-            return base.Channel.GetPausesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetPauses(request));
         }
         
         /// <remarks/>
@@ -1439,7 +1439,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetPauseResponse> SetPauseAsync(SelteDex.CcaAPIReference.SetPauseRequest request) {
-            return base.Channel.SetPauseAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetPause(request));
         }
         
         /// <remarks/>
@@ -1449,7 +1449,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeletePauseAsync(string token, long id) {
-            return base.Channel.DeletePauseAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeletePause(token, id));
         }
         
         /// <remarks/>
@@ -1473,7 +1473,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetModulesResponse> GetModulesAsync(SelteDex.CcaAPIReference.GetModulesRequest request) {
-            return base.Channel.GetModulesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetModules(request));
         }
         
         /// <remarks/>
@@ -1496,7 +1496,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetModuleResponse> SetModuleAsync(SelteDex.CcaAPIReference.SetModuleRequest request) {
-            return base.Channel.SetModuleAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetModule(request));
         }
         
         /// <remarks/>
@@ -1506,7 +1506,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteModuleAsync(string token, long id) {
-            return base.Channel.DeleteModuleAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteModule(token, id));
         }
         
         /// <remarks/>
@@ -1530,7 +1530,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetDatabaseConnectionConfigurationsResponse> GetDatabaseConnectionConfigurationsAsync(SelteDex.CcaAPIReference.GetDatabaseConnectionConfigurationsRequest request) {
-            return base.Channel.GetDatabaseConnectionConfigurationsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetDatabaseConnectionConfigurations(request));
         }
         
         /// <remarks/>
@@ -1553,7 +1553,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetDatabaseConnectionConfigurationResponse> SetDatabaseConnectionConfigurationAsync(SelteDex.CcaAPIReference.SetDatabaseConnectionConfigurationRequest request) {
-            return base.Channel.SetDatabaseConnectionConfigurationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetDatabaseConnectionConfiguration(request));
         }
         
         /// <remarks/>
@@ -1563,7 +1563,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteDatabaseConnectionConfigurationAsync(string token, long id) {
-            return base.Channel.DeleteDatabaseConnectionConfigurationAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteDatabaseConnectionConfiguration(token, id));
         }
         
         /// <remarks/>
@@ -1587,7 +1587,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetIVRProjectsResponse> GetIVRProjectsAsync(SelteDex.CcaAPIReference.GetIVRProjectsRequest request) {
-            return base.Channel.GetIVRProjectsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetIVRProjects(request));
         }
         
         /// <remarks/>
@@ -1610,7 +1610,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetIVRProjectResponse> SetIVRProjectAsync(SelteDex.CcaAPIReference.SetIVRProjectRequest request) {
-            return base.Channel.SetIVRProjectAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetIVRProject(request));
         }
         
         /// <remarks/>
@@ -1634,7 +1634,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetRestrictionsResponse> GetRestrictionsAsync(SelteDex.CcaAPIReference.GetRestrictionsRequest request) {
-            return base.Channel.GetRestrictionsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRestrictions(request));
         }
         
         /// <remarks/>
@@ -1657,7 +1657,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetRestrictionResponse> SetRestrictionAsync(SelteDex.CcaAPIReference.SetRestrictionRequest request) {
-            return base.Channel.SetRestrictionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetRestriction(request));
         }
         
         /// <remarks/>
@@ -1667,7 +1667,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteRestrictionAsync(string token, long id) {
-            return base.Channel.DeleteRestrictionAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteRestriction(token, id));
         }
         
         /// <remarks/>
@@ -1689,7 +1689,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllowCreateObjectResponse> GetAllowCreateObjectAsync(SelteDex.CcaAPIReference.GetAllowCreateObjectRequest request) {
-            return base.Channel.GetAllowCreateObjectAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllowCreateObject(request));
         }
         
         /// <remarks/>
@@ -1711,7 +1711,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllowDeleteObjectResponse> GetAllowDeleteObjectAsync(SelteDex.CcaAPIReference.GetAllowDeleteObjectRequest request) {
-            return base.Channel.GetAllowDeleteObjectAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllowDeleteObject(request));
         }
         
         /// <remarks/>
@@ -1733,7 +1733,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllowViewDefaultResponse> GetAllowViewDefaultAsync(SelteDex.CcaAPIReference.GetAllowViewDefaultRequest request) {
-            return base.Channel.GetAllowViewDefaultAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllowViewDefault(request));
         }
         
         /// <remarks/>
@@ -1755,7 +1755,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllowEditDefaultResponse> GetAllowEditDefaultAsync(SelteDex.CcaAPIReference.GetAllowEditDefaultRequest request) {
-            return base.Channel.GetAllowEditDefaultAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllowEditDefault(request));
         }
         
         /// <remarks/>
@@ -1779,7 +1779,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllowForObjectResponse> GetAllowForObjectAsync(SelteDex.CcaAPIReference.GetAllowForObjectRequest request) {
-            return base.Channel.GetAllowForObjectAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllowForObject(request));
         }
         
         /// <remarks/>
@@ -1801,7 +1801,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllowedGeneralResponse> GetAllowedGeneralAsync(SelteDex.CcaAPIReference.GetAllowedGeneralRequest request) {
-            return base.Channel.GetAllowedGeneralAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllowedGeneral(request));
         }
         
         /// <remarks/>
@@ -1823,7 +1823,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetEnvironmentEnabledResponse> GetEnvironmentEnabledAsync(SelteDex.CcaAPIReference.GetEnvironmentEnabledRequest request) {
-            return base.Channel.GetEnvironmentEnabledAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetEnvironmentEnabled(request));
         }
         
         /// <remarks/>
@@ -1847,7 +1847,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetRoutesResponse> GetRoutesAsync(SelteDex.CcaAPIReference.GetRoutesRequest request) {
-            return base.Channel.GetRoutesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRoutes(request));
         }
         
         /// <remarks/>
@@ -1870,7 +1870,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetRouteResponse> SetRouteAsync(SelteDex.CcaAPIReference.SetRouteRequest request) {
-            return base.Channel.SetRouteAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetRoute(request));
         }
         
         /// <remarks/>
@@ -1880,7 +1880,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteRouteAsync(string token, long id) {
-            return base.Channel.DeleteRouteAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteRoute(token, id));
         }
         
         /// <remarks/>
@@ -1904,7 +1904,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSkillsResponse> GetSkillsAsync(SelteDex.CcaAPIReference.GetSkillsRequest request) {
-            return base.Channel.GetSkillsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSkills(request));
         }
         
         /// <remarks/>
@@ -1927,7 +1927,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetSkillResponse> SetSkillAsync(SelteDex.CcaAPIReference.SetSkillRequest request) {
-            return base.Channel.SetSkillAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSkill(request));
         }
         
         /// <remarks/>
@@ -1937,7 +1937,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteSkillAsync(string token, long id) {
-            return base.Channel.DeleteSkillAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSkill(token, id));
         }
         
         /// <remarks/>
@@ -1961,7 +1961,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetSlasResponse> GetSlasAsync(SelteDex.CcaAPIReference.GetSlasRequest request) {
-            return base.Channel.GetSlasAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSlas(request));
         }
         
         /// <remarks/>
@@ -1984,7 +1984,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetSlaResponse> SetSlaAsync(SelteDex.CcaAPIReference.SetSlaRequest request) {
-            return base.Channel.SetSlaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSla(request));
         }
         
         /// <remarks/>
@@ -1994,7 +1994,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteSlaAsync(string token, long id) {
-            return base.Channel.DeleteSlaAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSla(token, id));
         }
         
         /// <remarks/>
@@ -2018,7 +2018,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetWebsResponse> GetWebsAsync(SelteDex.CcaAPIReference.GetWebsRequest request) {
-            return base.Channel.GetWebsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetWebs(request));
         }
         
         /// <remarks/>
@@ -2041,7 +2041,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetWebResponse> SetWebAsync(SelteDex.CcaAPIReference.SetWebRequest request) {
-            return base.Channel.SetWebAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetWeb(request));
         }
         
         /// <remarks/>
@@ -2051,7 +2051,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteWebAsync(string token, long id) {
-            return base.Channel.DeleteWebAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteWeb(token, id));
         }
         
         /// <remarks/>
@@ -2075,7 +2075,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetWebConnectionsResponse> GetWebConnectionsAsync(SelteDex.CcaAPIReference.GetWebConnectionsRequest request) {
-            return base.Channel.GetWebConnectionsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetWebConnections(request));
         }
         
         /// <remarks/>
@@ -2098,7 +2098,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetWebConnectionResponse> SetWebConnectionAsync(SelteDex.CcaAPIReference.SetWebConnectionRequest request) {
-            return base.Channel.SetWebConnectionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetWebConnection(request));
         }
         
         /// <remarks/>
@@ -2122,7 +2122,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetListJobEmailsResponse> GetListJobEmailsAsync(SelteDex.CcaAPIReference.GetListJobEmailsRequest request) {
-            return base.Channel.GetListJobEmailsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetListJobEmails(request));
         }
         
         /// <remarks/>
@@ -2145,7 +2145,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.SetListJobEmailResponse> SetListJobEmailAsync(SelteDex.CcaAPIReference.SetListJobEmailRequest request) {
-            return base.Channel.SetListJobEmailAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListJobEmail(request));
         }
         
         /// <remarks/>
@@ -2155,7 +2155,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DeleteListJobEmailAsync(string token, long id) {
-            return base.Channel.DeleteListJobEmailAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteListJobEmail(token, id));
         }
         
         /// <remarks/>
@@ -2179,7 +2179,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetListJobUpdateDatasResponse> GetListJobUpdateDatasAsync(SelteDex.CcaAPIReference.GetListJobUpdateDatasRequest request) {
-            return base.Channel.GetListJobUpdateDatasAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetListJobUpdateDatas(request));
         }
     }
 }

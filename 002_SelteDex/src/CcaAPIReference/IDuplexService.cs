@@ -1,3 +1,4 @@
+using JobType = ContactCenter.Models.CcaObject.Enums.JobType;
 namespace SelteDex.CcaAPIReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://localhost", ConfigurationName="CcaAPIReference.IDuplexService", CallbackContract=typeof(IDuplexServiceCallback))]

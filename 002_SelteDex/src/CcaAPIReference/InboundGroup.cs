@@ -42,7 +42,7 @@ namespace SelteDex.CcaAPIReference {
         private long QueueProjectIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.CcaAPIReference.QueueType QueueTypeField;
+        private ContactCenter.Models.CcaObject.QueueType QueueTypeField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public SelteDex.CcaAPIReference.InboundGroupAlarmSettings AlarmSettings {
@@ -188,7 +188,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.CcaAPIReference.QueueType QueueType {
+        public ContactCenter.Models.CcaObject.QueueType QueueType {
             get {
                 return this.QueueTypeField;
             }

@@ -1,3 +1,6 @@
+using ListOrderType = ContactCenter.Models.CcaObject.ListOrderType;
+using ListTargetType = ContactCenter.Models.CcaObject.ListTargetType;
+using LocationType = ContactCenter.Models.CcaObject.LocationType;
 namespace SelteDex.CcaAPIReference {
    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

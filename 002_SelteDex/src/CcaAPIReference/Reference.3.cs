@@ -1,3 +1,5 @@
+using ListScheduleMonthlyType = ContactCenter.Models.CcaObject.ListScheduleMonthlyType;
+using WeekDays = ContactCenter.Models.CcaObject.WeekDays;
 namespace SelteDex.CcaAPIReference
 {
     [System.Serializable]

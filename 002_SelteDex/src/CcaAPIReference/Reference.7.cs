@@ -422,7 +422,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<GetReportsResponse> GetReportsAsync(GetReportsRequest request) {
-            return base.Channel.GetReportsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetReports(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -445,7 +445,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<SetReportResponse> SetReportAsync(SetReportRequest request) {
-            return base.Channel.SetReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetReport(request));
         }
         
         /// <remarks/>
@@ -455,7 +455,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<ResultCode> DeleteReportAsync(string token, long id) {
-            return base.Channel.DeleteReportAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteReport(token, id));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -477,7 +477,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<GetObjectReportsResponse> GetObjectReportsAsync(GetObjectReportsRequest request) {
-            return base.Channel.GetObjectReportsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetObjectReports(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -498,7 +498,7 @@ namespace SelteDex.CcaAPIReference {
 
         /// <remarks/>
         public System.Threading.Tasks.Task<GetReportParametersResponse> GetReportParametersAsync(GetReportParametersRequest request) {
-            return base.Channel.GetReportParametersAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetReportParameters(request));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -521,7 +521,7 @@ namespace SelteDex.CcaAPIReference {
 
         /// <remarks/>
         public System.Threading.Tasks.Task<GetObjectReportParametersResponse> GetObjectReportParametersAsync(GetObjectReportParametersRequest request) {
-            return base.Channel.GetObjectReportParametersAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetObjectReportParameters(request));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -546,7 +546,7 @@ namespace SelteDex.CcaAPIReference {
 
         /// <remarks/>
         public System.Threading.Tasks.Task<RunObjectReportResponse> RunObjectReportAsync(RunObjectReportRequest request) {
-            return base.Channel.RunObjectReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RunObjectReport(request));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -569,7 +569,7 @@ namespace SelteDex.CcaAPIReference {
 
         /// <remarks/>
         public System.Threading.Tasks.Task<RunReportResponse> RunReportAsync(RunReportRequest request) {
-            return base.Channel.RunReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RunReport(request));
         }
 
         /// <remarks/>
@@ -579,7 +579,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<ResultCode> StopReportAsync(string token, long qid) {
-            return base.Channel.StopReportAsync(token, qid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.StopReport(token, qid));
         }
         
         /// <remarks/>
@@ -589,7 +589,7 @@ namespace SelteDex.CcaAPIReference {
         
         /// <remarks/>
         public System.Threading.Tasks.Task<string> DownloadReportAsync(string token, string path) {
-            return base.Channel.DownloadReportAsync(token, path);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DownloadReport(token, path));
         }
     }
 

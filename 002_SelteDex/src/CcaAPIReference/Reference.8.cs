@@ -40,7 +40,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetQuotaResponse> GetQuotaAsync(SelteDex.CcaAPIReference.GetQuotaRequest request) {
-            return base.Channel.GetQuotaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetQuota(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -58,7 +58,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetQuotaLocksResponse> GetQuotaLocksAsync(SelteDex.CcaAPIReference.GetQuotaLocksRequest request) {
-            return base.Channel.GetQuotaLocksAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetQuotaLocks(request));
         }
         
         public long GetQuotaLock(string token, long taskId) {
@@ -66,7 +66,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<long> GetQuotaLockAsync(string token, long taskId) {
-            return base.Channel.GetQuotaLockAsync(token, taskId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetQuotaLock(token, taskId));
         }
         
         public SelteDex.CcaAPIReference.ResultCode RevertQuota(string token, long taskId) {
@@ -74,7 +74,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> RevertQuotaAsync(string token, long taskId) {
-            return base.Channel.RevertQuotaAsync(token, taskId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RevertQuota(token, taskId));
         }
         
         public SelteDex.CcaAPIReference.ResultCode SaveQuota(string token, long taskId) {
@@ -82,7 +82,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SaveQuotaAsync(string token, long taskId) {
-            return base.Channel.SaveQuotaAsync(token, taskId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SaveQuota(token, taskId));
         }
         
         public SelteDex.CcaAPIReference.ResultCode DoLock(string token, long taskId, bool doLock1) {
@@ -90,7 +90,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> DoLockAsync(string token, long taskId, bool doLock) {
-            return base.Channel.DoLockAsync(token, taskId, doLock);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DoLock(token, taskId, doLock));
         }
         
         public SelteDex.CcaAPIReference.ResultCode SetQuotaValues(string token, long taskId, SelteDex.CcaAPIReference.QuotaValues[] changes) {
@@ -98,7 +98,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SetQuotaValuesAsync(string token, long taskId, SelteDex.CcaAPIReference.QuotaValues[] changes) {
-            return base.Channel.SetQuotaValuesAsync(token, taskId, changes);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetQuotaValues(token, taskId, changes));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -120,7 +120,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.AddRangeResponse> AddRangeAsync(SelteDex.CcaAPIReference.AddRangeRequest request) {
-            return base.Channel.AddRangeAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddRange(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -141,7 +141,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.AddGroupResponse> AddGroupAsync(SelteDex.CcaAPIReference.AddGroupRequest request) {
-            return base.Channel.AddGroupAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddGroup(request));
         }
         
         public SelteDex.CcaAPIReference.ResultCode MoveResponses(string token, long taskId, int quotaToken, int[] responseTokens, int targetToken) {
@@ -149,7 +149,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> MoveResponsesAsync(string token, long taskId, int quotaToken, int[] responseTokens, int targetToken) {
-            return base.Channel.MoveResponsesAsync(token, taskId, quotaToken, responseTokens, targetToken);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MoveResponses(token, taskId, quotaToken, responseTokens, targetToken));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -170,7 +170,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.AddQuestionResponse> AddQuestionAsync(SelteDex.CcaAPIReference.AddQuestionRequest request) {
-            return base.Channel.AddQuestionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddQuestion(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -191,7 +191,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.AddQuestionsResponse> AddQuestionsAsync(SelteDex.CcaAPIReference.AddQuestionsRequest request) {
-            return base.Channel.AddQuestionsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddQuestions(request));
         }
         
         public SelteDex.CcaAPIReference.ResultCode RemoveQuotaNode(string token, long taskId, int quotaToken) {
@@ -199,7 +199,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> RemoveQuotaNodeAsync(string token, long taskId, int quotaToken) {
-            return base.Channel.RemoveQuotaNodeAsync(token, taskId, quotaToken);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RemoveQuotaNode(token, taskId, quotaToken));
         }
         
         public SelteDex.CcaAPIReference.ResultCode RemoveQuotaNodes(string token, long taskId, int[] quotaTokens) {
@@ -207,7 +207,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> RemoveQuotaNodesAsync(string token, long taskId, int[] quotaTokens) {
-            return base.Channel.RemoveQuotaNodesAsync(token, taskId, quotaTokens);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RemoveQuotaNodes(token, taskId, quotaTokens));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -228,7 +228,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAvailabilityRawResponse> GetAvailabilityRawAsync(SelteDex.CcaAPIReference.GetAvailabilityRawRequest request) {
-            return base.Channel.GetAvailabilityRawAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAvailabilityRaw(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -249,7 +249,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAvailabilityResponse> GetAvailabilityAsync(SelteDex.CcaAPIReference.GetAvailabilityRequest request) {
-            return base.Channel.GetAvailabilityAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAvailability(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -269,7 +269,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllocationForWebResponse> GetAllocationForWebAsync(SelteDex.CcaAPIReference.GetAllocationForWebRequest request) {
-            return base.Channel.GetAllocationForWebAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllocationForWeb(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -289,7 +289,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllocationForFaceResponse> GetAllocationForFaceAsync(SelteDex.CcaAPIReference.GetAllocationForFaceRequest request) {
-            return base.Channel.GetAllocationForFaceAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllocationForFace(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -310,7 +310,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllocationForWebForBrokerResponse> GetAllocationForWebForBrokerAsync(SelteDex.CcaAPIReference.GetAllocationForWebForBrokerRequest request) {
-            return base.Channel.GetAllocationForWebForBrokerAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllocationForWebForBroker(request));
         }
         
         public SelteDex.CcaAPIReference.ResultCode SetAllocationForWebForBroker(string token, long taskId, int quotaToken, int agentId, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
@@ -318,7 +318,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SetAllocationForWebForBrokerAsync(string token, long taskId, int quotaToken, int agentId, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
-            return base.Channel.SetAllocationForWebForBrokerAsync(token, taskId, quotaToken, agentId, allocation);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetAllocationForWebForBroker(token, taskId, quotaToken, agentId, allocation));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -339,7 +339,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetAllocationForFaceForAgentResponse> GetAllocationForFaceForAgentAsync(SelteDex.CcaAPIReference.GetAllocationForFaceForAgentRequest request) {
-            return base.Channel.GetAllocationForFaceForAgentAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAllocationForFaceForAgent(request));
         }
         
         public SelteDex.CcaAPIReference.ResultCode SetAllocationForFaceForAgent(string token, long taskId, int quotaToken, int agentId, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
@@ -347,7 +347,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SetAllocationForFaceForAgentAsync(string token, long taskId, int quotaToken, int agentId, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
-            return base.Channel.SetAllocationForFaceForAgentAsync(token, taskId, quotaToken, agentId, allocation);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetAllocationForFaceForAgent(token, taskId, quotaToken, agentId, allocation));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -366,7 +366,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.QuotaVerifyResponse> QuotaVerifyAsync(SelteDex.CcaAPIReference.QuotaVerifyRequest request) {
-            return base.Channel.QuotaVerifyAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.QuotaVerify(request));
         }
         
         public SelteDex.CcaAPIReference.ResultCode SubscribeToQuotaUpdateNotifications(string token, string connectionId, string subscriptionId, long surveyId, int languageId) {
@@ -374,7 +374,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> SubscribeToQuotaUpdateNotificationsAsync(string token, string connectionId, string subscriptionId, long surveyId, int languageId) {
-            return base.Channel.SubscribeToQuotaUpdateNotificationsAsync(token, connectionId, subscriptionId, surveyId, languageId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SubscribeToQuotaUpdateNotifications(token, connectionId, subscriptionId, surveyId, languageId));
         }
         
         public SelteDex.CcaAPIReference.ResultCode UnsubscribeFromQuotaUpdateNotifications(string token, string connectionId, string subscriptionId) {
@@ -382,7 +382,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> UnsubscribeFromQuotaUpdateNotificationsAsync(string token, string connectionId, string subscriptionId) {
-            return base.Channel.UnsubscribeFromQuotaUpdateNotificationsAsync(token, connectionId, subscriptionId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UnsubscribeFromQuotaUpdateNotifications(token, connectionId, subscriptionId));
         }
     }
     
@@ -510,7 +510,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.CatiStartManualCallResponse> CatiStartManualCallAsync(SelteDex.CcaAPIReference.CatiStartManualCallRequest request) {
-            return base.Channel.CatiStartManualCallAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CatiStartManualCall(request));
         }
         
         public SelteDex.CcaAPIReference.ResultCode CatiEndTask(string token, long callId, SelteDex.CcaAPIReference.CallResult callResult, short callSubResult, System.Collections.Generic.Dictionary<string, string> fields) {
@@ -518,7 +518,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.ResultCode> CatiEndTaskAsync(string token, long callId, SelteDex.CcaAPIReference.CallResult callResult, short callSubResult, System.Collections.Generic.Dictionary<string, string> fields) {
-            return base.Channel.CatiEndTaskAsync(token, callId, callResult, callSubResult, fields);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CatiEndTask(token, callId, callResult, callSubResult, fields));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -535,7 +535,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         public System.Threading.Tasks.Task<SelteDex.CcaAPIReference.GetFaceSurveysResponse> GetFaceSurveysAsync(SelteDex.CcaAPIReference.GetFaceSurveysRequest request) {
-            return base.Channel.GetFaceSurveysAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFaceSurveys(request));
         }
     }
 }

@@ -1,3 +1,5 @@
+using JobType = ContactCenter.Models.CcaObject.Enums.JobType;
+using SwitchContactModeType = ContactCenter.Models.CcaObject.SwitchContactModeType;
 namespace SelteDex.CcaAPIReference {
     /// <remarks/>
     [global::System.Runtime.Serialization.DataContractAttribute(Name="JobSchedule", Namespace="http://schemas.datacontract.org/2004/07/ContactCenter.Models.CcaObject")]

@@ -16,7 +16,7 @@ namespace SelteDex.CcaAPIReference {
         private long RevisionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.CcaAPIReference.ReportType TypeField;
+        private ContactCenter.Models.CcaObject.Enums.ReportType TypeField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public SelteDex.CcaAPIReference.CcaObjectType[] CcaObjectTypesUsedInParameters {
@@ -45,7 +45,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.CcaAPIReference.ReportType Type {
+        public ContactCenter.Models.CcaObject.Enums.ReportType Type {
             get {
                 return this.TypeField;
             }

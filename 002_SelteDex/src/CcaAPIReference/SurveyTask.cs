@@ -15,7 +15,7 @@ namespace SelteDex.CcaAPIReference {
         private int CurrentRevisionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.CcaAPIReference.SurveyDataEncryption DataEncryptionField;
+        private ContactCenter.Models.CcaObject.SurveyDataEncryption DataEncryptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private long DatabaseConnectionConfigurationField;
@@ -27,10 +27,10 @@ namespace SelteDex.CcaAPIReference {
         private System.DateTime InterviewFilterBeforeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.CcaAPIReference.InterviewFilterCallbackBehavior InterviewFilterCallbackBehaviorField;
+        private ContactCenter.Models.CcaObject.InterviewFilterCallbackBehavior InterviewFilterCallbackBehaviorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.CcaAPIReference.InterviewStorage InterviewStorageField;
+        private ContactCenter.Models.CcaObject.InterviewStorage InterviewStorageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool IsAllowBlockedField;
@@ -98,7 +98,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.CcaAPIReference.SurveyDataEncryption DataEncryption {
+        public ContactCenter.Models.CcaObject.SurveyDataEncryption DataEncryption {
             get {
                 return this.DataEncryptionField;
             }
@@ -150,7 +150,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.CcaAPIReference.InterviewFilterCallbackBehavior InterviewFilterCallbackBehavior {
+        public ContactCenter.Models.CcaObject.InterviewFilterCallbackBehavior InterviewFilterCallbackBehavior {
             get {
                 return this.InterviewFilterCallbackBehaviorField;
             }
@@ -163,7 +163,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.CcaAPIReference.InterviewStorage InterviewStorage {
+        public ContactCenter.Models.CcaObject.InterviewStorage InterviewStorage {
             get {
                 return this.InterviewStorageField;
             }

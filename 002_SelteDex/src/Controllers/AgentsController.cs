@@ -125,7 +125,7 @@ namespace SelteDex.Controllers
 			var rslt = await ccaservice.CcaService.SendMessageAsync(Utilities.GetToken(Request), data.message, data.recipients);
 			// Any non-OK result becomes an exception with an empty message, so the caller only
 			// sees the result code.
-			if (rslt != ResultCode.OK) throw new OperationFailedException(rslt, "");
+			if (rslt != ResultCode.Success) throw new OperationFailedException(rslt, "");
 			return Ok();
 		}
 
@@ -146,7 +146,7 @@ namespace SelteDex.Controllers
 		{
 			// Location is a long taken from the body, while the agent ID comes from the route.
 			var result = await ccaservice.CcaService.ListenInAsync(Utilities.GetToken(Request), id, data.location);
-			if (result == ResultCode.OK)
+			if (result == ResultCode.Success)
 			{
 				return Ok();
 			}
@@ -201,7 +201,7 @@ namespace SelteDex.Controllers
 				token = Utilities.GetToken(Request),
 				iswebsocket = web
 			});
-			if (result.SeeInResult == ResultCode.OK)
+			if (result.SeeInResult == ResultCode.Success)
 			{
 				var jresult = new AgentsSeeInResponse { Host = result.host, Port = result.port, Pass = result.pass };
 				return Ok(jresult);
@@ -240,7 +240,7 @@ namespace SelteDex.Controllers
 				modules = new long[] { module };
 			}
 			var rslt = await ccaservice.CcaService.GetAuthenticationTokensAsync(new GetAuthenticationTokensRequest(Utilities.GetToken(Request), new long[] { id }, modules, value));
-			if (rslt.GetAuthenticationTokensResult != ResultCode.OK) throw new OperationFailedException(rslt.GetAuthenticationTokensResult, "");
+			if (rslt.GetAuthenticationTokensResult != ResultCode.Success) throw new OperationFailedException(rslt.GetAuthenticationTokensResult, "");
 			return Ok(rslt.objLst);
 		}
 
@@ -264,7 +264,7 @@ namespace SelteDex.Controllers
 			}
 			newToken.UserId = id;
 			var rslt = await ccaservice.CcaService.SetAuthenticationTokenAsync(new SetAuthenticationTokenRequest(Utilities.GetToken(Request), newToken));
-			if (rslt.SetAuthenticationTokenResult != ResultCode.OK) throw new OperationFailedException(rslt.SetAuthenticationTokenResult, "");
+			if (rslt.SetAuthenticationTokenResult != ResultCode.Success) throw new OperationFailedException(rslt.SetAuthenticationTokenResult, "");
 			return Ok(rslt.newToken);
 		}
 
@@ -294,7 +294,7 @@ namespace SelteDex.Controllers
 			// All of the agent's tokens are fetched so the route token can be checked to belong to
 			// this agent before it is changed.
 			var rslt = await ccaservice.CcaService.GetAuthenticationTokensAsync(new GetAuthenticationTokensRequest(Utilities.GetToken(Request), new long[] { id }, null, value));
-			if (rslt.GetAuthenticationTokensResult != ResultCode.OK) throw new OperationFailedException(rslt.GetAuthenticationTokensResult, "");
+			if (rslt.GetAuthenticationTokensResult != ResultCode.Success) throw new OperationFailedException(rslt.GetAuthenticationTokensResult, "");
 			if (rslt.objLst == null)
 			{
 				return NotFound();
@@ -320,7 +320,7 @@ namespace SelteDex.Controllers
 			}
 
 			var setResult = await ccaservice.CcaService.SetAuthenticationTokenAsync(new SetAuthenticationTokenRequest(Utilities.GetToken(Request), newToken));
-			if (setResult.SetAuthenticationTokenResult != ResultCode.OK) throw new OperationFailedException(setResult.SetAuthenticationTokenResult, "");
+			if (setResult.SetAuthenticationTokenResult != ResultCode.Success) throw new OperationFailedException(setResult.SetAuthenticationTokenResult, "");
 			return Ok();
 		}
 
@@ -336,7 +336,7 @@ namespace SelteDex.Controllers
 		{
 			AuthenticationToken[] value = null;
 			var rslt = await ccaservice.CcaService.GetAuthenticationTokensAsync(new GetAuthenticationTokensRequest(Utilities.GetToken(Request), new long[] { id }, null, value));
-			if (rslt.GetAuthenticationTokensResult != ResultCode.OK) throw new OperationFailedException(rslt.GetAuthenticationTokensResult, "");
+			if (rslt.GetAuthenticationTokensResult != ResultCode.Success) throw new OperationFailedException(rslt.GetAuthenticationTokensResult, "");
 			if (rslt.objLst == null)
 			{
 				return NotFound();
@@ -355,7 +355,7 @@ namespace SelteDex.Controllers
 			// The route token string is sent as given. It has already been checked to belong to
 			// this agent.
 			var deleteResult = await ccaservice.CcaService.DeleteAuthenticationTokenAsync(Utilities.GetToken(Request), token);
-			if (deleteResult != ResultCode.OK) throw new OperationFailedException(deleteResult, "");
+			if (deleteResult != ResultCode.Success) throw new OperationFailedException(deleteResult, "");
 			return Ok();
 		}
 	}

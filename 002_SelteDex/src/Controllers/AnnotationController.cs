@@ -1,5 +1,5 @@
 using System.Web.Http;
-using SelteDex.CcaAPIReference.Recording;
+using static SelteDex.CcaAPIReference.Recording;
 using SelteDex.Filters;
 
 namespace SelteDex.Controllers

@@ -15,7 +15,6 @@ using Newtonsoft.Json.Linq;
 using Microsoft.AspNet.SignalR;
 
 using SelteDex.Helpers;
-using SelteDex.Notifications;
 using SelteDex.CcaAPIReference;
 using SelteDex.Exceptions;
 using SelteDex.Filters;

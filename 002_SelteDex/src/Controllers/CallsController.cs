@@ -1,4 +1,5 @@
 using SelteDex.CcaAPIReference;
+using RecordingRequestType = ContactCenter.Models.CcaObject.RecordingRequestType;
 using SelteDex.Exceptions;
 using SelteDex.Filters;
 using SelteDex.Helpers;
@@ -110,7 +111,7 @@ namespace SelteDex.Controllers
         [RequireAPIKey]
         // GET: api/Calls
         [ResponseType(typeof(StatCall[]))]
-        public async System.Threading.Tasks.Task<IHttpActionResult> Get(string FindCallNestedCondition = "", long FirstCallId = 0,
+        public async System.Threading.Tasks.Task<IHttpActionResult> Get([FromUri(Name = "FindCallNestedCondition")] string findCallNestedCondition = "", long FirstCallId = 0,
                              long MaxResults = 20)
         {
             FindCallsByNestedConditionRequest fccbncreq = new FindCallsByNestedConditionRequest();
@@ -119,7 +120,7 @@ namespace SelteDex.Controllers
             fccbncreq.token = Utilities.GetToken(Request);
 
             JObject jObj = new JObject();
-            if (string.IsNullOrEmpty(FindCallNestedCondition) == false)
+            if (string.IsNullOrEmpty(findCallNestedCondition) == false)
             {
                 try
                 {
@@ -131,8 +132,8 @@ namespace SelteDex.Controllers
                     settings.Converters.Add(new JsonEnumTypeConverter());
                     // Validity check only; any parse failure becomes 400, and the value is re-read
                     // from the JObject below.
-                    var result = JsonConvert.DeserializeObject<FindCallNestedCondition>(FindCallNestedCondition, settings);
-                    jObj = JObject.Parse(FindCallNestedCondition);
+                    var result = JsonConvert.DeserializeObject<FindCallNestedCondition>(findCallNestedCondition, settings);
+                    jObj = JObject.Parse(findCallNestedCondition);
                     fccbncreq.conditions = jObj.ToObject<FindCallNestedCondition>();
                 }
                 catch (Exception)

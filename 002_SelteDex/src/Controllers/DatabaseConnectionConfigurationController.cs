@@ -105,9 +105,9 @@ namespace SelteDex.Controllers
         [HttpPost]
         [RequireAPIKey]
         [Route("DatabaseConnectionConfiguration/TestConnectionString")]
-        public async Task<IHttpActionResult> TestConnectionString(int id, [FromBody] TestConnectionStringRequest request)
+        public async Task<IHttpActionResult> TestConnectionString([FromBody] TestConnectionStringRequest request)
         {
-            TestDatabaseConnectionStringResponse response = await ccaservice.CcaService.TestDatabaseConnectionStringAsync(new TestDatabaseConnectionStringRequest
+            TestDatabaseConnectionStringResponse response = await ccaservice.CcaService.TestDatabaseConnectionStringAsync(new CcaAPIReference.TestDatabaseConnectionStringRequest
             {
                 token = Utilities.GetToken(Request),
                 connectionString = request?.ConnectionString ?? string.Empty

@@ -11,6 +11,7 @@ using System.Web.Http.Description;
 using System.Security.Claims;
 using Newtonsoft.Json.Linq;
 using SelteDex.CcaAPIReference;
+using JobType = ContactCenter.Models.CcaObject.Enums.JobType;
 using SelteDex.Helpers;
 
 namespace SelteDex.Controllers

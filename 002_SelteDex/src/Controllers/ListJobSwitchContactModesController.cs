@@ -4,7 +4,7 @@ using System.Web.Http.Description;
 using Newtonsoft.Json.Linq;
 using SelteDex.Filters;
 using SelteDex.Helpers;
-using SelteDex.TalvavanAPIReference;
+using SelteDex.CcaAPIReference;
 
 namespace SelteDex.Controllers
 {

@@ -12,7 +12,6 @@ using SelteDex.CcaAPIReference;
 using SelteDex.Exceptions;
 using SelteDex.Filters;
 using SelteDex.Helpers;
-using SelteDex.Models;
 using System.Web.Http.Description;
 
 namespace SelteDex.Controllers
@@ -86,7 +85,7 @@ namespace SelteDex.Controllers
                 rsapublickey = RSAPublicKey,
             });
 
-            if (getlistsettingsresult.GetListDatabaseSettingsResult != ResultCode.OK)
+            if (getlistsettingsresult.GetListDatabaseSettingsResult != ResultCode.Success)
             {
                 throw new OperationFailedException(getlistsettingsresult.GetListDatabaseSettingsResult, "");
             }
@@ -172,7 +171,7 @@ namespace SelteDex.Controllers
             // The flag true asks the service to start the list, and false, in Stop, asks it to
             // stop. Any result other than OK becomes an exception.
             var startlistresult = await ccaservice.CcaService.RequestListChangeStateAsync(Utilities.GetToken(Request), id, true);
-            if (startlistresult != ResultCode.OK)
+            if (startlistresult != ResultCode.Success)
             {
                 throw new OperationFailedException(startlistresult, "");
             }
@@ -185,7 +184,7 @@ namespace SelteDex.Controllers
         public async Task<IHttpActionResult> Stop(long id)
         {
             var stoplistresult = await ccaservice.CcaService.RequestListChangeStateAsync(Utilities.GetToken(Request), id, false);
-            if (stoplistresult != ResultCode.OK)
+            if (stoplistresult != ResultCode.Success)
             {
                 throw new OperationFailedException(stoplistresult, "");
             }
@@ -220,7 +219,7 @@ namespace SelteDex.Controllers
                 // member-by-member, so the request and options must keep matching member names.
                 Utilities.CopyProperties(request, ccaoptions);
                 var updatelistresult = await ccaservice.CcaService.UpdateListContactsWithCurrentExternalDataAsync(Utilities.GetToken(Request), id, request.ContactIds, ccaoptions);
-                if (updatelistresult != ResultCode.OK)
+                if (updatelistresult != ResultCode.Success)
                 {
                     throw new OperationFailedException(updatelistresult, "");
                 }
@@ -230,7 +229,7 @@ namespace SelteDex.Controllers
                 var ccaoptions = new UpdateListWithCurrentExternalDataOptions();
                 Utilities.CopyProperties(request, ccaoptions);
                 var updatelistresult = await ccaservice.CcaService.UpdateListWithCurrentExternalDataAsync(Utilities.GetToken(Request), id, ccaoptions);
-                if (updatelistresult != ResultCode.OK)
+                if (updatelistresult != ResultCode.Success)
                 {
                     throw new OperationFailedException(updatelistresult, "");
                 }
@@ -263,7 +262,7 @@ namespace SelteDex.Controllers
             };
             var findContactResult = await ccaservice.CcaService.FindListsContactsByNestedConditionAsync(requestContent);
 
-            if (findContactResult.FindListsContactsByNestedConditionResult != ResultCode.OK)
+            if (findContactResult.FindListsContactsByNestedConditionResult != ResultCode.Success)
             {
                 throw new OperationFailedException(findContactResult.FindListsContactsByNestedConditionResult, "");
             }
@@ -284,7 +283,7 @@ namespace SelteDex.Controllers
                     findContactRequestId = id,
                 });
 
-            if (findContactResult.GetFindListContactsStatusResult != ResultCode.OK)
+            if (findContactResult.GetFindListContactsStatusResult != ResultCode.Success)
             {
                 throw new OperationFailedException(findContactResult.GetFindListContactsStatusResult, "");
             }
@@ -305,7 +304,7 @@ namespace SelteDex.Controllers
                     findContactRequestId = id,
                 });
 
-            if (findContactResult.GetFindListContactsResultResult != ResultCode.OK)
+            if (findContactResult.GetFindListContactsResultResult != ResultCode.Success)
             {
                 throw new OperationFailedException(findContactResult.GetFindListContactsResultResult, "");
             }
@@ -336,7 +335,7 @@ namespace SelteDex.Controllers
                 throw new OperationFailedException(ResultCode.InvalidArgs, "");
             }
             var setCallNowResult = await ccaservice.CcaService.SetListContactsCallNowAsync(Utilities.GetToken(Request), id, request.ContactIds, request.CallNow, request.AgentId);
-            if (setCallNowResult != ResultCode.OK)
+            if (setCallNowResult != ResultCode.Success)
             {
                 throw new OperationFailedException(setCallNowResult, "");
             }
@@ -363,7 +362,7 @@ namespace SelteDex.Controllers
                 throw new OperationFailedException(ResultCode.InvalidArgs, "");
             }            
             var setPriorityResult = await ccaservice.CcaService.SetListContactsPriorityAsync(Utilities.GetToken(Request), id, request.ContactIds, request.Priority);
-            if (setPriorityResult != ResultCode.OK)
+            if (setPriorityResult != ResultCode.Success)
             {
                 throw new OperationFailedException(setPriorityResult, "");
             }
@@ -410,7 +409,7 @@ namespace SelteDex.Controllers
                 foreach (var fieldval in request.Fields)
                 {
                     var result = await ccaservice.CcaService.SetListContactsFieldAsync(Utilities.GetToken(Request), id, request.ContactIds, fieldval.name, fieldval.value);
-                    if (result != ResultCode.OK)
+                    if (result != ResultCode.Success)
                     {
                         throw new OperationFailedException(result, "");
                     }
@@ -427,7 +426,7 @@ namespace SelteDex.Controllers
                         Role = fieldval.Role,
                         Param = fieldval.RoleParam,
                     }, fieldval.Value);
-                    if (result != ResultCode.OK)
+                    if (result != ResultCode.Success)
                     {
                         throw new OperationFailedException(result, "");
                     }
@@ -450,7 +449,7 @@ namespace SelteDex.Controllers
                 appointment = null,
             });
 
-            if (appointmentResult.GetListContactAppointmentResult != ResultCode.OK )
+            if (appointmentResult.GetListContactAppointmentResult != ResultCode.Success )
             {
                 throw new OperationFailedException(appointmentResult.GetListContactAppointmentResult, "");
             }
@@ -508,7 +507,7 @@ namespace SelteDex.Controllers
                 // NoDataAvailable is not an error here, because a contact with no appointment yet
                 // can still be given one. In that case the unsent properties simply stay at their
                 // defaults.
-                if(currentAppointmentResult.GetListContactAppointmentResult != ResultCode.OK && currentAppointmentResult.GetListContactAppointmentResult != ResultCode.NoDataAvailable)
+                if(currentAppointmentResult.GetListContactAppointmentResult != ResultCode.Success && currentAppointmentResult.GetListContactAppointmentResult != ResultCode.NoDataAvailable)
                 {
                     throw new OperationFailedException(currentAppointmentResult.GetListContactAppointmentResult, "");
                 }
@@ -530,7 +529,7 @@ namespace SelteDex.Controllers
             }
 
             var setappfesult = await ccaservice.CcaService.SetListContactAppointmentAsync(Utilities.GetToken(Request), id, contactid, fullAppointment);
-            if (setappfesult != ResultCode.OK)
+            if (setappfesult != ResultCode.Success)
             {
                 throw new OperationFailedException(setappfesult, "");
             }
@@ -544,7 +543,7 @@ namespace SelteDex.Controllers
         public async Task<IHttpActionResult> DeleteAppointment(long id, long contactid)
         {
             var deleteappresult = await ccaservice.CcaService.DeleteListContactManualAppointmentAsync(Utilities.GetToken(Request), id, contactid);
-            if (deleteappresult != ResultCode.OK)
+            if (deleteappresult != ResultCode.Success)
             {
                 throw new OperationFailedException(deleteappresult, "");
             }

@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using SelteDex.Filters;
 using SelteDex.Exceptions;
-using SelteDex.Dtos;
-using SelteDex.Models;
 using SelteDex.Helpers;
 using System.ServiceModel;
 using Newtonsoft.Json;
@@ -111,7 +109,7 @@ namespace SelteDex.Controllers
 
 			// A reconnect is attempted only when the channel is not already open. If CheckServices
 			// fails, the check stops with NoCcaConnection.
-			if (ccaservice.CcaService.State != System.ServiceModel.CommunicationState.Opened)
+			if (ccaservice.CcaService?.State != System.ServiceModel.CommunicationState.Opened)
 			{
 				if (!ccaservice.CheckServices(null))
 				{

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using SelteDex.Filters;
 using SelteDex.Exceptions;
-using SelteDex.Dtos;
-using SelteDex.Models;
 using SelteDex.Helpers;
 using SelteDex.CcaAPIReference;
 using System.Net.Http.Headers;

@@ -2,6 +2,7 @@ using SelteDex.Exceptions;
 using SelteDex.Filters;
 using SelteDex.Helpers;
 using SelteDex.CcaAPIReference;
+using JobType = ContactCenter.Models.CcaObject.Enums.JobType;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -250,7 +250,7 @@ namespace SelteDex.Controllers
                 return Content(System.Net.HttpStatusCode.BadRequest, new { ResultCode = result.UpdateTaskContentResult, Message = string.Empty, errorMsg = result.errorMsg });
             }
 
-            if (result.UpdateTaskContentResult != ResultCode.OK)
+            if (result.UpdateTaskContentResult != ResultCode.Success)
             {
                 throw new OperationFailedException(result.UpdateTaskContentResult, result.errorMsg);
             }

@@ -1,6 +1,5 @@
 using SelteDex.Exceptions;
 using SelteDex.Helpers;
-using SelteDex.Models;
 using System;
 using System.Web.Mvc;
 

@@ -10,6 +10,7 @@ using System.Runtime.Serialization.Json;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Web.Http.Routing;
 using SelteDex.CcaAPIReference;
 using SelteDex.Controllers;

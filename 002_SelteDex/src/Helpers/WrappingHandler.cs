@@ -8,7 +8,7 @@ using System.ServiceModel.Channels;
 using System.Threading;
 using System.Threading.Tasks;
 using log4net;
-using APIHelper;
+using static SelteDex.Helpers.APIHelper;
 
 namespace SelteDex.Helpers
 {
@@ -71,8 +71,8 @@ namespace SelteDex.Helpers
                 var content2 = response.Content.ReadAsAsync<BaseResponse>().Result;
                 // A non-success ResultCode replaces the HTTP status, so an empty or failed result
                 // is not returned as 200.
-                if (content2.ResultCode != RecordingResultCode.Success)
-                    response.StatusCode = content2.ResultCode.GetStatusCode();
+                if (content2.ResultCode != CcaAPIReference.ResultCode.Success)
+                    response.StatusCode = GetStatusCode(content2.ResultCode);
             }
 
             // Create error description

@@ -5,6 +5,7 @@ using System;
 using System.Linq;
 using SelteDex.Helpers;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace SelteDex.Hubs
 {

@@ -1,4 +1,5 @@
-namespace SelteDex.TalvavanAPIReference {
+using JobType = ContactCenter.Models.CcaObject.Enums.JobType;
+namespace SelteDex.CcaAPIReference {
     /// <summary>
     /// Client channel class that implements the service contract of IDuplexService.
     /// </summary>
@@ -31,7 +32,7 @@ namespace SelteDex.TalvavanAPIReference {
             return base.Channel.GetJobInstances(request);
         }
         
-        public ResultCode GetJobInstances(string token, TalvavanKeyValuePairOfstringstring[] lstFindArgs, ref JobInstance[] outLstResults) {
+        public ResultCode GetJobInstances(string token, CcaKeyValuePairOfstringstring[] lstFindArgs, ref JobInstance[] outLstResults) {
             GetJobInstancesRequest inValue = new GetJobInstancesRequest();
             inValue.token = token;
             inValue.lstFindArgs = lstFindArgs;
@@ -42,7 +43,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetJobInstancesResponse> GetJobInstancesAsync(GetJobInstancesRequest request) {
-            return base.Channel.GetJobInstancesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetJobInstances(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -50,7 +51,7 @@ namespace SelteDex.TalvavanAPIReference {
             return base.Channel.GetRecordingProcessingJobLinkState(request);
         }
         
-        public ResultCode GetRecordingProcessingJobLinkState(string token, TalvavanKeyValuePairOfstringstring[] lstFindArgs, ref RecordingProcessingJobLinkState[] outLstResults) {
+        public ResultCode GetRecordingProcessingJobLinkState(string token, CcaKeyValuePairOfstringstring[] lstFindArgs, ref RecordingProcessingJobLinkState[] outLstResults) {
             GetRecordingProcessingJobLinkStateRequest inValue = new GetRecordingProcessingJobLinkStateRequest();
             inValue.token = token;
             inValue.lstFindArgs = lstFindArgs;
@@ -61,7 +62,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetRecordingProcessingJobLinkStateResponse> GetRecordingProcessingJobLinkStateAsync(GetRecordingProcessingJobLinkStateRequest request) {
-            return base.Channel.GetRecordingProcessingJobLinkStateAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRecordingProcessingJobLinkState(request));
         }
         
         public ResultCode ImportStatistics(string token, string dataToken, bool CreateSimpleObjectsWhenNoMatchFound) {
@@ -69,7 +70,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> ImportStatisticsAsync(string token, string dataToken, bool CreateSimpleObjectsWhenNoMatchFound) {
-            return base.Channel.ImportStatisticsAsync(token, dataToken, CreateSimpleObjectsWhenNoMatchFound);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ImportStatistics(token, dataToken, CreateSimpleObjectsWhenNoMatchFound));
         }
         
         public ResultCode SubscribeToCallEventNotifications(string token, string connectionId, string subscriptionId, long[] agentIds) {
@@ -77,7 +78,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> SubscribeToCallEventNotificationsAsync(string token, string connectionId, string subscriptionId, long[] agentIds) {
-            return base.Channel.SubscribeToCallEventNotificationsAsync(token, connectionId, subscriptionId, agentIds);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SubscribeToCallEventNotifications(token, connectionId, subscriptionId, agentIds));
         }
         
         public ResultCode UnsubscribeFromCallEventNotifications(string token, string connectionId, string subscriptionId) {
@@ -85,7 +86,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> UnsubscribeFromCallEventNotificationsAsync(string token, string connectionId, string subscriptionId) {
-            return base.Channel.UnsubscribeFromCallEventNotificationsAsync(token, connectionId, subscriptionId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UnsubscribeFromCallEventNotifications(token, connectionId, subscriptionId));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -104,7 +105,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<TestDatabaseConnectionStringResponse> TestDatabaseConnectionStringAsync(TestDatabaseConnectionStringRequest request) {
-            return base.Channel.TestDatabaseConnectionStringAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TestDatabaseConnectionString(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -124,7 +125,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<TestDatabaseConnectionConfigurationResponse> TestDatabaseConnectionConfigurationAsync(TestDatabaseConnectionConfigurationRequest request) {
-            return base.Channel.TestDatabaseConnectionConfigurationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TestDatabaseConnectionConfiguration(request));
         }
         
         public ResultCode AddSupervisorActionGetSurveyInterviewData(string token, long surveyId, long interviewId, string comment) {
@@ -132,7 +133,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> AddSupervisorActionGetSurveyInterviewDataAsync(string token, long surveyId, long interviewId, string comment) {
-            return base.Channel.AddSupervisorActionGetSurveyInterviewDataAsync(token, surveyId, interviewId, comment);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddSupervisorActionGetSurveyInterviewData(token, surveyId, interviewId, comment));
         }
         
         public ResultCode AddSupervisorActionGetSurveyQuestionData(string token, long surveyId, long questionId, string comment) {
@@ -140,7 +141,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> AddSupervisorActionGetSurveyQuestionDataAsync(string token, long surveyId, long questionId, string comment) {
-            return base.Channel.AddSupervisorActionGetSurveyQuestionDataAsync(token, surveyId, questionId, comment);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddSupervisorActionGetSurveyQuestionData(token, surveyId, questionId, comment));
         }
         
         public ResultCode AddSupervisorActionUpdateSurveyInterviews(string token, long surveyId, long[] interviewIds, string comment) {
@@ -148,7 +149,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> AddSupervisorActionUpdateSurveyInterviewsAsync(string token, long surveyId, long[] interviewIds, string comment) {
-            return base.Channel.AddSupervisorActionUpdateSurveyInterviewsAsync(token, surveyId, interviewIds, comment);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddSupervisorActionUpdateSurveyInterviews(token, surveyId, interviewIds, comment));
         }
         
         public ResultCode AddSupervisorActionDeleteSurveyInterviews(string token, long surveyId, long[] interviewIds, string comment) {
@@ -156,7 +157,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> AddSupervisorActionDeleteSurveyInterviewsAsync(string token, long surveyId, long[] interviewIds, string comment) {
-            return base.Channel.AddSupervisorActionDeleteSurveyInterviewsAsync(token, surveyId, interviewIds, comment);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.AddSupervisorActionDeleteSurveyInterviews(token, surveyId, interviewIds, comment));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -173,7 +174,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSocketStatusResponse> GetSocketStatusAsync(GetSocketStatusRequest request) {
-            return base.Channel.GetSocketStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSocketStatus(request));
         }
         
         public void ResetService() {
@@ -181,7 +182,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task ResetServiceAsync() {
-            return base.Channel.ResetServiceAsync();
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ResetService());
         }
         
         public string GetIPAddress() {
@@ -189,7 +190,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> GetIPAddressAsync() {
-            return base.Channel.GetIPAddressAsync();
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetIPAddress());
         }
         
         public void SetSessionState(string connectionId, bool connected) {
@@ -197,7 +198,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task SetSessionStateAsync(string connectionId, bool connected) {
-            return base.Channel.SetSessionStateAsync(connectionId, connected);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSessionState(connectionId, connected));
         }
         
         public System.Collections.Generic.Dictionary<string, string> GetLanguage(string langid) {
@@ -205,15 +206,15 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, string>> GetLanguageAsync(string langid) {
-            return base.Channel.GetLanguageAsync(langid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetLanguage(langid));
         }
         
-        public TalvavanSocketConfiguration GetTalvavanConfiguration() {
-            return base.Channel.GetTalvavanConfiguration();
+        public CcaSocketConfiguration GetCcaConfiguration() {
+            return base.Channel.GetCcaConfiguration();
         }
         
-        public System.Threading.Tasks.Task<TalvavanSocketConfiguration> GetTalvavanConfigurationAsync() {
-            return base.Channel.GetTalvavanConfigurationAsync();
+        public System.Threading.Tasks.Task<CcaSocketConfiguration> GetCcaConfigurationAsync() {
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCcaConfiguration());
         }
         
         public ServiceConfiguration GetServiceConfiguration() {
@@ -221,7 +222,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ServiceConfiguration> GetServiceConfigurationAsync() {
-            return base.Channel.GetServiceConfigurationAsync();
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetServiceConfiguration());
         }
         
         public string GetServiceId() {
@@ -229,44 +230,44 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> GetServiceIdAsync() {
-            return base.Channel.GetServiceIdAsync();
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetServiceId());
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetTalvavanRequestResponse IDuplexService.GetTalvavanRequest(GetTalvavanRequestRequest request) {
-            return base.Channel.GetTalvavanRequest(request);
+        GetCcaRequestResponse IDuplexService.GetCcaRequest(GetCcaRequestRequest request) {
+            return base.Channel.GetCcaRequest(request);
         }
         
-        public ResultCode GetTalvavanRequest(long qid, bool destroy, ref SocketRequest req) {
-            GetTalvavanRequestRequest inValue = new GetTalvavanRequestRequest();
+        public ResultCode GetCcaRequest(long qid, bool destroy, ref SocketRequest req) {
+            GetCcaRequestRequest inValue = new GetCcaRequestRequest();
             inValue.qid = qid;
             inValue.destroy = destroy;
             inValue.req = req;
-            GetTalvavanRequestResponse retVal = ((IDuplexService)(this)).GetTalvavanRequest(inValue);
+            GetCcaRequestResponse retVal = ((IDuplexService)(this)).GetCcaRequest(inValue);
             req = retVal.req;
-            return retVal.GetTalvavanRequestResult;
+            return retVal.GetCcaRequestResult;
         }
         
-        public System.Threading.Tasks.Task<GetTalvavanRequestResponse> GetTalvavanRequestAsync(GetTalvavanRequestRequest request) {
-            return base.Channel.GetTalvavanRequestAsync(request);
+        public System.Threading.Tasks.Task<GetCcaRequestResponse> GetCcaRequestAsync(GetCcaRequestRequest request) {
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCcaRequest(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetTalvavanRequestProgressResponse IDuplexService.GetTalvavanRequestProgress(GetTalvavanRequestProgressRequest request) {
-            return base.Channel.GetTalvavanRequestProgress(request);
+        GetCcaRequestProgressResponse IDuplexService.GetCcaRequestProgress(GetCcaRequestProgressRequest request) {
+            return base.Channel.GetCcaRequestProgress(request);
         }
         
-        public ResultCode GetTalvavanRequestProgress(long qid, ref int progress) {
-            GetTalvavanRequestProgressRequest inValue = new GetTalvavanRequestProgressRequest();
+        public ResultCode GetCcaRequestProgress(long qid, ref int progress) {
+            GetCcaRequestProgressRequest inValue = new GetCcaRequestProgressRequest();
             inValue.qid = qid;
             inValue.progress = progress;
-            GetTalvavanRequestProgressResponse retVal = ((IDuplexService)(this)).GetTalvavanRequestProgress(inValue);
+            GetCcaRequestProgressResponse retVal = ((IDuplexService)(this)).GetCcaRequestProgress(inValue);
             progress = retVal.progress;
-            return retVal.GetTalvavanRequestProgressResult;
+            return retVal.GetCcaRequestProgressResult;
         }
         
-        public System.Threading.Tasks.Task<GetTalvavanRequestProgressResponse> GetTalvavanRequestProgressAsync(GetTalvavanRequestProgressRequest request) {
-            return base.Channel.GetTalvavanRequestProgressAsync(request);
+        public System.Threading.Tasks.Task<GetCcaRequestProgressResponse> GetCcaRequestProgressAsync(GetCcaRequestProgressRequest request) {
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCcaRequestProgress(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -283,7 +284,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetServerTimeResponse> GetServerTimeAsync(GetServerTimeRequest request) {
-            return base.Channel.GetServerTimeAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetServerTime(request));
         }
         
         public long GetUpdateId() {
@@ -291,7 +292,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<long> GetUpdateIdAsync() {
-            return base.Channel.GetUpdateIdAsync();
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetUpdateId());
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -311,7 +312,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<LogInResponse> LogInAsync(LogInRequest request) {
-            return base.Channel.LogInAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LogIn(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -335,7 +336,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<UserLogInResponse> UserLogInAsync(UserLogInRequest request) {
-            return base.Channel.UserLogInAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UserLogIn(request));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -358,7 +359,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<CreateSessionResponse> CreateSessionAsync(CreateSessionRequest request) {
-            return base.Channel.CreateSessionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CreateSession(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -376,7 +377,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetRemainingSessionResponse> GetRemainingSessionAsync(GetRemainingSessionRequest request) {
-            return base.Channel.GetRemainingSessionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRemainingSession(request));
         }
         
         public ResultCode LogOut(string token) {
@@ -384,7 +385,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> LogOutAsync(string token) {
-            return base.Channel.LogOutAsync(token);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LogOut(token));
         }
         
         public ResultCode CheckToken(string token, int customTimeout) {
@@ -392,7 +393,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> CheckTokenAsync(string token, int customTimeout) {
-            return base.Channel.CheckTokenAsync(token, customTimeout);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.CheckToken(token, customTimeout));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -411,7 +412,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetTokenTypeResponse> GetTokenTypeAsync(GetTokenTypeRequest request) {
-            return base.Channel.GetTokenTypeAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetTokenType(request));
         }
         
         public ResultCode KeepAlive(string token) {
@@ -419,7 +420,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> KeepAliveAsync(string token) {
-            return base.Channel.KeepAliveAsync(token);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.KeepAlive(token));
         }
         
         public string GetApplicationFileVersion(AppFileType appFile) {
@@ -427,7 +428,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> GetApplicationFileVersionAsync(AppFileType appFile) {
-            return base.Channel.GetApplicationFileVersionAsync(appFile);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetApplicationFileVersion(appFile));
         }
         
         public string GetApplicationFile(string token, AppFileType appFile) {
@@ -435,7 +436,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> GetApplicationFileAsync(string token, AppFileType appFile) {
-            return base.Channel.GetApplicationFileAsync(token, appFile);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetApplicationFile(token, appFile));
         }
         
         public string UploadFile(string apiToken, string fileName, byte[] file) {
@@ -443,7 +444,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> UploadFileAsync(string apiToken, string fileName, byte[] file) {
-            return base.Channel.UploadFileAsync(apiToken, fileName, file);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UploadFile(apiToken, fileName, file));
         }
         
         public string UploadFilePart(string apiToken, byte[] file, string dataToken) {
@@ -451,7 +452,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> UploadFilePartAsync(string apiToken, byte[] file, string dataToken) {
-            return base.Channel.UploadFilePartAsync(apiToken, file, dataToken);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UploadFilePart(apiToken, file, dataToken));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -470,7 +471,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<DownloadFileResponse> DownloadFileAsync(DownloadFileRequest request) {
-            return base.Channel.DownloadFileAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DownloadFile(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -491,7 +492,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<DownloadFilePartResponse> DownloadFilePartAsync(DownloadFilePartRequest request) {
-            return base.Channel.DownloadFilePartAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DownloadFilePart(request));
         }
         
         public DataTokenInfo GetDataTokenInfo(string apiToken, string dataToken) {
@@ -499,7 +500,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<DataTokenInfo> GetDataTokenInfoAsync(string apiToken, string dataToken) {
-            return base.Channel.GetDataTokenInfoAsync(apiToken, dataToken);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetDataTokenInfo(apiToken, dataToken));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -521,7 +522,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<SetSurveyOnlineResponse> SetSurveyOnlineAsync(SetSurveyOnlineRequest request) {
-            return base.Channel.SetSurveyOnlineAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetSurveyOnline(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -541,7 +542,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ReloadSurveyResponse> ReloadSurveyAsync(ReloadSurveyRequest request) {
-            return base.Channel.ReloadSurveyAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ReloadSurvey(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -562,7 +563,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<UpdateTaskContentResponse> UpdateTaskContentAsync(UpdateTaskContentRequest request) {
-            return base.Channel.UpdateTaskContentAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateTaskContent(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -582,7 +583,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSurveyDatabaseSettingsResponse> GetSurveyDatabaseSettingsAsync(GetSurveyDatabaseSettingsRequest request) {
-            return base.Channel.GetSurveyDatabaseSettingsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyDatabaseSettings(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -602,7 +603,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<FindSurveyInterviewIdsResponse> FindSurveyInterviewIdsAsync(FindSurveyInterviewIdsRequest request) {
-            return base.Channel.FindSurveyInterviewIdsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindSurveyInterviewIds(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -621,7 +622,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindSurveyInterviewIdsStatusResponse> GetFindSurveyInterviewIdsStatusAsync(GetFindSurveyInterviewIdsStatusRequest request) {
-            return base.Channel.GetFindSurveyInterviewIdsStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindSurveyInterviewIdsStatus(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -640,7 +641,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindSurveyInterviewIdsResultResponse> GetFindSurveyInterviewIdsResultAsync(GetFindSurveyInterviewIdsResultRequest request) {
-            return base.Channel.GetFindSurveyInterviewIdsResultAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindSurveyInterviewIdsResult(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -662,7 +663,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSurveyInterviewDataResponse> GetSurveyInterviewDataAsync(GetSurveyInterviewDataRequest request) {
-            return base.Channel.GetSurveyInterviewDataAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyInterviewData(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -683,7 +684,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<FindInterviewsInAllSurveysResponse> FindInterviewsInAllSurveysAsync(FindInterviewsInAllSurveysRequest request) {
-            return base.Channel.FindInterviewsInAllSurveysAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindInterviewsInAllSurveys(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -702,7 +703,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindInterviewsInAllSurveysStatusResponse> GetFindInterviewsInAllSurveysStatusAsync(GetFindInterviewsInAllSurveysStatusRequest request) {
-            return base.Channel.GetFindInterviewsInAllSurveysStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindInterviewsInAllSurveysStatus(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -721,7 +722,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindInterviewsInAllSurveysResultResponse> GetFindInterviewsInAllSurveysResultAsync(GetFindInterviewsInAllSurveysResultRequest request) {
-            return base.Channel.GetFindInterviewsInAllSurveysResultAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindInterviewsInAllSurveysResult(request));
         }
         
         public ResultCode DeleteSurveyInterview(string token, long surveyId, long interviewId) {
@@ -729,7 +730,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> DeleteSurveyInterviewAsync(string token, long surveyId, long interviewId) {
-            return base.Channel.DeleteSurveyInterviewAsync(token, surveyId, interviewId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteSurveyInterview(token, surveyId, interviewId));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -748,7 +749,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSurveyResponse> GetSurveyAsync(GetSurveyRequest request) {
-            return base.Channel.GetSurveyAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurvey(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -767,7 +768,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSurveyQuestionsResponse> GetSurveyQuestionsAsync(GetSurveyQuestionsRequest request) {
-            return base.Channel.GetSurveyQuestionsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyQuestions(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -787,7 +788,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSurveyQuestionResponse> GetSurveyQuestionAsync(GetSurveyQuestionRequest request) {
-            return base.Channel.GetSurveyQuestionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyQuestion(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -807,7 +808,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<UpdateSurveyQuestionResponse> UpdateSurveyQuestionAsync(UpdateSurveyQuestionRequest request) {
-            return base.Channel.UpdateSurveyQuestionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateSurveyQuestion(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -832,7 +833,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSurveyQuestionDataResponse> GetSurveyQuestionDataAsync(GetSurveyQuestionDataRequest request) {
-            return base.Channel.GetSurveyQuestionDataAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSurveyQuestionData(request));
         }
         
         public ResultCode UpdateSurveyInterviewData(string token, long surveyId, long interviewId, QuestionResponseData[] responses) {
@@ -840,7 +841,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> UpdateSurveyInterviewDataAsync(string token, long surveyId, long interviewId, QuestionResponseData[] responses) {
-            return base.Channel.UpdateSurveyInterviewDataAsync(token, surveyId, interviewId, responses);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateSurveyInterviewData(token, surveyId, interviewId, responses));
         }
         
         public ResultCode UpdateSurveyInterviewsData(string token, long surveyId, InterviewQuestionResponseData[] interviewResponses) {
@@ -848,7 +849,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> UpdateSurveyInterviewsDataAsync(string token, long surveyId, InterviewQuestionResponseData[] interviewResponses) {
-            return base.Channel.UpdateSurveyInterviewsDataAsync(token, surveyId, interviewResponses);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateSurveyInterviewsData(token, surveyId, interviewResponses));
         }
         
         public ResultCode SetCompletedStatusForInterviews(string token, long surveyId, int[] interviewIds, bool completed) {
@@ -856,7 +857,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> SetCompletedStatusForInterviewsAsync(string token, long surveyId, int[] interviewIds, bool completed) {
-            return base.Channel.SetCompletedStatusForInterviewsAsync(token, surveyId, interviewIds, completed);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetCompletedStatusForInterviews(token, surveyId, interviewIds, completed));
         }
         
         public ResultCode ListenIn(string token, long agentid, long location) {
@@ -864,7 +865,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> ListenInAsync(string token, long agentid, long location) {
-            return base.Channel.ListenInAsync(token, agentid, location);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.ListenIn(token, agentid, location));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -888,7 +889,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<SeeInResponse> SeeInAsync(SeeInRequest request) {
-            return base.Channel.SeeInAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SeeIn(request));
         }
         
         public ResultCode SendMessage(string token, string message, int[] recipients) {
@@ -896,7 +897,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> SendMessageAsync(string token, string message, int[] recipients) {
-            return base.Channel.SendMessageAsync(token, message, recipients);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SendMessage(token, message, recipients));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -914,7 +915,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<SetAuthenticationTokenResponse> SetAuthenticationTokenAsync(SetAuthenticationTokenRequest request) {
-            return base.Channel.SetAuthenticationTokenAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetAuthenticationToken(request));
         }
         
         public ResultCode DeleteAuthenticationToken(string token, string tokenToDelete) {
@@ -922,7 +923,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> DeleteAuthenticationTokenAsync(string token, string tokenToDelete) {
-            return base.Channel.DeleteAuthenticationTokenAsync(token, tokenToDelete);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteAuthenticationToken(token, tokenToDelete));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -942,7 +943,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetAuthenticationTokensResponse> GetAuthenticationTokensAsync(GetAuthenticationTokensRequest request) {
-            return base.Channel.GetAuthenticationTokensAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAuthenticationTokens(request));
         }
         
         public ResultCode RequestListChangeState(string token, long listid, bool start) {
@@ -950,7 +951,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> RequestListChangeStateAsync(string token, long listid, bool start) {
-            return base.Channel.RequestListChangeStateAsync(token, listid, start);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.RequestListChangeState(token, listid, start));
         }
         
         public ResultCode UpdateListWithCurrentExternalData(string token, long listid, UpdateListWithCurrentExternalDataOptions options) {
@@ -958,7 +959,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> UpdateListWithCurrentExternalDataAsync(string token, long listid, UpdateListWithCurrentExternalDataOptions options) {
-            return base.Channel.UpdateListWithCurrentExternalDataAsync(token, listid, options);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateListWithCurrentExternalData(token, listid, options));
         }
         
         public ResultCode UpdateListContactsWithCurrentExternalData(string token, long listid, long[] contactids, UpdateListContactsWithCurrentExternalDataOptions options) {
@@ -966,7 +967,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> UpdateListContactsWithCurrentExternalDataAsync(string token, long listid, long[] contactids, UpdateListContactsWithCurrentExternalDataOptions options) {
-            return base.Channel.UpdateListContactsWithCurrentExternalDataAsync(token, listid, contactids, options);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.UpdateListContactsWithCurrentExternalData(token, listid, contactids, options));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -988,7 +989,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<FindListsContactsByNestedConditionResponse> FindListsContactsByNestedConditionAsync(FindListsContactsByNestedConditionRequest request) {
-            return base.Channel.FindListsContactsByNestedConditionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindListsContactsByNestedCondition(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1007,7 +1008,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindListContactsStatusResponse> GetFindListContactsStatusAsync(GetFindListContactsStatusRequest request) {
-            return base.Channel.GetFindListContactsStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindListContactsStatus(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1026,7 +1027,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindListContactsResultResponse> GetFindListContactsResultAsync(GetFindListContactsResultRequest request) {
-            return base.Channel.GetFindListContactsResultAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindListContactsResult(request));
         }
         
         public ResultCode SetListContactsCallNow(string token, long listid, long[] contactids, bool callNow, long agentid) {
@@ -1034,7 +1035,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> SetListContactsCallNowAsync(string token, long listid, long[] contactids, bool callNow, long agentid) {
-            return base.Channel.SetListContactsCallNowAsync(token, listid, contactids, callNow, agentid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListContactsCallNow(token, listid, contactids, callNow, agentid));
         }
         
         public ResultCode SetListContactsPriority(string token, long listid, long[] contactids, double prio) {
@@ -1042,7 +1043,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> SetListContactsPriorityAsync(string token, long listid, long[] contactids, double prio) {
-            return base.Channel.SetListContactsPriorityAsync(token, listid, contactids, prio);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListContactsPriority(token, listid, contactids, prio));
         }
         
         public ResultCode SetListContactsField(string token, long listid, long[] contactids, string fieldName, string value) {
@@ -1050,7 +1051,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
 
         public System.Threading.Tasks.Task<ResultCode> SetListContactsFieldAsync(string token, long listid, long[] contactids, string fieldName, string value) {
-            return base.Channel.SetListContactsFieldAsync(token, listid, contactids, fieldName, value);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListContactsField(token, listid, contactids, fieldName, value));
         }
 
         public ResultCode SetListContactsSpecialField(string token, long listid, long[] contactids, ListFieldRoleSetting fieldRole, string value) {
@@ -1058,7 +1059,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
 
         public System.Threading.Tasks.Task<ResultCode> SetListContactsSpecialFieldAsync(string token, long listid, long[] contactids, ListFieldRoleSetting fieldRole, string value) {
-            return base.Channel.SetListContactsSpecialFieldAsync(token, listid, contactids, fieldRole, value);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListContactsSpecialField(token, listid, contactids, fieldRole, value));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1078,7 +1079,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetListContactAppointmentResponse> GetListContactAppointmentAsync(GetListContactAppointmentRequest request) {
-            return base.Channel.GetListContactAppointmentAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetListContactAppointment(request));
         }
         
         public ResultCode SetListContactAppointment(string token, long listid, long contactid, ListContact.AppointmentData appointment) {
@@ -1086,7 +1087,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> SetListContactAppointmentAsync(string token, long listid, long contactid, ListContact.AppointmentData appointment) {
-            return base.Channel.SetListContactAppointmentAsync(token, listid, contactid, appointment);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetListContactAppointment(token, listid, contactid, appointment));
         }
         
         public ResultCode DeleteListContactManualAppointment(string token, long listid, long contactid) {
@@ -1094,7 +1095,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> DeleteListContactManualAppointmentAsync(string token, long listid, long contactid) {
-            return base.Channel.DeleteListContactManualAppointmentAsync(token, listid, contactid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteListContactManualAppointment(token, listid, contactid));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1114,7 +1115,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetListDatabaseSettingsResponse> GetListDatabaseSettingsAsync(GetListDatabaseSettingsRequest request) {
-            return base.Channel.GetListDatabaseSettingsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetListDatabaseSettings(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1122,7 +1123,7 @@ namespace SelteDex.TalvavanAPIReference {
             return base.Channel.GetRecordingProcessingStatus(request);
         }
         
-        public ResultCode GetRecordingProcessingStatus(string token, TalvavanKeyValuePairOfstringstring[] lstFindArgs, ref RecordingProcessingStatus[] outLstResults) {
+        public ResultCode GetRecordingProcessingStatus(string token, CcaKeyValuePairOfstringstring[] lstFindArgs, ref RecordingProcessingStatus[] outLstResults) {
             GetRecordingProcessingStatusRequest inValue = new GetRecordingProcessingStatusRequest();
             inValue.token = token;
             inValue.lstFindArgs = lstFindArgs;
@@ -1133,7 +1134,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetRecordingProcessingStatusResponse> GetRecordingProcessingStatusAsync(GetRecordingProcessingStatusRequest request) {
-            return base.Channel.GetRecordingProcessingStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRecordingProcessingStatus(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1154,7 +1155,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<FindCallsResponse> FindCallsAsync(FindCallsRequest request) {
-            return base.Channel.FindCallsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindCalls(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1175,7 +1176,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<FindCallsByNestedConditionResponse> FindCallsByNestedConditionAsync(FindCallsByNestedConditionRequest request) {
-            return base.Channel.FindCallsByNestedConditionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindCallsByNestedCondition(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1194,7 +1195,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetCallDetailsResponse> GetCallDetailsAsync(GetCallDetailsRequest request) {
-            return base.Channel.GetCallDetailsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCallDetails(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1215,7 +1216,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<StartFindCallsByNestedConditionResponse> StartFindCallsByNestedConditionAsync(StartFindCallsByNestedConditionRequest request) {
-            return base.Channel.StartFindCallsByNestedConditionAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.StartFindCallsByNestedCondition(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1234,7 +1235,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindCallsByNestedConditionStatusResponse> GetFindCallsByNestedConditionStatusAsync(GetFindCallsByNestedConditionStatusRequest request) {
-            return base.Channel.GetFindCallsByNestedConditionStatusAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindCallsByNestedConditionStatus(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1253,7 +1254,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetFindCallsByNestedConditionResultResponse> GetFindCallsByNestedConditionResultAsync(GetFindCallsByNestedConditionResultRequest request) {
-            return base.Channel.GetFindCallsByNestedConditionResultAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetFindCallsByNestedConditionResult(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1273,15 +1274,15 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetRecordingDetailsResponse> GetRecordingDetailsAsync(GetRecordingDetailsRequest request) {
-            return base.Channel.GetRecordingDetailsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetRecordingDetails(request));
         }
         
-        public ResultCode SetRecordingDeletionDates(string token, TalvavanKeyValuePairOfintdateTime[] lstFindArgs, bool ignoreErrors) {
+        public ResultCode SetRecordingDeletionDates(string token, CcaKeyValuePairOfintdateTime[] lstFindArgs, bool ignoreErrors) {
             return base.Channel.SetRecordingDeletionDates(token, lstFindArgs, ignoreErrors);
         }
         
-        public System.Threading.Tasks.Task<ResultCode> SetRecordingDeletionDatesAsync(string token, TalvavanKeyValuePairOfintdateTime[] lstFindArgs, bool ignoreErrors) {
-            return base.Channel.SetRecordingDeletionDatesAsync(token, lstFindArgs, ignoreErrors);
+        public System.Threading.Tasks.Task<ResultCode> SetRecordingDeletionDatesAsync(string token, CcaKeyValuePairOfintdateTime[] lstFindArgs, bool ignoreErrors) {
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SetRecordingDeletionDates(token, lstFindArgs, ignoreErrors));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1302,7 +1303,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<FindSurveyFeedbackResponse> FindSurveyFeedbackAsync(FindSurveyFeedbackRequest request) {
-            return base.Channel.FindSurveyFeedbackAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindSurveyFeedback(request));
         }
         
         public string FindSurveyFeedbackScreenshot(string token, long surveyId, long feedbackId) {
@@ -1310,7 +1311,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> FindSurveyFeedbackScreenshotAsync(string token, long surveyId, long feedbackId) {
-            return base.Channel.FindSurveyFeedbackScreenshotAsync(token, surveyId, feedbackId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindSurveyFeedbackScreenshot(token, surveyId, feedbackId));
         }
         
         public string FindSurveyFeedbackInterview(string token, long surveyId, long feedbackId) {
@@ -1318,7 +1319,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<string> FindSurveyFeedbackInterviewAsync(string token, long surveyId, long feedbackId) {
-            return base.Channel.FindSurveyFeedbackInterviewAsync(token, surveyId, feedbackId);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.FindSurveyFeedbackInterview(token, surveyId, feedbackId));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1336,7 +1337,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<SaveAnnotationResponse> SaveAnnotationAsync(SaveAnnotationRequest request) {
-            return base.Channel.SaveAnnotationAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.SaveAnnotation(request));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1358,7 +1359,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetAnnotationsForCallResponse> GetAnnotationsForCallAsync(GetAnnotationsForCallRequest request) {
-            return base.Channel.GetAnnotationsForCallAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetAnnotationsForCall(request));
         }
         
         public ResultCode DeleteAnnotation(string token, long id) {
@@ -1366,7 +1367,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> DeleteAnnotationAsync(string token, long id) {
-            return base.Channel.DeleteAnnotationAsync(token, id);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DeleteAnnotation(token, id));
         }
         
         public ResultCode StartJob(string token, JobType jobtype, long joblinkid) {
@@ -1374,7 +1375,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> StartJobAsync(string token, JobType jobtype, long joblinkid) {
-            return base.Channel.StartJobAsync(token, jobtype, joblinkid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.StartJob(token, jobtype, joblinkid));
         }
         
         public ResultCode StopJob(string token, JobType jobtype, long joblinkid) {
@@ -1382,7 +1383,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<ResultCode> StopJobAsync(string token, JobType jobtype, long joblinkid) {
-            return base.Channel.StopJobAsync(token, jobtype, joblinkid);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.StopJob(token, jobtype, joblinkid));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1403,7 +1404,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         public System.Threading.Tasks.Task<GetSpeechKeywordGroupUsedByResponse> GetSpeechKeywordGroupUsedByAsync(GetSpeechKeywordGroupUsedByRequest request) {
-            return base.Channel.GetSpeechKeywordGroupUsedByAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetSpeechKeywordGroupUsedBy(request));
         }
     }
 }

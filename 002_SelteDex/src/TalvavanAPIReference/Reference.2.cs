@@ -1,4 +1,4 @@
-namespace SelteDex.TalvavanAPIReference {
+namespace SelteDex.CcaAPIReference {
     using System;
     
     
@@ -8,15 +8,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyDatabaseSettingsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyDatabaseSettingsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyDatabaseSettingsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.SurveyDatabaseSettings settings;
+        public SelteDex.CcaAPIReference.SurveyDatabaseSettings settings;
         
         public GetSurveyDatabaseSettingsResponse() {
         }
         
-        public GetSurveyDatabaseSettingsResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyDatabaseSettingsResult, SelteDex.TalvavanAPIReference.SurveyDatabaseSettings settings) {
+        public GetSurveyDatabaseSettingsResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyDatabaseSettingsResult, SelteDex.CcaAPIReference.SurveyDatabaseSettings settings) {
             this.GetSurveyDatabaseSettingsResult = GetSurveyDatabaseSettingsResult;
             this.settings = settings;
         }
@@ -34,7 +34,7 @@ namespace SelteDex.TalvavanAPIReference {
         public long surveyid;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.FindSurveyInterviewsFilter filter;
+        public SelteDex.CcaAPIReference.FindSurveyInterviewsFilter filter;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
         public long findInterviewRequestId;
@@ -42,7 +42,7 @@ namespace SelteDex.TalvavanAPIReference {
         public FindSurveyInterviewIdsRequest() {
         }
         
-        public FindSurveyInterviewIdsRequest(string token, long surveyid, SelteDex.TalvavanAPIReference.FindSurveyInterviewsFilter filter, long findInterviewRequestId) {
+        public FindSurveyInterviewIdsRequest(string token, long surveyid, SelteDex.CcaAPIReference.FindSurveyInterviewsFilter filter, long findInterviewRequestId) {
             this.token = token;
             this.surveyid = surveyid;
             this.filter = filter;
@@ -56,7 +56,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class FindSurveyInterviewIdsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode FindSurveyInterviewIdsResult;
+        public SelteDex.CcaAPIReference.ResultCode FindSurveyInterviewIdsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long findInterviewRequestId;
@@ -64,7 +64,7 @@ namespace SelteDex.TalvavanAPIReference {
         public FindSurveyInterviewIdsResponse() {
         }
         
-        public FindSurveyInterviewIdsResponse(SelteDex.TalvavanAPIReference.ResultCode FindSurveyInterviewIdsResult, long findInterviewRequestId) {
+        public FindSurveyInterviewIdsResponse(SelteDex.CcaAPIReference.ResultCode FindSurveyInterviewIdsResult, long findInterviewRequestId) {
             this.FindSurveyInterviewIdsResult = FindSurveyInterviewIdsResult;
             this.findInterviewRequestId = findInterviewRequestId;
         }
@@ -100,7 +100,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetFindSurveyInterviewIdsStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetFindSurveyInterviewIdsStatusResult;
+        public SelteDex.CcaAPIReference.ResultCode GetFindSurveyInterviewIdsStatusResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public short percentage;
@@ -108,7 +108,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetFindSurveyInterviewIdsStatusResponse() {
         }
         
-        public GetFindSurveyInterviewIdsStatusResponse(SelteDex.TalvavanAPIReference.ResultCode GetFindSurveyInterviewIdsStatusResult, short percentage) {
+        public GetFindSurveyInterviewIdsStatusResponse(SelteDex.CcaAPIReference.ResultCode GetFindSurveyInterviewIdsStatusResult, short percentage) {
             this.GetFindSurveyInterviewIdsStatusResult = GetFindSurveyInterviewIdsStatusResult;
             this.percentage = percentage;
         }
@@ -144,7 +144,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetFindSurveyInterviewIdsResultResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetFindSurveyInterviewIdsResultResult;
+        public SelteDex.CcaAPIReference.ResultCode GetFindSurveyInterviewIdsResultResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long[] interviewIds;
@@ -152,7 +152,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetFindSurveyInterviewIdsResultResponse() {
         }
         
-        public GetFindSurveyInterviewIdsResultResponse(SelteDex.TalvavanAPIReference.ResultCode GetFindSurveyInterviewIdsResultResult, long[] interviewIds) {
+        public GetFindSurveyInterviewIdsResultResponse(SelteDex.CcaAPIReference.ResultCode GetFindSurveyInterviewIdsResultResult, long[] interviewIds) {
             this.GetFindSurveyInterviewIdsResultResult = GetFindSurveyInterviewIdsResultResult;
             this.interviewIds = interviewIds;
         }
@@ -173,7 +173,7 @@ namespace SelteDex.TalvavanAPIReference {
         public long interviewId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.SurveyInterviewDataFormat format;
+        public SelteDex.CcaAPIReference.SurveyInterviewDataFormat format;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
         public bool anonymize;
@@ -184,7 +184,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetSurveyInterviewDataRequest() {
         }
         
-        public GetSurveyInterviewDataRequest(string token, long surveyId, long interviewId, SelteDex.TalvavanAPIReference.SurveyInterviewDataFormat format, bool anonymize, string dataToken) {
+        public GetSurveyInterviewDataRequest(string token, long surveyId, long interviewId, SelteDex.CcaAPIReference.SurveyInterviewDataFormat format, bool anonymize, string dataToken) {
             this.token = token;
             this.surveyId = surveyId;
             this.interviewId = interviewId;
@@ -200,7 +200,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyInterviewDataResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyInterviewDataResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyInterviewDataResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public string dataToken;
@@ -208,7 +208,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetSurveyInterviewDataResponse() {
         }
         
-        public GetSurveyInterviewDataResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyInterviewDataResult, string dataToken) {
+        public GetSurveyInterviewDataResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyInterviewDataResult, string dataToken) {
             this.GetSurveyInterviewDataResult = GetSurveyInterviewDataResult;
             this.dataToken = dataToken;
         }
@@ -223,10 +223,10 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.ServiceFindInterviewsInAllSurveysField fieldId;
+        public SelteDex.CcaAPIReference.ServiceFindInterviewsInAllSurveysField fieldId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.ServiceFindInterviewsInAllSurveysOperator op;
+        public SelteDex.CcaAPIReference.ServiceFindInterviewsInAllSurveysOperator op;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
         public string value;
@@ -237,7 +237,7 @@ namespace SelteDex.TalvavanAPIReference {
         public FindInterviewsInAllSurveysRequest() {
         }
         
-        public FindInterviewsInAllSurveysRequest(string token, SelteDex.TalvavanAPIReference.ServiceFindInterviewsInAllSurveysField fieldId, SelteDex.TalvavanAPIReference.ServiceFindInterviewsInAllSurveysOperator op, string value, long queryId) {
+        public FindInterviewsInAllSurveysRequest(string token, SelteDex.CcaAPIReference.ServiceFindInterviewsInAllSurveysField fieldId, SelteDex.CcaAPIReference.ServiceFindInterviewsInAllSurveysOperator op, string value, long queryId) {
             this.token = token;
             this.fieldId = fieldId;
             this.op = op;
@@ -252,7 +252,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class FindInterviewsInAllSurveysResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode FindInterviewsInAllSurveysResult;
+        public SelteDex.CcaAPIReference.ResultCode FindInterviewsInAllSurveysResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long queryId;
@@ -260,7 +260,7 @@ namespace SelteDex.TalvavanAPIReference {
         public FindInterviewsInAllSurveysResponse() {
         }
         
-        public FindInterviewsInAllSurveysResponse(SelteDex.TalvavanAPIReference.ResultCode FindInterviewsInAllSurveysResult, long queryId) {
+        public FindInterviewsInAllSurveysResponse(SelteDex.CcaAPIReference.ResultCode FindInterviewsInAllSurveysResult, long queryId) {
             this.FindInterviewsInAllSurveysResult = FindInterviewsInAllSurveysResult;
             this.queryId = queryId;
         }
@@ -296,7 +296,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetFindInterviewsInAllSurveysStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetFindInterviewsInAllSurveysStatusResult;
+        public SelteDex.CcaAPIReference.ResultCode GetFindInterviewsInAllSurveysStatusResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public short percentage;
@@ -304,7 +304,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetFindInterviewsInAllSurveysStatusResponse() {
         }
         
-        public GetFindInterviewsInAllSurveysStatusResponse(SelteDex.TalvavanAPIReference.ResultCode GetFindInterviewsInAllSurveysStatusResult, short percentage) {
+        public GetFindInterviewsInAllSurveysStatusResponse(SelteDex.CcaAPIReference.ResultCode GetFindInterviewsInAllSurveysStatusResult, short percentage) {
             this.GetFindInterviewsInAllSurveysStatusResult = GetFindInterviewsInAllSurveysStatusResult;
             this.percentage = percentage;
         }
@@ -322,12 +322,12 @@ namespace SelteDex.TalvavanAPIReference {
         public long findFindInterviewsInAllSurveysId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.SurveyInterviewData[] results;
+        public SelteDex.CcaAPIReference.SurveyInterviewData[] results;
         
         public GetFindInterviewsInAllSurveysResultRequest() {
         }
         
-        public GetFindInterviewsInAllSurveysResultRequest(string token, long findFindInterviewsInAllSurveysId, SelteDex.TalvavanAPIReference.SurveyInterviewData[] results) {
+        public GetFindInterviewsInAllSurveysResultRequest(string token, long findFindInterviewsInAllSurveysId, SelteDex.CcaAPIReference.SurveyInterviewData[] results) {
             this.token = token;
             this.findFindInterviewsInAllSurveysId = findFindInterviewsInAllSurveysId;
             this.results = results;
@@ -340,15 +340,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetFindInterviewsInAllSurveysResultResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetFindInterviewsInAllSurveysResultResult;
+        public SelteDex.CcaAPIReference.ResultCode GetFindInterviewsInAllSurveysResultResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.SurveyInterviewData[] results;
+        public SelteDex.CcaAPIReference.SurveyInterviewData[] results;
         
         public GetFindInterviewsInAllSurveysResultResponse() {
         }
         
-        public GetFindInterviewsInAllSurveysResultResponse(SelteDex.TalvavanAPIReference.ResultCode GetFindInterviewsInAllSurveysResultResult, SelteDex.TalvavanAPIReference.SurveyInterviewData[] results) {
+        public GetFindInterviewsInAllSurveysResultResponse(SelteDex.CcaAPIReference.ResultCode GetFindInterviewsInAllSurveysResultResult, SelteDex.CcaAPIReference.SurveyInterviewData[] results) {
             this.GetFindInterviewsInAllSurveysResultResult = GetFindInterviewsInAllSurveysResultResult;
             this.results = results;
         }
@@ -366,12 +366,12 @@ namespace SelteDex.TalvavanAPIReference {
         public long surveyId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.Survey survey;
+        public SelteDex.CcaAPIReference.Survey survey;
         
         public GetSurveyRequest() {
         }
         
-        public GetSurveyRequest(string token, long surveyId, SelteDex.TalvavanAPIReference.Survey survey) {
+        public GetSurveyRequest(string token, long surveyId, SelteDex.CcaAPIReference.Survey survey) {
             this.token = token;
             this.surveyId = surveyId;
             this.survey = survey;
@@ -384,15 +384,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Survey survey;
+        public SelteDex.CcaAPIReference.Survey survey;
         
         public GetSurveyResponse() {
         }
         
-        public GetSurveyResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyResult, SelteDex.TalvavanAPIReference.Survey survey) {
+        public GetSurveyResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyResult, SelteDex.CcaAPIReference.Survey survey) {
             this.GetSurveyResult = GetSurveyResult;
             this.survey = survey;
         }
@@ -410,12 +410,12 @@ namespace SelteDex.TalvavanAPIReference {
         public long surveyId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.Question[] questions;
+        public SelteDex.CcaAPIReference.Question[] questions;
         
         public GetSurveyQuestionsRequest() {
         }
         
-        public GetSurveyQuestionsRequest(string token, long surveyId, SelteDex.TalvavanAPIReference.Question[] questions) {
+        public GetSurveyQuestionsRequest(string token, long surveyId, SelteDex.CcaAPIReference.Question[] questions) {
             this.token = token;
             this.surveyId = surveyId;
             this.questions = questions;
@@ -428,15 +428,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyQuestionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyQuestionsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyQuestionsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Question[] questions;
+        public SelteDex.CcaAPIReference.Question[] questions;
         
         public GetSurveyQuestionsResponse() {
         }
         
-        public GetSurveyQuestionsResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyQuestionsResult, SelteDex.TalvavanAPIReference.Question[] questions) {
+        public GetSurveyQuestionsResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyQuestionsResult, SelteDex.CcaAPIReference.Question[] questions) {
             this.GetSurveyQuestionsResult = GetSurveyQuestionsResult;
             this.questions = questions;
         }
@@ -457,12 +457,12 @@ namespace SelteDex.TalvavanAPIReference {
         public long questionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.Question question;
+        public SelteDex.CcaAPIReference.Question question;
         
         public GetSurveyQuestionRequest() {
         }
         
-        public GetSurveyQuestionRequest(string token, long surveyId, long questionId, SelteDex.TalvavanAPIReference.Question question) {
+        public GetSurveyQuestionRequest(string token, long surveyId, long questionId, SelteDex.CcaAPIReference.Question question) {
             this.token = token;
             this.surveyId = surveyId;
             this.questionId = questionId;
@@ -476,15 +476,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyQuestionResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyQuestionResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyQuestionResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Question question;
+        public SelteDex.CcaAPIReference.Question question;
         
         public GetSurveyQuestionResponse() {
         }
         
-        public GetSurveyQuestionResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyQuestionResult, SelteDex.TalvavanAPIReference.Question question) {
+        public GetSurveyQuestionResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyQuestionResult, SelteDex.CcaAPIReference.Question question) {
             this.GetSurveyQuestionResult = GetSurveyQuestionResult;
             this.question = question;
         }
@@ -505,12 +505,12 @@ namespace SelteDex.TalvavanAPIReference {
         public long questionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.Question question;
+        public SelteDex.CcaAPIReference.Question question;
         
         public UpdateSurveyQuestionRequest() {
         }
         
-        public UpdateSurveyQuestionRequest(string token, long surveyId, long questionId, SelteDex.TalvavanAPIReference.Question question) {
+        public UpdateSurveyQuestionRequest(string token, long surveyId, long questionId, SelteDex.CcaAPIReference.Question question) {
             this.token = token;
             this.surveyId = surveyId;
             this.questionId = questionId;
@@ -524,15 +524,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class UpdateSurveyQuestionResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode UpdateSurveyQuestionResult;
+        public SelteDex.CcaAPIReference.ResultCode UpdateSurveyQuestionResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Question question;
+        public SelteDex.CcaAPIReference.Question question;
         
         public UpdateSurveyQuestionResponse() {
         }
         
-        public UpdateSurveyQuestionResponse(SelteDex.TalvavanAPIReference.ResultCode UpdateSurveyQuestionResult, SelteDex.TalvavanAPIReference.Question question) {
+        public UpdateSurveyQuestionResponse(SelteDex.CcaAPIReference.ResultCode UpdateSurveyQuestionResult, SelteDex.CcaAPIReference.Question question) {
             this.UpdateSurveyQuestionResult = UpdateSurveyQuestionResult;
             this.question = question;
         }
@@ -568,12 +568,12 @@ namespace SelteDex.TalvavanAPIReference {
         public System.Nullable<int> count;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=8)]
-        public SelteDex.TalvavanAPIReference.QuestionData[] data;
+        public SelteDex.CcaAPIReference.QuestionData[] data;
         
         public GetSurveyQuestionDataRequest() {
         }
         
-        public GetSurveyQuestionDataRequest(string token, long surveyId, long[] questionIds, long[] interviewIds, System.Nullable<System.DateTime> after, System.Nullable<System.DateTime> before, System.Nullable<long> fromId, System.Nullable<int> count, SelteDex.TalvavanAPIReference.QuestionData[] data) {
+        public GetSurveyQuestionDataRequest(string token, long surveyId, long[] questionIds, long[] interviewIds, System.Nullable<System.DateTime> after, System.Nullable<System.DateTime> before, System.Nullable<long> fromId, System.Nullable<int> count, SelteDex.CcaAPIReference.QuestionData[] data) {
             this.token = token;
             this.surveyId = surveyId;
             this.questionIds = questionIds;
@@ -592,15 +592,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyQuestionDataResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyQuestionDataResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyQuestionDataResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.QuestionData[] data;
+        public SelteDex.CcaAPIReference.QuestionData[] data;
         
         public GetSurveyQuestionDataResponse() {
         }
         
-        public GetSurveyQuestionDataResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyQuestionDataResult, SelteDex.TalvavanAPIReference.QuestionData[] data) {
+        public GetSurveyQuestionDataResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyQuestionDataResult, SelteDex.CcaAPIReference.QuestionData[] data) {
             this.GetSurveyQuestionDataResult = GetSurveyQuestionDataResult;
             this.data = data;
         }
@@ -648,7 +648,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SeeInResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SeeInResult;
+        public SelteDex.CcaAPIReference.ResultCode SeeInResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public string host;
@@ -662,7 +662,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SeeInResponse() {
         }
         
-        public SeeInResponse(SelteDex.TalvavanAPIReference.ResultCode SeeInResult, string host, int port, long pass) {
+        public SeeInResponse(SelteDex.CcaAPIReference.ResultCode SeeInResult, string host, int port, long pass) {
             this.SeeInResult = SeeInResult;
             this.host = host;
             this.port = port;
@@ -679,12 +679,12 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.AuthenticationToken newToken;
+        public SelteDex.CcaAPIReference.AuthenticationToken newToken;
         
         public SetAuthenticationTokenRequest() {
         }
         
-        public SetAuthenticationTokenRequest(string token, SelteDex.TalvavanAPIReference.AuthenticationToken newToken) {
+        public SetAuthenticationTokenRequest(string token, SelteDex.CcaAPIReference.AuthenticationToken newToken) {
             this.token = token;
             this.newToken = newToken;
         }
@@ -696,15 +696,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SetAuthenticationTokenResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetAuthenticationTokenResult;
+        public SelteDex.CcaAPIReference.ResultCode SetAuthenticationTokenResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.AuthenticationToken newToken;
+        public SelteDex.CcaAPIReference.AuthenticationToken newToken;
         
         public SetAuthenticationTokenResponse() {
         }
         
-        public SetAuthenticationTokenResponse(SelteDex.TalvavanAPIReference.ResultCode SetAuthenticationTokenResult, SelteDex.TalvavanAPIReference.AuthenticationToken newToken) {
+        public SetAuthenticationTokenResponse(SelteDex.CcaAPIReference.ResultCode SetAuthenticationTokenResult, SelteDex.CcaAPIReference.AuthenticationToken newToken) {
             this.SetAuthenticationTokenResult = SetAuthenticationTokenResult;
             this.newToken = newToken;
         }

@@ -1,4 +1,4 @@
-namespace SelteDex.TalvavanAPIReference {
+namespace SelteDex.CcaAPIReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetGeneralSetting", WrapperNamespace="http://localhost", IsWrapped=true)]
@@ -8,7 +8,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.GeneralSetting obj;
+        public SelteDex.CcaAPIReference.GeneralSetting obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -19,7 +19,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetGeneralSettingRequest() {
         }
         
-        public SetGeneralSettingRequest(string token, SelteDex.TalvavanAPIReference.GeneralSetting obj, string[] props, long objid) {
+        public SetGeneralSettingRequest(string token, SelteDex.CcaAPIReference.GeneralSetting obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -33,7 +33,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetGeneralSettingResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetGeneralSettingResult;
+        public SelteDex.CcaAPIReference.ResultCode SetGeneralSettingResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -41,7 +41,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetGeneralSettingResponse() {
         }
         
-        public SetGeneralSettingResponse(SelteDex.TalvavanAPIReference.ResultCode SetGeneralSettingResult, long objid) {
+        public SetGeneralSettingResponse(SelteDex.CcaAPIReference.ResultCode SetGeneralSettingResult, long objid) {
             this.SetGeneralSettingResult = SetGeneralSettingResult;
             this.objid = objid;
         }
@@ -62,15 +62,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.AgentSettings settings;
+        public SelteDex.CcaAPIReference.AgentSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.Agent[] objLst;
+        public SelteDex.CcaAPIReference.Agent[] objLst;
 
         public GetAgentsRequest() {
         }
         
-        public GetAgentsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.AgentSettings settings, SelteDex.TalvavanAPIReference.Agent[] objLst) {
+        public GetAgentsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.AgentSettings settings, SelteDex.CcaAPIReference.Agent[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -85,15 +85,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetAgentsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAgentsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAgentsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Agent[] objLst;
+        public SelteDex.CcaAPIReference.Agent[] objLst;
 
         public GetAgentsResponse() {
         }
         
-        public GetAgentsResponse(SelteDex.TalvavanAPIReference.ResultCode GetAgentsResult, SelteDex.TalvavanAPIReference.Agent[] objLst) {
+        public GetAgentsResponse(SelteDex.CcaAPIReference.ResultCode GetAgentsResult, SelteDex.CcaAPIReference.Agent[] objLst) {
             this.GetAgentsResult = GetAgentsResult;
             this.objLst = objLst;
         }
@@ -108,7 +108,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Agent obj;
+        public SelteDex.CcaAPIReference.Agent obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -119,7 +119,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetAgentRequest() {
         }
         
-        public SetAgentRequest(string token, SelteDex.TalvavanAPIReference.Agent obj, string[] props, long objid) {
+        public SetAgentRequest(string token, SelteDex.CcaAPIReference.Agent obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -133,7 +133,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetAgentResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetAgentResult;
+        public SelteDex.CcaAPIReference.ResultCode SetAgentResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -141,7 +141,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetAgentResponse() {
         }
         
-        public SetAgentResponse(SelteDex.TalvavanAPIReference.ResultCode SetAgentResult, long objid) {
+        public SetAgentResponse(SelteDex.CcaAPIReference.ResultCode SetAgentResult, long objid) {
             this.SetAgentResult = SetAgentResult;
             this.objid = objid;
         }
@@ -162,15 +162,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.CapiGroupSettings settings;
+        public SelteDex.CcaAPIReference.CapiGroupSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.CapiGroup[] objLst;
+        public SelteDex.CcaAPIReference.CapiGroup[] objLst;
 
         public GetCapiGroupsRequest() {
         }
         
-        public GetCapiGroupsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.CapiGroupSettings settings, SelteDex.TalvavanAPIReference.CapiGroup[] objLst) {
+        public GetCapiGroupsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.CapiGroupSettings settings, SelteDex.CcaAPIReference.CapiGroup[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -185,15 +185,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetCapiGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetCapiGroupsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetCapiGroupsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.CapiGroup[] objLst;
+        public SelteDex.CcaAPIReference.CapiGroup[] objLst;
 
         public GetCapiGroupsResponse() {
         }
         
-        public GetCapiGroupsResponse(SelteDex.TalvavanAPIReference.ResultCode GetCapiGroupsResult, SelteDex.TalvavanAPIReference.CapiGroup[] objLst) {
+        public GetCapiGroupsResponse(SelteDex.CcaAPIReference.ResultCode GetCapiGroupsResult, SelteDex.CcaAPIReference.CapiGroup[] objLst) {
             this.GetCapiGroupsResult = GetCapiGroupsResult;
             this.objLst = objLst;
         }
@@ -208,7 +208,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.CapiGroup obj;
+        public SelteDex.CcaAPIReference.CapiGroup obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -219,7 +219,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetCapiGroupRequest() {
         }
         
-        public SetCapiGroupRequest(string token, SelteDex.TalvavanAPIReference.CapiGroup obj, string[] props, long objid) {
+        public SetCapiGroupRequest(string token, SelteDex.CcaAPIReference.CapiGroup obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -233,7 +233,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetCapiGroupResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetCapiGroupResult;
+        public SelteDex.CcaAPIReference.ResultCode SetCapiGroupResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -241,7 +241,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetCapiGroupResponse() {
         }
         
-        public SetCapiGroupResponse(SelteDex.TalvavanAPIReference.ResultCode SetCapiGroupResult, long objid) {
+        public SetCapiGroupResponse(SelteDex.CcaAPIReference.ResultCode SetCapiGroupResult, long objid) {
             this.SetCapiGroupResult = SetCapiGroupResult;
             this.objid = objid;
         }
@@ -262,15 +262,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.CodingGroupSettings settings;
+        public SelteDex.CcaAPIReference.CodingGroupSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.CodingGroup[] objLst;
+        public SelteDex.CcaAPIReference.CodingGroup[] objLst;
 
         public GetCodingGroupsRequest() {
         }
         
-        public GetCodingGroupsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.CodingGroupSettings settings, SelteDex.TalvavanAPIReference.CodingGroup[] objLst) {
+        public GetCodingGroupsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.CodingGroupSettings settings, SelteDex.CcaAPIReference.CodingGroup[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -285,15 +285,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetCodingGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetCodingGroupsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetCodingGroupsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.CodingGroup[] objLst;
+        public SelteDex.CcaAPIReference.CodingGroup[] objLst;
 
         public GetCodingGroupsResponse() {
         }
         
-        public GetCodingGroupsResponse(SelteDex.TalvavanAPIReference.ResultCode GetCodingGroupsResult, SelteDex.TalvavanAPIReference.CodingGroup[] objLst) {
+        public GetCodingGroupsResponse(SelteDex.CcaAPIReference.ResultCode GetCodingGroupsResult, SelteDex.CcaAPIReference.CodingGroup[] objLst) {
             this.GetCodingGroupsResult = GetCodingGroupsResult;
             this.objLst = objLst;
         }
@@ -308,7 +308,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.CodingGroup obj;
+        public SelteDex.CcaAPIReference.CodingGroup obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -319,7 +319,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetCodingGroupRequest() {
         }
         
-        public SetCodingGroupRequest(string token, SelteDex.TalvavanAPIReference.CodingGroup obj, string[] props, long objid) {
+        public SetCodingGroupRequest(string token, SelteDex.CcaAPIReference.CodingGroup obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -333,7 +333,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetCodingGroupResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetCodingGroupResult;
+        public SelteDex.CcaAPIReference.ResultCode SetCodingGroupResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -341,7 +341,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetCodingGroupResponse() {
         }
         
-        public SetCodingGroupResponse(SelteDex.TalvavanAPIReference.ResultCode SetCodingGroupResult, long objid) {
+        public SetCodingGroupResponse(SelteDex.CcaAPIReference.ResultCode SetCodingGroupResult, long objid) {
             this.SetCodingGroupResult = SetCodingGroupResult;
             this.objid = objid;
         }
@@ -362,15 +362,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.InboundGroupSettings settings;
+        public SelteDex.CcaAPIReference.InboundGroupSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.InboundGroup[] objLst;
+        public SelteDex.CcaAPIReference.InboundGroup[] objLst;
 
         public GetInboundGroupsRequest() {
         }
         
-        public GetInboundGroupsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.InboundGroupSettings settings, SelteDex.TalvavanAPIReference.InboundGroup[] objLst) {
+        public GetInboundGroupsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.InboundGroupSettings settings, SelteDex.CcaAPIReference.InboundGroup[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -385,15 +385,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetInboundGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetInboundGroupsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetInboundGroupsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.InboundGroup[] objLst;
+        public SelteDex.CcaAPIReference.InboundGroup[] objLst;
 
         public GetInboundGroupsResponse() {
         }
         
-        public GetInboundGroupsResponse(SelteDex.TalvavanAPIReference.ResultCode GetInboundGroupsResult, SelteDex.TalvavanAPIReference.InboundGroup[] objLst) {
+        public GetInboundGroupsResponse(SelteDex.CcaAPIReference.ResultCode GetInboundGroupsResult, SelteDex.CcaAPIReference.InboundGroup[] objLst) {
             this.GetInboundGroupsResult = GetInboundGroupsResult;
             this.objLst = objLst;
         }
@@ -408,7 +408,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.InboundGroup obj;
+        public SelteDex.CcaAPIReference.InboundGroup obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -419,7 +419,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetInboundGroupRequest() {
         }
         
-        public SetInboundGroupRequest(string token, SelteDex.TalvavanAPIReference.InboundGroup obj, string[] props, long objid) {
+        public SetInboundGroupRequest(string token, SelteDex.CcaAPIReference.InboundGroup obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -433,7 +433,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetInboundGroupResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetInboundGroupResult;
+        public SelteDex.CcaAPIReference.ResultCode SetInboundGroupResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -441,7 +441,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetInboundGroupResponse() {
         }
         
-        public SetInboundGroupResponse(SelteDex.TalvavanAPIReference.ResultCode SetInboundGroupResult, long objid) {
+        public SetInboundGroupResponse(SelteDex.CcaAPIReference.ResultCode SetInboundGroupResult, long objid) {
             this.SetInboundGroupResult = SetInboundGroupResult;
             this.objid = objid;
         }
@@ -462,15 +462,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.OutboundGroupSettings settings;
+        public SelteDex.CcaAPIReference.OutboundGroupSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.OutboundGroup[] objLst;
+        public SelteDex.CcaAPIReference.OutboundGroup[] objLst;
 
         public GetOutboundGroupsRequest() {
         }
         
-        public GetOutboundGroupsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.OutboundGroupSettings settings, SelteDex.TalvavanAPIReference.OutboundGroup[] objLst) {
+        public GetOutboundGroupsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.OutboundGroupSettings settings, SelteDex.CcaAPIReference.OutboundGroup[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -485,15 +485,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetOutboundGroupsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetOutboundGroupsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetOutboundGroupsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.OutboundGroup[] objLst;
+        public SelteDex.CcaAPIReference.OutboundGroup[] objLst;
 
         public GetOutboundGroupsResponse() {
         }
         
-        public GetOutboundGroupsResponse(SelteDex.TalvavanAPIReference.ResultCode GetOutboundGroupsResult, SelteDex.TalvavanAPIReference.OutboundGroup[] objLst) {
+        public GetOutboundGroupsResponse(SelteDex.CcaAPIReference.ResultCode GetOutboundGroupsResult, SelteDex.CcaAPIReference.OutboundGroup[] objLst) {
             this.GetOutboundGroupsResult = GetOutboundGroupsResult;
             this.objLst = objLst;
         }
@@ -508,7 +508,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.OutboundGroup obj;
+        public SelteDex.CcaAPIReference.OutboundGroup obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -519,7 +519,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetOutboundGroupRequest() {
         }
         
-        public SetOutboundGroupRequest(string token, SelteDex.TalvavanAPIReference.OutboundGroup obj, string[] props, long objid) {
+        public SetOutboundGroupRequest(string token, SelteDex.CcaAPIReference.OutboundGroup obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -533,7 +533,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetOutboundGroupResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetOutboundGroupResult;
+        public SelteDex.CcaAPIReference.ResultCode SetOutboundGroupResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -541,7 +541,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetOutboundGroupResponse() {
         }
         
-        public SetOutboundGroupResponse(SelteDex.TalvavanAPIReference.ResultCode SetOutboundGroupResult, long objid) {
+        public SetOutboundGroupResponse(SelteDex.CcaAPIReference.ResultCode SetOutboundGroupResult, long objid) {
             this.SetOutboundGroupResult = SetOutboundGroupResult;
             this.objid = objid;
         }
@@ -562,15 +562,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.TaskSettings settings;
+        public SelteDex.CcaAPIReference.TaskSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.CTScriptTask[] objLst;
+        public SelteDex.CcaAPIReference.CTScriptTask[] objLst;
 
         public GetCTScriptTasksRequest() {
         }
         
-        public GetCTScriptTasksRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.TaskSettings settings, SelteDex.TalvavanAPIReference.CTScriptTask[] objLst) {
+        public GetCTScriptTasksRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.TaskSettings settings, SelteDex.CcaAPIReference.CTScriptTask[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -585,15 +585,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetCTScriptTasksResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetCTScriptTasksResult;
+        public SelteDex.CcaAPIReference.ResultCode GetCTScriptTasksResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.CTScriptTask[] objLst;
+        public SelteDex.CcaAPIReference.CTScriptTask[] objLst;
 
         public GetCTScriptTasksResponse() {
         }
         
-        public GetCTScriptTasksResponse(SelteDex.TalvavanAPIReference.ResultCode GetCTScriptTasksResult, SelteDex.TalvavanAPIReference.CTScriptTask[] objLst) {
+        public GetCTScriptTasksResponse(SelteDex.CcaAPIReference.ResultCode GetCTScriptTasksResult, SelteDex.CcaAPIReference.CTScriptTask[] objLst) {
             this.GetCTScriptTasksResult = GetCTScriptTasksResult;
             this.objLst = objLst;
         }
@@ -608,7 +608,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.CTScriptTask obj;
+        public SelteDex.CcaAPIReference.CTScriptTask obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -622,7 +622,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetCTScriptTaskRequest() {
         }
         
-        public SetCTScriptTaskRequest(string token, SelteDex.TalvavanAPIReference.CTScriptTask obj, string[] props, long objid, string dataToken) {
+        public SetCTScriptTaskRequest(string token, SelteDex.CcaAPIReference.CTScriptTask obj, string[] props, long objid, string dataToken) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -637,7 +637,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetCTScriptTaskResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetCTScriptTaskResult;
+        public SelteDex.CcaAPIReference.ResultCode SetCTScriptTaskResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -645,7 +645,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetCTScriptTaskResponse() {
         }
         
-        public SetCTScriptTaskResponse(SelteDex.TalvavanAPIReference.ResultCode SetCTScriptTaskResult, long objid) {
+        public SetCTScriptTaskResponse(SelteDex.CcaAPIReference.ResultCode SetCTScriptTaskResult, long objid) {
             this.SetCTScriptTaskResult = SetCTScriptTaskResult;
             this.objid = objid;
         }
@@ -666,15 +666,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.TaskSettings settings;
+        public SelteDex.CcaAPIReference.TaskSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.VBScriptTask[] objLst;
+        public SelteDex.CcaAPIReference.VBScriptTask[] objLst;
 
         public GetVBScriptTasksRequest() {
         }
         
-        public GetVBScriptTasksRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.TaskSettings settings, SelteDex.TalvavanAPIReference.VBScriptTask[] objLst) {
+        public GetVBScriptTasksRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.TaskSettings settings, SelteDex.CcaAPIReference.VBScriptTask[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -689,15 +689,15 @@ namespace SelteDex.TalvavanAPIReference {
     public class GetVBScriptTasksResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetVBScriptTasksResult;
+        public SelteDex.CcaAPIReference.ResultCode GetVBScriptTasksResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.VBScriptTask[] objLst;
+        public SelteDex.CcaAPIReference.VBScriptTask[] objLst;
 
         public GetVBScriptTasksResponse() {
         }
         
-        public GetVBScriptTasksResponse(SelteDex.TalvavanAPIReference.ResultCode GetVBScriptTasksResult, SelteDex.TalvavanAPIReference.VBScriptTask[] objLst) {
+        public GetVBScriptTasksResponse(SelteDex.CcaAPIReference.ResultCode GetVBScriptTasksResult, SelteDex.CcaAPIReference.VBScriptTask[] objLst) {
             this.GetVBScriptTasksResult = GetVBScriptTasksResult;
             this.objLst = objLst;
         }
@@ -712,7 +712,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.VBScriptTask obj;
+        public SelteDex.CcaAPIReference.VBScriptTask obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -726,7 +726,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetVBScriptTaskRequest() {
         }
         
-        public SetVBScriptTaskRequest(string token, SelteDex.TalvavanAPIReference.VBScriptTask obj, string[] props, long objid, string dataToken) {
+        public SetVBScriptTaskRequest(string token, SelteDex.CcaAPIReference.VBScriptTask obj, string[] props, long objid, string dataToken) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -741,7 +741,7 @@ namespace SelteDex.TalvavanAPIReference {
     public class SetVBScriptTaskResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetVBScriptTaskResult;
+        public SelteDex.CcaAPIReference.ResultCode SetVBScriptTaskResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -749,7 +749,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetVBScriptTaskResponse() {
         }
         
-        public SetVBScriptTaskResponse(SelteDex.TalvavanAPIReference.ResultCode SetVBScriptTaskResult, long objid) {
+        public SetVBScriptTaskResponse(SelteDex.CcaAPIReference.ResultCode SetVBScriptTaskResult, long objid) {
             this.SetVBScriptTaskResult = SetVBScriptTaskResult;
             this.objid = objid;
         }
@@ -770,15 +770,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.TaskSettings settings;
+        public SelteDex.CcaAPIReference.TaskSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.SurveyTask[] objLst;
+        public SelteDex.CcaAPIReference.SurveyTask[] objLst;
 
         public GetSurveyTasksRequest() {
         }
         
-        public GetSurveyTasksRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.TaskSettings settings, SelteDex.TalvavanAPIReference.SurveyTask[] objLst) {
+        public GetSurveyTasksRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.TaskSettings settings, SelteDex.CcaAPIReference.SurveyTask[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;

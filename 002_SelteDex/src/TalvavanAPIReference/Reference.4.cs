@@ -1,19 +1,19 @@
-namespace SelteDex.TalvavanAPIReference {
+namespace SelteDex.CcaAPIReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSurveyTasksResponse", WrapperNamespace="http://localhost", IsWrapped=true)]
     public partial class GetSurveyTasksResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyTasksResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyTasksResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.SurveyTask[] objLst;
+        public SelteDex.CcaAPIReference.SurveyTask[] objLst;
         
         public GetSurveyTasksResponse() {
         }
         
-        public GetSurveyTasksResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyTasksResult, SelteDex.TalvavanAPIReference.SurveyTask[] objLst) {
+        public GetSurveyTasksResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyTasksResult, SelteDex.CcaAPIReference.SurveyTask[] objLst) {
             this.GetSurveyTasksResult = GetSurveyTasksResult;
             this.objLst = objLst;
         }
@@ -28,7 +28,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.SurveyTask obj;
+        public SelteDex.CcaAPIReference.SurveyTask obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -42,7 +42,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetSurveyTaskRequest() {
         }
         
-        public SetSurveyTaskRequest(string token, SelteDex.TalvavanAPIReference.SurveyTask obj, string[] props, long objid, string dataToken) {
+        public SetSurveyTaskRequest(string token, SelteDex.CcaAPIReference.SurveyTask obj, string[] props, long objid, string dataToken) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -57,7 +57,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SetSurveyTaskResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetSurveyTaskResult;
+        public SelteDex.CcaAPIReference.ResultCode SetSurveyTaskResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -65,7 +65,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetSurveyTaskResponse() {
         }
         
-        public SetSurveyTaskResponse(SelteDex.TalvavanAPIReference.ResultCode SetSurveyTaskResult, long objid) {
+        public SetSurveyTaskResponse(SelteDex.CcaAPIReference.ResultCode SetSurveyTaskResult, long objid) {
             this.SetSurveyTaskResult = SetSurveyTaskResult;
             this.objid = objid;
         }
@@ -97,7 +97,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyTaskSurveyXmlResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyTaskSurveyXmlResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyTaskSurveyXmlResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public string xml;
@@ -105,7 +105,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetSurveyTaskSurveyXmlResponse() {
         }
         
-        public GetSurveyTaskSurveyXmlResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyTaskSurveyXmlResult, string xml) {
+        public GetSurveyTaskSurveyXmlResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyTaskSurveyXmlResult, string xml) {
             this.GetSurveyTaskSurveyXmlResult = GetSurveyTaskSurveyXmlResult;
             this.xml = xml;
         }
@@ -137,15 +137,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyTaskResourcesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyTaskResourcesResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyTaskResourcesResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.ResourceInformation[] resources;
+        public SelteDex.CcaAPIReference.ResourceInformation[] resources;
         
         public GetSurveyTaskResourcesResponse() {
         }
         
-        public GetSurveyTaskResourcesResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyTaskResourcesResult, SelteDex.TalvavanAPIReference.ResourceInformation[] resources) {
+        public GetSurveyTaskResourcesResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyTaskResourcesResult, SelteDex.CcaAPIReference.ResourceInformation[] resources) {
             this.GetSurveyTaskResourcesResult = GetSurveyTaskResourcesResult;
             this.resources = resources;
         }
@@ -181,7 +181,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetSurveyTaskResourceResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetSurveyTaskResourceResult;
+        public SelteDex.CcaAPIReference.ResultCode GetSurveyTaskResourceResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public string dataToken;
@@ -189,7 +189,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetSurveyTaskResourceResponse() {
         }
         
-        public GetSurveyTaskResourceResponse(SelteDex.TalvavanAPIReference.ResultCode GetSurveyTaskResourceResult, string dataToken) {
+        public GetSurveyTaskResourceResponse(SelteDex.CcaAPIReference.ResultCode GetSurveyTaskResourceResult, string dataToken) {
             this.GetSurveyTaskResourceResult = GetSurveyTaskResourceResult;
             this.dataToken = dataToken;
         }
@@ -210,15 +210,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.EmailBoxSettings settings;
+        public SelteDex.CcaAPIReference.EmailBoxSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.EmailBox[] objLst;
+        public SelteDex.CcaAPIReference.EmailBox[] objLst;
         
         public GetEmailBoxesRequest() {
         }
         
-        public GetEmailBoxesRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.EmailBoxSettings settings, SelteDex.TalvavanAPIReference.EmailBox[] objLst) {
+        public GetEmailBoxesRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.EmailBoxSettings settings, SelteDex.CcaAPIReference.EmailBox[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -233,15 +233,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetEmailBoxesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetEmailBoxesResult;
+        public SelteDex.CcaAPIReference.ResultCode GetEmailBoxesResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.EmailBox[] objLst;
+        public SelteDex.CcaAPIReference.EmailBox[] objLst;
         
         public GetEmailBoxesResponse() {
         }
         
-        public GetEmailBoxesResponse(SelteDex.TalvavanAPIReference.ResultCode GetEmailBoxesResult, SelteDex.TalvavanAPIReference.EmailBox[] objLst) {
+        public GetEmailBoxesResponse(SelteDex.CcaAPIReference.ResultCode GetEmailBoxesResult, SelteDex.CcaAPIReference.EmailBox[] objLst) {
             this.GetEmailBoxesResult = GetEmailBoxesResult;
             this.objLst = objLst;
         }
@@ -256,7 +256,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.EmailBox obj;
+        public SelteDex.CcaAPIReference.EmailBox obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -267,7 +267,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetEmailBoxRequest() {
         }
         
-        public SetEmailBoxRequest(string token, SelteDex.TalvavanAPIReference.EmailBox obj, string[] props, long objid) {
+        public SetEmailBoxRequest(string token, SelteDex.CcaAPIReference.EmailBox obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -281,7 +281,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SetEmailBoxResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetEmailBoxResult;
+        public SelteDex.CcaAPIReference.ResultCode SetEmailBoxResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -289,7 +289,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetEmailBoxResponse() {
         }
         
-        public SetEmailBoxResponse(SelteDex.TalvavanAPIReference.ResultCode SetEmailBoxResult, long objid) {
+        public SetEmailBoxResponse(SelteDex.CcaAPIReference.ResultCode SetEmailBoxResult, long objid) {
             this.SetEmailBoxResult = SetEmailBoxResult;
             this.objid = objid;
         }
@@ -310,15 +310,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.InboundNumberSettings settings;
+        public SelteDex.CcaAPIReference.InboundNumberSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.InboundNumber[] objLst;
+        public SelteDex.CcaAPIReference.InboundNumber[] objLst;
         
         public GetInboundNumbersRequest() {
         }
         
-        public GetInboundNumbersRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.InboundNumberSettings settings, SelteDex.TalvavanAPIReference.InboundNumber[] objLst) {
+        public GetInboundNumbersRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.InboundNumberSettings settings, SelteDex.CcaAPIReference.InboundNumber[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -333,15 +333,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetInboundNumbersResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetInboundNumbersResult;
+        public SelteDex.CcaAPIReference.ResultCode GetInboundNumbersResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.InboundNumber[] objLst;
+        public SelteDex.CcaAPIReference.InboundNumber[] objLst;
         
         public GetInboundNumbersResponse() {
         }
         
-        public GetInboundNumbersResponse(SelteDex.TalvavanAPIReference.ResultCode GetInboundNumbersResult, SelteDex.TalvavanAPIReference.InboundNumber[] objLst) {
+        public GetInboundNumbersResponse(SelteDex.CcaAPIReference.ResultCode GetInboundNumbersResult, SelteDex.CcaAPIReference.InboundNumber[] objLst) {
             this.GetInboundNumbersResult = GetInboundNumbersResult;
             this.objLst = objLst;
         }
@@ -356,7 +356,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.InboundNumber obj;
+        public SelteDex.CcaAPIReference.InboundNumber obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -367,7 +367,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetInboundNumberRequest() {
         }
         
-        public SetInboundNumberRequest(string token, SelteDex.TalvavanAPIReference.InboundNumber obj, string[] props, long objid) {
+        public SetInboundNumberRequest(string token, SelteDex.CcaAPIReference.InboundNumber obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -381,7 +381,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SetInboundNumberResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetInboundNumberResult;
+        public SelteDex.CcaAPIReference.ResultCode SetInboundNumberResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -389,7 +389,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetInboundNumberResponse() {
         }
         
-        public SetInboundNumberResponse(SelteDex.TalvavanAPIReference.ResultCode SetInboundNumberResult, long objid) {
+        public SetInboundNumberResponse(SelteDex.CcaAPIReference.ResultCode SetInboundNumberResult, long objid) {
             this.SetInboundNumberResult = SetInboundNumberResult;
             this.objid = objid;
         }
@@ -410,15 +410,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.ListSettings settings;
+        public SelteDex.CcaAPIReference.ListSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.List[] objLst;
+        public SelteDex.CcaAPIReference.List[] objLst;
         
         public GetListsRequest() {
         }
         
-        public GetListsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.ListSettings settings, SelteDex.TalvavanAPIReference.List[] objLst) {
+        public GetListsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.ListSettings settings, SelteDex.CcaAPIReference.List[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -433,15 +433,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetListsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetListsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetListsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.List[] objLst;
+        public SelteDex.CcaAPIReference.List[] objLst;
         
         public GetListsResponse() {
         }
         
-        public GetListsResponse(SelteDex.TalvavanAPIReference.ResultCode GetListsResult, SelteDex.TalvavanAPIReference.List[] objLst) {
+        public GetListsResponse(SelteDex.CcaAPIReference.ResultCode GetListsResult, SelteDex.CcaAPIReference.List[] objLst) {
             this.GetListsResult = GetListsResult;
             this.objLst = objLst;
         }
@@ -456,7 +456,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.List obj;
+        public SelteDex.CcaAPIReference.List obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -467,7 +467,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetListRequest() {
         }
         
-        public SetListRequest(string token, SelteDex.TalvavanAPIReference.List obj, string[] props, long objid) {
+        public SetListRequest(string token, SelteDex.CcaAPIReference.List obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -481,7 +481,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SetListResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetListResult;
+        public SelteDex.CcaAPIReference.ResultCode SetListResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -489,7 +489,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetListResponse() {
         }
         
-        public SetListResponse(SelteDex.TalvavanAPIReference.ResultCode SetListResult, long objid) {
+        public SetListResponse(SelteDex.CcaAPIReference.ResultCode SetListResult, long objid) {
             this.SetListResult = SetListResult;
             this.objid = objid;
         }
@@ -510,15 +510,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.LocationSettings settings;
+        public SelteDex.CcaAPIReference.LocationSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.Location[] objLst;
+        public SelteDex.CcaAPIReference.Location[] objLst;
         
         public GetLocationsRequest() {
         }
         
-        public GetLocationsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.LocationSettings settings, SelteDex.TalvavanAPIReference.Location[] objLst) {
+        public GetLocationsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.LocationSettings settings, SelteDex.CcaAPIReference.Location[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -533,15 +533,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetLocationsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetLocationsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetLocationsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Location[] objLst;
+        public SelteDex.CcaAPIReference.Location[] objLst;
         
         public GetLocationsResponse() {
         }
         
-        public GetLocationsResponse(SelteDex.TalvavanAPIReference.ResultCode GetLocationsResult, SelteDex.TalvavanAPIReference.Location[] objLst) {
+        public GetLocationsResponse(SelteDex.CcaAPIReference.ResultCode GetLocationsResult, SelteDex.CcaAPIReference.Location[] objLst) {
             this.GetLocationsResult = GetLocationsResult;
             this.objLst = objLst;
         }
@@ -562,15 +562,15 @@ namespace SelteDex.TalvavanAPIReference {
         public string[] properties;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.RecordingSettings settings;
+        public SelteDex.CcaAPIReference.RecordingSettings settings;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.Recording[] objLst;
+        public SelteDex.CcaAPIReference.Recording[] objLst;
         
         public GetRecordingsRequest() {
         }
         
-        public GetRecordingsRequest(string token, long[] ids, string[] properties, SelteDex.TalvavanAPIReference.RecordingSettings settings, SelteDex.TalvavanAPIReference.Recording[] objLst) {
+        public GetRecordingsRequest(string token, long[] ids, string[] properties, SelteDex.CcaAPIReference.RecordingSettings settings, SelteDex.CcaAPIReference.Recording[] objLst) {
             this.token = token;
             this.ids = ids;
             this.properties = properties;
@@ -585,15 +585,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetRecordingsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetRecordingsResult;
+        public SelteDex.CcaAPIReference.ResultCode GetRecordingsResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Recording[] objLst;
+        public SelteDex.CcaAPIReference.Recording[] objLst;
         
         public GetRecordingsResponse() {
         }
         
-        public GetRecordingsResponse(SelteDex.TalvavanAPIReference.ResultCode GetRecordingsResult, SelteDex.TalvavanAPIReference.Recording[] objLst) {
+        public GetRecordingsResponse(SelteDex.CcaAPIReference.ResultCode GetRecordingsResult, SelteDex.CcaAPIReference.Recording[] objLst) {
             this.GetRecordingsResult = GetRecordingsResult;
             this.objLst = objLst;
         }
@@ -608,7 +608,7 @@ namespace SelteDex.TalvavanAPIReference {
         public string token;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.Recording obj;
+        public SelteDex.CcaAPIReference.Recording obj;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
         public string[] props;
@@ -619,7 +619,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetRecordingRequest() {
         }
         
-        public SetRecordingRequest(string token, SelteDex.TalvavanAPIReference.Recording obj, string[] props, long objid) {
+        public SetRecordingRequest(string token, SelteDex.CcaAPIReference.Recording obj, string[] props, long objid) {
             this.token = token;
             this.obj = obj;
             this.props = props;
@@ -633,7 +633,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class SetRecordingResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode SetRecordingResult;
+        public SelteDex.CcaAPIReference.ResultCode SetRecordingResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long objid;
@@ -641,7 +641,7 @@ namespace SelteDex.TalvavanAPIReference {
         public SetRecordingResponse() {
         }
         
-        public SetRecordingResponse(SelteDex.TalvavanAPIReference.ResultCode SetRecordingResult, long objid) {
+        public SetRecordingResponse(SelteDex.CcaAPIReference.ResultCode SetRecordingResult, long objid) {
             this.SetRecordingResult = SetRecordingResult;
             this.objid = objid;
         }
@@ -659,16 +659,16 @@ namespace SelteDex.TalvavanAPIReference {
         public int callId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.Recording.RecordingSource recordingSource;
+        public SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.AnnotationSource[] annotationSource;
+        public SelteDex.CcaAPIReference.AnnotationSource[] annotationSource;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
         public bool annotationSourcesShouldMatch;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=5)]
-        public SelteDex.TalvavanAPIReference.RecordingRequestType recordingResultType;
+        public ContactCenter.Models.CcaObject.RecordingRequestType recordingResultType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=6)]
         public long recordingId;
@@ -676,7 +676,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetRecordingFileRequest() {
         }
         
-        public GetRecordingFileRequest(string token, int callId, SelteDex.TalvavanAPIReference.Recording.RecordingSource recordingSource, SelteDex.TalvavanAPIReference.AnnotationSource[] annotationSource, bool annotationSourcesShouldMatch, SelteDex.TalvavanAPIReference.RecordingRequestType recordingResultType, long recordingId) {
+        public GetRecordingFileRequest(string token, int callId, SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource, SelteDex.CcaAPIReference.AnnotationSource[] annotationSource, bool annotationSourcesShouldMatch, ContactCenter.Models.CcaObject.RecordingRequestType recordingResultType, long recordingId) {
             this.token = token;
             this.callId = callId;
             this.recordingSource = recordingSource;
@@ -693,7 +693,7 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetRecordingFileResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetRecordingFileResult;
+        public SelteDex.CcaAPIReference.ResultCode GetRecordingFileResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
         public long recordingId;
@@ -701,7 +701,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetRecordingFileResponse() {
         }
         
-        public GetRecordingFileResponse(SelteDex.TalvavanAPIReference.ResultCode GetRecordingFileResult, long recordingId) {
+        public GetRecordingFileResponse(SelteDex.CcaAPIReference.ResultCode GetRecordingFileResult, long recordingId) {
             this.GetRecordingFileResult = GetRecordingFileResult;
             this.recordingId = recordingId;
         }
@@ -719,10 +719,10 @@ namespace SelteDex.TalvavanAPIReference {
         public int callId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public SelteDex.TalvavanAPIReference.Recording.RecordingSource recordingSource;
+        public SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.AnnotationSource[] annotationSource;
+        public SelteDex.CcaAPIReference.AnnotationSource[] annotationSource;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
         public bool requestDataToken;
@@ -731,15 +731,15 @@ namespace SelteDex.TalvavanAPIReference {
         public bool annotationSourcesShouldMatch;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=6)]
-        public SelteDex.TalvavanAPIReference.RecordingRequestType recordingResultType;
+        public ContactCenter.Models.CcaObject.RecordingRequestType recordingResultType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=7)]
-        public SelteDex.TalvavanAPIReference.DataTokenInfo info;
+        public SelteDex.CcaAPIReference.DataTokenInfo info;
         
         public GetRecordingFileStatusRequest() {
         }
         
-        public GetRecordingFileStatusRequest(string token, int callId, SelteDex.TalvavanAPIReference.Recording.RecordingSource recordingSource, SelteDex.TalvavanAPIReference.AnnotationSource[] annotationSource, bool requestDataToken, bool annotationSourcesShouldMatch, SelteDex.TalvavanAPIReference.RecordingRequestType recordingResultType, SelteDex.TalvavanAPIReference.DataTokenInfo info) {
+        public GetRecordingFileStatusRequest(string token, int callId, SelteDex.CcaAPIReference.Recording.RecordingSource recordingSource, SelteDex.CcaAPIReference.AnnotationSource[] annotationSource, bool requestDataToken, bool annotationSourcesShouldMatch, ContactCenter.Models.CcaObject.RecordingRequestType recordingResultType, SelteDex.CcaAPIReference.DataTokenInfo info) {
             this.token = token;
             this.callId = callId;
             this.recordingSource = recordingSource;
@@ -757,15 +757,15 @@ namespace SelteDex.TalvavanAPIReference {
     public partial class GetRecordingFileStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetRecordingFileStatusResult;
+        public SelteDex.CcaAPIReference.ResultCode GetRecordingFileStatusResult;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.DataTokenInfo info;
+        public SelteDex.CcaAPIReference.DataTokenInfo info;
         
         public GetRecordingFileStatusResponse() {
         }
         
-        public GetRecordingFileStatusResponse(SelteDex.TalvavanAPIReference.ResultCode GetRecordingFileStatusResult, SelteDex.TalvavanAPIReference.DataTokenInfo info) {
+        public GetRecordingFileStatusResponse(SelteDex.CcaAPIReference.ResultCode GetRecordingFileStatusResult, SelteDex.CcaAPIReference.DataTokenInfo info) {
             this.GetRecordingFileStatusResult = GetRecordingFileStatusResult;
             this.info = info;
         }

@@ -1,4 +1,4 @@
-namespace SelteDex.TalvavanAPIReference {
+namespace SelteDex.CcaAPIReference {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -45,7 +45,7 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode AddQuestionsResult;
+        public SelteDex.CcaAPIReference.ResultCode AddQuestionsResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
@@ -54,7 +54,7 @@ namespace SelteDex.TalvavanAPIReference {
         public AddQuestionsResponse() {
         }
         
-        public AddQuestionsResponse(SelteDex.TalvavanAPIReference.ResultCode AddQuestionsResult, int[] newQuotaTokens) {
+        public AddQuestionsResponse(SelteDex.CcaAPIReference.ResultCode AddQuestionsResult, int[] newQuotaTokens) {
             this.AddQuestionsResult = AddQuestionsResult;
             this.newQuotaTokens = newQuotaTokens;
         }
@@ -80,7 +80,7 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.ContactMode cm;
+        public SelteDex.CcaAPIReference.ContactMode cm;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
@@ -89,7 +89,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetAvailabilityRawRequest() {
         }
         
-        public GetAvailabilityRawRequest(string token, long taskId, long listId, SelteDex.TalvavanAPIReference.ContactMode cm, byte[] availability) {
+        public GetAvailabilityRawRequest(string token, long taskId, long listId, SelteDex.CcaAPIReference.ContactMode cm, byte[] availability) {
             this.token = token;
             this.taskId = taskId;
             this.listId = listId;
@@ -106,7 +106,7 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAvailabilityRawResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAvailabilityRawResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
@@ -115,7 +115,7 @@ namespace SelteDex.TalvavanAPIReference {
         public GetAvailabilityRawResponse() {
         }
         
-        public GetAvailabilityRawResponse(SelteDex.TalvavanAPIReference.ResultCode GetAvailabilityRawResult, byte[] availability) {
+        public GetAvailabilityRawResponse(SelteDex.CcaAPIReference.ResultCode GetAvailabilityRawResult, byte[] availability) {
             this.GetAvailabilityRawResult = GetAvailabilityRawResult;
             this.availability = availability;
         }
@@ -141,16 +141,16 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public SelteDex.TalvavanAPIReference.ContactMode cm;
+        public SelteDex.CcaAPIReference.ContactMode cm;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAvailabilityDetails> availability;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAvailabilityDetails> availability;
         
         public GetAvailabilityRequest() {
         }
         
-        public GetAvailabilityRequest(string token, long taskId, long listId, SelteDex.TalvavanAPIReference.ContactMode cm, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAvailabilityDetails> availability) {
+        public GetAvailabilityRequest(string token, long taskId, long listId, SelteDex.CcaAPIReference.ContactMode cm, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAvailabilityDetails> availability) {
             this.token = token;
             this.taskId = taskId;
             this.listId = listId;
@@ -167,16 +167,16 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAvailabilityResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAvailabilityResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAvailabilityDetails> availability;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAvailabilityDetails> availability;
         
         public GetAvailabilityResponse() {
         }
         
-        public GetAvailabilityResponse(SelteDex.TalvavanAPIReference.ResultCode GetAvailabilityResult, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAvailabilityDetails> availability) {
+        public GetAvailabilityResponse(SelteDex.CcaAPIReference.ResultCode GetAvailabilityResult, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAvailabilityDetails> availability) {
             this.GetAvailabilityResult = GetAvailabilityResult;
             this.availability = availability;
         }
@@ -202,12 +202,12 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation;
         
         public GetAllocationForWebRequest() {
         }
         
-        public GetAllocationForWebRequest(string token, long taskId, int quotaToken, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation) {
+        public GetAllocationForWebRequest(string token, long taskId, int quotaToken, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation) {
             this.token = token;
             this.taskId = taskId;
             this.quotaToken = quotaToken;
@@ -223,16 +223,16 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAllocationForWebResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAllocationForWebResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation;
         
         public GetAllocationForWebResponse() {
         }
         
-        public GetAllocationForWebResponse(SelteDex.TalvavanAPIReference.ResultCode GetAllocationForWebResult, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation) {
+        public GetAllocationForWebResponse(SelteDex.CcaAPIReference.ResultCode GetAllocationForWebResult, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation) {
             this.GetAllocationForWebResult = GetAllocationForWebResult;
             this.allocation = allocation;
         }
@@ -258,12 +258,12 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=3)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation;
         
         public GetAllocationForFaceRequest() {
         }
         
-        public GetAllocationForFaceRequest(string token, long taskId, int quotaToken, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation) {
+        public GetAllocationForFaceRequest(string token, long taskId, int quotaToken, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation) {
             this.token = token;
             this.taskId = taskId;
             this.quotaToken = quotaToken;
@@ -279,16 +279,16 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAllocationForFaceResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAllocationForFaceResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation;
         
         public GetAllocationForFaceResponse() {
         }
         
-        public GetAllocationForFaceResponse(SelteDex.TalvavanAPIReference.ResultCode GetAllocationForFaceResult, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> allocation) {
+        public GetAllocationForFaceResponse(SelteDex.CcaAPIReference.ResultCode GetAllocationForFaceResult, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> allocation) {
             this.GetAllocationForFaceResult = GetAllocationForFaceResult;
             this.allocation = allocation;
         }
@@ -318,12 +318,12 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation;
+        public SelteDex.CcaAPIReference.QuotaAllocationObject allocation;
         
         public GetAllocationForWebForBrokerRequest() {
         }
         
-        public GetAllocationForWebForBrokerRequest(string token, long taskId, int quotaToken, int agentId, SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation) {
+        public GetAllocationForWebForBrokerRequest(string token, long taskId, int quotaToken, int agentId, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
             this.token = token;
             this.taskId = taskId;
             this.quotaToken = quotaToken;
@@ -340,16 +340,16 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAllocationForWebForBrokerResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAllocationForWebForBrokerResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation;
+        public SelteDex.CcaAPIReference.QuotaAllocationObject allocation;
         
         public GetAllocationForWebForBrokerResponse() {
         }
         
-        public GetAllocationForWebForBrokerResponse(SelteDex.TalvavanAPIReference.ResultCode GetAllocationForWebForBrokerResult, SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation) {
+        public GetAllocationForWebForBrokerResponse(SelteDex.CcaAPIReference.ResultCode GetAllocationForWebForBrokerResult, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
             this.GetAllocationForWebForBrokerResult = GetAllocationForWebForBrokerResult;
             this.allocation = allocation;
         }
@@ -379,12 +379,12 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=4)]
-        public SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation;
+        public SelteDex.CcaAPIReference.QuotaAllocationObject allocation;
         
         public GetAllocationForFaceForAgentRequest() {
         }
         
-        public GetAllocationForFaceForAgentRequest(string token, long taskId, int quotaToken, int agentId, SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation) {
+        public GetAllocationForFaceForAgentRequest(string token, long taskId, int quotaToken, int agentId, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
             this.token = token;
             this.taskId = taskId;
             this.quotaToken = quotaToken;
@@ -401,16 +401,16 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=0)]
-        public SelteDex.TalvavanAPIReference.ResultCode GetAllocationForFaceForAgentResult;
+        public SelteDex.CcaAPIReference.ResultCode GetAllocationForFaceForAgentResult;
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation;
+        public SelteDex.CcaAPIReference.QuotaAllocationObject allocation;
         
         public GetAllocationForFaceForAgentResponse() {
         }
         
-        public GetAllocationForFaceForAgentResponse(SelteDex.TalvavanAPIReference.ResultCode GetAllocationForFaceForAgentResult, SelteDex.TalvavanAPIReference.QuotaAllocationObject allocation) {
+        public GetAllocationForFaceForAgentResponse(SelteDex.CcaAPIReference.ResultCode GetAllocationForFaceForAgentResult, SelteDex.CcaAPIReference.QuotaAllocationObject allocation) {
             this.GetAllocationForFaceForAgentResult = GetAllocationForFaceForAgentResult;
             this.allocation = allocation;
         }
@@ -432,12 +432,12 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=2)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound;
         
         public QuotaVerifyRequest() {
         }
         
-        public QuotaVerifyRequest(string token, long taskId, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound) {
+        public QuotaVerifyRequest(string token, long taskId, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound) {
             this.token = token;
             this.taskId = taskId;
             this.QuotaIssuesPerTokenFound = QuotaIssuesPerTokenFound;
@@ -456,12 +456,12 @@ namespace SelteDex.TalvavanAPIReference {
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://localhost", Order=1)]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound;
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound;
         
         public QuotaVerifyResponse() {
         }
         
-        public QuotaVerifyResponse(bool QuotaVerifyResult, System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound) {
+        public QuotaVerifyResponse(bool QuotaVerifyResult, System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaIssue[]> QuotaIssuesPerTokenFound) {
             this.QuotaVerifyResult = QuotaVerifyResult;
             this.QuotaIssuesPerTokenFound = QuotaIssuesPerTokenFound;
         }

@@ -1,8 +1,8 @@
-namespace SelteDex.TalvavanAPIReference {
+namespace SelteDex.CcaAPIReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="QuotaQuestion", Namespace="http://schemas.datacontract.org/2004/07/TalvavanAPI.Models")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QuotaQuestion", Namespace="http://schemas.datacontract.org/2004/07/CcaAPI.Models")]
     public class QuotaQuestion : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
@@ -36,7 +36,7 @@ namespace SelteDex.TalvavanAPIReference {
         private int InterviewsRunningCountField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaLineState LineStateField;
+        private SelteDex.CcaAPIReference.QuotaLineState LineStateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MaximumTargetCountField;
@@ -66,10 +66,10 @@ namespace SelteDex.TalvavanAPIReference {
         private string QuestionShortcutField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaResponse[] ResponsesField;
+        private SelteDex.CcaAPIReference.QuotaResponse[] ResponsesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaLineState SummarizedLineStateField;
+        private SelteDex.CcaAPIReference.QuotaLineState SummarizedLineStateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int TokenField;
@@ -202,7 +202,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaLineState LineState {
+        public SelteDex.CcaAPIReference.QuotaLineState LineState {
             get {
                 return this.LineStateField;
             }
@@ -332,7 +332,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaResponse[] Responses {
+        public SelteDex.CcaAPIReference.QuotaResponse[] Responses {
             get {
                 return this.ResponsesField;
             }
@@ -345,7 +345,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaLineState SummarizedLineState {
+        public SelteDex.CcaAPIReference.QuotaLineState SummarizedLineState {
             get {
                 return this.SummarizedLineStateField;
             }
@@ -383,20 +383,20 @@ namespace SelteDex.TalvavanAPIReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="QuotaResponse", Namespace="http://schemas.datacontract.org/2004/07/TalvavanAPI.Models")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QuotaResponse", Namespace="http://schemas.datacontract.org/2004/07/CcaAPI.Models")]
     public class QuotaResponse : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> AllocationsFaceField;
+        private System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> AllocationsFaceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> AllocationsWebField;
+        private System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> AllocationsWebField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.AllowOverQuotaType AllowOverQuotaField;
+        private SelteDex.CcaAPIReference.AllowOverQuotaType AllowOverQuotaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int AppointmentsCountField;
@@ -432,7 +432,7 @@ namespace SelteDex.TalvavanAPIReference {
         private bool IsNumericField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaLineState LineStateField;
+        private SelteDex.CcaAPIReference.QuotaLineState LineStateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MaximumTargetCountField;
@@ -441,7 +441,7 @@ namespace SelteDex.TalvavanAPIReference {
         private double MaximumTargetPercentageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaTargetType MaximumTargetTypeField;
+        private SelteDex.CcaAPIReference.QuotaTargetType MaximumTargetTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MaximumToDoCountField;
@@ -453,7 +453,7 @@ namespace SelteDex.TalvavanAPIReference {
         private double MinimumTargetPercentageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaTargetType MinimumTargetTypeField;
+        private SelteDex.CcaAPIReference.QuotaTargetType MinimumTargetTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MinimumToDoCountField;
@@ -462,7 +462,7 @@ namespace SelteDex.TalvavanAPIReference {
         private short PriorityField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaQuestion[] QuestionsField;
+        private SelteDex.CcaAPIReference.QuotaQuestion[] QuestionsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private double RangeMaxField;
@@ -477,10 +477,10 @@ namespace SelteDex.TalvavanAPIReference {
         private string ResponseShortCaptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaResponse[] ResponsesField;
+        private SelteDex.CcaAPIReference.QuotaResponse[] ResponsesField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.TalvavanAPIReference.QuotaLineState SummarizedLineStateField;
+        private SelteDex.CcaAPIReference.QuotaLineState SummarizedLineStateField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int TokenField;
@@ -496,7 +496,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> AllocationsFace {
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> AllocationsFace {
             get {
                 return this.AllocationsFaceField;
             }
@@ -509,7 +509,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.Dictionary<int, SelteDex.TalvavanAPIReference.QuotaAllocationObject> AllocationsWeb {
+        public System.Collections.Generic.Dictionary<int, SelteDex.CcaAPIReference.QuotaAllocationObject> AllocationsWeb {
             get {
                 return this.AllocationsWebField;
             }
@@ -522,7 +522,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.AllowOverQuotaType AllowOverQuota {
+        public SelteDex.CcaAPIReference.AllowOverQuotaType AllowOverQuota {
             get {
                 return this.AllowOverQuotaField;
             }
@@ -678,7 +678,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaLineState LineState {
+        public SelteDex.CcaAPIReference.QuotaLineState LineState {
             get {
                 return this.LineStateField;
             }
@@ -717,7 +717,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaTargetType MaximumTargetType {
+        public SelteDex.CcaAPIReference.QuotaTargetType MaximumTargetType {
             get {
                 return this.MaximumTargetTypeField;
             }
@@ -769,7 +769,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaTargetType MinimumTargetType {
+        public SelteDex.CcaAPIReference.QuotaTargetType MinimumTargetType {
             get {
                 return this.MinimumTargetTypeField;
             }
@@ -808,7 +808,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaQuestion[] Questions {
+        public SelteDex.CcaAPIReference.QuotaQuestion[] Questions {
             get {
                 return this.QuestionsField;
             }
@@ -873,7 +873,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaResponse[] Responses {
+        public SelteDex.CcaAPIReference.QuotaResponse[] Responses {
             get {
                 return this.ResponsesField;
             }
@@ -886,7 +886,7 @@ namespace SelteDex.TalvavanAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SelteDex.TalvavanAPIReference.QuotaLineState SummarizedLineState {
+        public SelteDex.CcaAPIReference.QuotaLineState SummarizedLineState {
             get {
                 return this.SummarizedLineStateField;
             }
@@ -924,7 +924,7 @@ namespace SelteDex.TalvavanAPIReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="QuotaAllocationObject", Namespace="http://schemas.datacontract.org/2004/07/TalvavanAPI.Helpers")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QuotaAllocationObject", Namespace="http://schemas.datacontract.org/2004/07/CcaAPI.Helpers")]
     public class QuotaAllocationObject : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
