@@ -15,6 +15,8 @@ namespace SelteDex
         protected void Application_Start()
         {
             log4net.Config.XmlConfigurator.Configure();
+            // The SignalR stand-in's endpoint (stubs/SignalR), ahead of the Web API and MVC routes.
+            RouteTable.Routes.Add(new Route("signalr/{command}", new Microsoft.AspNet.SignalR.HubEndpoint()));
             GlobalConfiguration.Configure(WebApiConfig.Register);
             GlobalFilters.Filters.Add(new CustomMVCExceptionFilter());
             RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Home", action = "Index", id = UrlParameter.Optional });
