@@ -21,7 +21,7 @@ namespace Backend.Tests
             get
             {
                 if (token == null)
-                    token = (string)Send(HttpMethod.Post, "Session", new JObject { ["username"] = "admin", ["password"] = "secret" }, null).Item2["Response"]["Token"];
+                    token = (string)Send(HttpMethod.Post, "Session", new JObject { ["username"] = "admin", ["password"] = "admin" }, null).Item2["Response"]["Token"];
                 return token;
             }
         }

@@ -1,0 +1,724 @@
+// CcaServer: a STAND-IN for the contact-center back end (not rebuilt; see Program.cs). The work, done by the
+// shape of each message and not by canned answers:
+// - an in-memory store per object type: Get<T>s (no ids: all; id 0: a default object), Set<T>/Save<T> (new id
+//   when Id <= 0), Delete<T> (UnknownObject when absent); reads of other object types are filtered by the
+//   request's parts (ids, "xxxId" values, key/value find arguments, nested find conditions);
+// - log-in gives a token (GUID); token checks, token types, remaining time, keep-alive and log-out use them;
+// - uploads keep their bytes under a data token; data-token status and (partial) downloads read them back;
+// - subscriptions are kept per connection and subscription id; the matching callbacks are sent;
+// - objects only the back end creates (calls, recordings, surveys, interviews, quotas, languages, ...) come
+//   from the data file (data.json); commands answer Success.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using WaveformDataGenerator.Logic.Models;
+
+namespace CcaServer
+{
+    public class Backend
+    {
+        class Token { public string Type; public object Agent; public DateTime Expires; }
+        class DataFile { public string Name; public byte[] Bytes; }
+        class Sub { public string Kind, ConnId, SubId, ObjectType, EventName; public object TypeValue; public long[] Ids; public string[] Properties; public long SurveyId; public Peer Peer; }
+
+        const int SessionSeconds = 3600;
+        static readonly string[] Paging = { "firstResult", "maxResults", "FirstCallId", "MaxResults", "numberOfInterviews", "fromInterviewId", "customTimeout" };
+
+        // The data file's fields of each loaded object, also those its proxy type has no member for (found by the filters).
+        static readonly ConditionalWeakTable<object, JObject> Raw = new ConditionalWeakTable<object, JObject>();
+        readonly object gate = new object();
+        readonly Assembly asm;
+        readonly Dictionary<string, Op> callbacks;
+        readonly string ip;
+        readonly string serviceId = Guid.NewGuid().ToString();
+        readonly Dictionary<string, SortedDictionary<long, object>> store = new Dictionary<string, SortedDictionary<long, object>>();
+        readonly Dictionary<string, JObject> defaults = new Dictionary<string, JObject>();
+        readonly Dictionary<string, Token> tokens = new Dictionary<string, Token>();
+        readonly Dictionary<string, DataFile> files = new Dictionary<string, DataFile>();
+        readonly Dictionary<string, Dictionary<string, object>> finds = new Dictionary<string, Dictionary<string, object>>();
+        readonly Dictionary<string, string> recordingTokens = new Dictionary<string, string>();
+        readonly List<Sub> subs = new List<Sub>();
+        JObject data = new JObject();
+        readonly Dictionary<long, long> locks = new Dictionary<long, long>();
+        readonly Dictionary<string, string> contents = new Dictionary<string, string>();
+        long updateId, nextFind = 1;
+        int quotaToken = 1000;
+
+        public Backend(Assembly asm, Dictionary<string, Op> callbacks, string ip) { this.asm = asm; this.callbacks = callbacks; this.ip = ip; }
+
+        Type ProxyType(string name) => asm.GetType("SelteDex.CcaAPIReference." + name);
+
+        /// <summary>Loads the objects only the back end creates: {"objects": {TypeName: [...]}, "defaults", "languages",
+        /// "recordingFiles": {recordingId: base64 WAV}, "applicationFiles": {AppFileType: {Version, Content}}, "ccaConfiguration"}.</summary>
+        public void Load(string path)
+        {
+            if (!File.Exists(path)) { Console.WriteLine("no data file " + path); return; }
+            data = JObject.Parse(File.ReadAllText(path));
+            foreach (var p in (data["objects"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+            {
+                var t = ProxyType(p.Name);
+                if (t == null) { Console.WriteLine("data file: unknown type " + p.Name); continue; }
+                foreach (var o in p.Value.OfType<JObject>())
+                {
+                    var obj = o.ToObject(t);
+                    Raw.Add(obj, o);
+                    Put(obj);
+                }
+            }
+            foreach (var p in (data["defaults"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+                defaults[p.Name] = (JObject)p.Value;
+            Console.WriteLine("loaded " + store.Sum(s => s.Value.Count) + " objects from " + path);
+        }
+
+        // ---------------------------------------------------------------- dispatch
+
+        public Dictionary<string, object> Handle(Op op, Dictionary<string, object> q, Peer peer)
+        {
+            var a = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            foreach (var p in op.Out)
+                a[p.Name] = !p.Type.IsValueType && q.TryGetValue(p.Name, out object v) && v != null ? v : Default(p.Type);
+            string code = "Success";
+            try
+            {
+                lock (gate) code = Dispatch(op, q, a, peer);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(op.Name + " failed: " + e);
+                code = "UnknownError";
+            }
+            if (op.Result != null && op.Result.Type.Name == "ResultCode")
+                a[op.Result.Name] = Enum.Parse(op.Result.Type, code);
+            else if (op.Result != null && op.Result.Type == typeof(bool) && code != "Success")
+                a[op.Result.Name] = false;
+            Console.WriteLine(op.Name + " -> " + code);
+            return a;
+        }
+
+        string Dispatch(Op op, Dictionary<string, object> q, Dictionary<string, object> a, Peer peer)
+        {
+            string n = op.Name;
+            string token = Str(q, "token");
+            switch (n)
+            {
+                case "UserLogIn":
+                case "LogIn":
+                    return LogIn(q, a);
+                case "CheckToken":
+                    return Valid(token) != null ? "Success" : "UnknownToken";
+                case "GetTokenType":
+                    // Unknown tokens answer Success with type Invalid, which SessionController reads as "not valid".
+                    a["type"] = TokenTypeOf(op.Out.First(p => p.Name == "type").Type, Valid(token));
+                    return "Success";
+                case "SetSessionState":
+                    if (!(bool)q["connected"]) subs.RemoveAll(s => s.ConnId == Str(q, "connectionId"));
+                    return "Success";
+                case "GetIPAddress": a[op.Result.Name] = ip; return "Success";
+                case "GetServiceId": a[op.Result.Name] = serviceId; return "Success";
+                case "GetUpdateId": a[op.Result.Name] = updateId; return "Success";
+                case "GetServerTime": a["time"] = DateTime.UtcNow.ToString("o"); return "Success";
+                case "GetServiceConfiguration":
+                    a[op.Result.Name] = Make(op.Result.Type, new { ServiceId = serviceId, ServiceUTCNow = DateTime.UtcNow, ServiceTimeOffset = 0 });
+                    return "Success";
+                case "GetCcaConfiguration":
+                    a[op.Result.Name] = data["ccaConfiguration"]?.ToObject(op.Result.Type);
+                    return "Success";
+                case "GetLanguage":
+                    a[op.Result.Name] = data["languages"]?[Str(q, "langid") ?? ""]?.ToObject(op.Result.Type) ?? Activator.CreateInstance(op.Result.Type);
+                    return "Success";
+                case "GetApplicationFileVersion":
+                    a[op.Result.Name] = (string)data["applicationFiles"]?[q["appFile"].ToString()]?["Version"];
+                    return "Success";
+                case "GetApplicationFile":
+                    return ApplicationFile(q, a, op);
+                case "UploadFile":
+                case "UploadFilePart":
+                    {
+                        string dt = Str(q, "dataToken");
+                        if (string.IsNullOrEmpty(dt) || !files.ContainsKey(dt)) files[dt = Guid.NewGuid().ToString()] = new DataFile { Name = Str(q, "fileName") ?? "", Bytes = new byte[0] };
+                        files[dt].Bytes = files[dt].Bytes.Concat((byte[])q["file"] ?? new byte[0]).ToArray();
+                        a[op.Result.Name] = dt;
+                        return "Success";
+                    }
+                case "GetDataTokenInfo":
+                    a[op.Result.Name] = TokenInfo(op.Result.Type, Str(q, "dataToken"));
+                    return "Success";
+                case "DownloadFile":
+                case "DownloadFilePart":
+                    {
+                        if (!files.TryGetValue(Str(q, "dataToken") ?? "", out DataFile f)) return "UnknownObject";
+                        int off = q.ContainsKey("nOffset") ? (int)q["nOffset"] : -1, len = q.ContainsKey("nLength") ? (int)q["nLength"] : -1;
+                        off = Math.Max(0, Math.Min(off, f.Bytes.Length));
+                        len = len < 0 ? f.Bytes.Length - off : Math.Min(len, f.Bytes.Length - off);
+                        a["bytes"] = f.Bytes.Skip(off).Take(len).ToArray();
+                        return "Success";
+                    }
+            }
+
+            if (q.ContainsKey("token"))
+            {
+                var tk = Valid(token);
+                if (tk == null) return "UnknownToken";
+                switch (n)
+                {
+                    case "LogOut": tokens.Remove(token); return "Success";
+                    case "KeepAlive": tk.Expires = DateTime.UtcNow.AddSeconds(SessionSeconds); return "Success";
+                    case "GetRemainingSession": a["seconds"] = (long)(tk.Expires - DateTime.UtcNow).TotalSeconds; return "Success";
+                    case "CreateSession":
+                        a["newToken"] = NewToken("Session", tk.Agent);
+                        a["remainingSeconds"] = (long)SessionSeconds;
+                        a["agent"] = tk.Agent;
+                        return "Success";
+                    case "GetWorkingCopy":
+                        contents.TryGetValue(Enum.GetName(ProxyType("CcaObjectType"), q["objtype"]) + "/" + Num(q["taskId"]), out string content);
+                        a[op.Result.Name] = files.Keys.FirstOrDefault(k => content != null && content.Contains(k));
+                        return "Success";
+                    case "UpdateTaskContent":
+                        var task = All(ProxyType("Task")).FirstOrDefault(o => Id(o) == Num(q["surveyid"]));
+                        if (task == null) return "UnknownObject";
+                        contents[task.GetType().Name + "/" + Id(task)] = Str(q, "datatoken");
+                        Changed(task, Id(task), "Updated");
+                        return "Success";
+                }
+            }
+
+            if (n == "SetAuthenticationToken")
+            {
+                var at = q["newToken"];
+                if (string.IsNullOrEmpty(Prop(at, "Token") as string)) SetProp(at, "Token", Guid.NewGuid().ToString("N"));
+                if (Prop(at, "CreatedAt") is DateTime created && created == default(DateTime)) SetProp(at, "CreatedAt", DateTime.UtcNow);
+                Remove(at.GetType(), null, false, o => (string)Prop(o, "Token") == (string)Prop(at, "Token"));
+                Put(at);
+                a["newToken"] = at;
+                return "Success";
+            }
+            if (n == "DeleteAuthenticationToken")
+                return Remove(ProxyType("AuthenticationToken"), null, false, o => (string)Prop(o, "Token") == Str(q, "tokenToDelete")) ? "Success" : "UnknownObject";
+            if (n == "DoLock" || n == "GetQuotaLock")
+            {
+                long task = Num(q["taskId"]);
+                if (n == "GetQuotaLock") a[op.Result.Name] = locks.TryGetValue(task, out long holder) ? holder : 0L;
+                else if ((bool)q["doLock"]) locks[task] = Num(Prop(Valid(token).Agent, "Id"));
+                else locks.Remove(task);
+                if (n == "GetQuotaLock") return "Success";
+            }
+            if (a.ContainsKey("newQuotaToken")) a["newQuotaToken"] = ++quotaToken;
+            if (a.ContainsKey("newQuotaTokens")) a["newQuotaTokens"] = ((int[])q["questionIds"] ?? new int[0]).Select(x => ++quotaToken).ToArray();
+            if (n.StartsWith("Subscribe") || n.StartsWith("Unsubscribe"))
+                return Subscribe(n, q, peer);
+            if (n == "GetRecordingFile" || n == "GetRecordingFileStatus")
+                return RecordingFile(op, q, a);
+            if (n == "DeleteRecording")
+                return Remove(typeof(object), "Recording", true, o => Num(Prop(o, "CallId")) == Num(q["callId"]) && (Num(q["recordingid"]) == -1 || Id(o) == Num(q["recordingid"]))) ? "Success" : "UnknownObject";
+
+            var objPart = op.In.FirstOrDefault(p => IdProp(p.Type) != null && !p.Type.IsArray);
+            var listPart = op.Out.FirstOrDefault(p => p.Type.IsArray && IdProp(p.Type.GetElementType()) != null);
+            if (n.StartsWith("Get") && listPart != null && q.ContainsKey("ids"))
+                return GetObjects(listPart, (long[])q["ids"], a);
+            if ((n.StartsWith("Set") || n.StartsWith("Save") || n.StartsWith("Update")) && objPart != null)
+                return SetObject(op, objPart, q, a);
+            if (n.StartsWith("Delete") && q.ContainsKey("id") && ProxyType(n.Substring(6)) != null)
+                return Remove(ProxyType(n.Substring(6)), n.Substring(6), true, o => Id(o) == Num(q["id"])) ? "Success" : "UnknownObject";
+
+            // Asynchronous finds: the start keeps the request under a new request id; status is done; the result runs it.
+            var idOut = op.Out.FirstOrDefault(p => p != op.Result && Regex.IsMatch(p.Name, "request|query|qid", RegexOptions.IgnoreCase) && (p.Type == typeof(long) || p.Type == typeof(int) || p.Type == typeof(string)));
+            if (Regex.IsMatch(n, "^(Start|Find|Run)") && idOut != null)
+            {
+                string id = (nextFind++).ToString();
+                finds[id] = q;
+                a[idOut.Name] = Convert.ChangeType(id, idOut.Type);
+                return "Success";
+            }
+            var saved = !n.Contains("Status") && !n.Contains("Result") ? null : q.Where(kv => Regex.IsMatch(kv.Key, "request|find|search", RegexOptions.IgnoreCase) && kv.Value != null && finds.ContainsKey(kv.Value.ToString()))
+                .Select(kv => finds[kv.Value.ToString()]).FirstOrDefault();
+            if (saved != null && n.Contains("Status"))
+            {
+                foreach (var p in op.Out.Where(p => p != op.Result))
+                    a[p.Name] = p.Type == typeof(bool) ? true : IsNumber(p.Type) ? Convert.ChangeType(100, p.Type) : a[p.Name];
+                return "Success";
+            }
+            if (saved != null)
+                foreach (var kv in saved) if (!q.ContainsKey(kv.Key)) q[kv.Key] = kv.Value;
+
+            // Reads: every out part of a stored type gets the stored objects that match the request.
+            bool read = false;
+            foreach (var p in op.Out.Where(p => p != op.Result || op.Result.Type.Name != "ResultCode"))
+            {
+                var t = p.Type.IsArray ? p.Type.GetElementType() : p.Type;
+                if (!t.IsClass || t == typeof(string) || !All(t).Any()) continue;
+                var found = Filter(All(t), q);
+                if (p.Type.IsArray)
+                {
+                    if (q.TryGetValue("maxResults", out object max) && Num(max) > 0) found = found.Take((int)Num(max)).ToList();
+                    var arr = Array.CreateInstance(t, found.Count);
+                    for (int i = 0; i < found.Count; i++) arr.SetValue(found[i], i);
+                    a[p.Name] = arr;
+                    read = true;
+                }
+                else if (found.Count > 0) { a[p.Name] = found[0]; read = true; }
+                else return "UnknownObject";
+            }
+            bool isRead = Regex.IsMatch(n, "^(Get|Find|Check|Test)");
+            foreach (var p in op.Out.Where(p => isRead && p != op.Result))
+            {
+                string key = p.Name.EndsWith("Ids") ? p.Name.Substring(0, p.Name.Length - 1) : p.Name == "dataToken" ? "Content" : p.Name;
+                var owners = Filter(All(typeof(object)).Where(o => p.Type == typeof(long[]) || n.Contains(o.GetType().Name) || n.Contains(o.GetType().Name.Replace("Information", ""))), q)
+                    .Where(o => FindProp(o, key) != null).ToList();
+                if (p.Type == typeof(long[]))
+                    a[p.Name] = owners.Select(o => Num(Prop(o, FindProp(o, key)))).Distinct().ToArray();
+                else if (p.Type == typeof(string) && owners.Count > 0)
+                {
+                    string value = Prop(owners[0], FindProp(owners[0], key))?.ToString();
+                    if (p.Name == "dataToken") files[value = Guid.NewGuid().ToString()] = new DataFile { Name = n.Substring(3) + ".data", Bytes = Encoding.UTF8.GetBytes(Prop(owners[0], "Content").ToString()) };
+                    a[p.Name] = value;
+                }
+                else if (p.Type == typeof(string) && p.Name == "dataToken") return "UnknownObject";
+            }
+            if (read || isRead)
+                return "Success";
+
+            // Commands and quota changes.
+            if (op.Contract.Name == "IDuplexCcaQuota")
+            {
+                var quotaPart = op.In.FirstOrDefault(p => p.Type.Name == "Quota");
+                long survey = Num(q.FirstOrDefault(kv => kv.Key == "taskId" || kv.Key == "surveyId").Value);
+                if (quotaPart != null && q[quotaPart.Name] != null) PutQuota(survey, q[quotaPart.Name]);
+                var changed = q.Concat(a).Where(kv => kv.Key.IndexOf("token", StringComparison.OrdinalIgnoreCase) >= 0 && (kv.Value is int || kv.Value is int[]))
+                    .SelectMany(kv => kv.Value is int i ? new[] { i } : (int[])kv.Value).Where(i => i > 0).Distinct().ToArray();
+                foreach (var s in subs.Where(s => s.Kind == "Quota" && s.SurveyId == survey).ToList())
+                    Notify(s, "NotifyQuotaChanges", s.ConnId, s.SubId, survey, (short)0, changed, Filter(All(ProxyType("Quota")), new Dictionary<string, object> { { "taskId", survey } }).FirstOrDefault());
+            }
+            if (n == "CatiStartManualCall" || n == "CatiEndTask")
+            {
+                long callId = n == "CatiEndTask" ? Num(q["callId"]) : All(typeof(object)).Where(o => o.GetType().Name.Contains("Call")).Select(Id).DefaultIfEmpty(0).Max() + 1;
+                a["callId"] = callId;
+                CallEvent(callId, Num(Prop(Valid(token)?.Agent, "Id")), n == "CatiEndTask" ? "End" : "Start", q);
+            }
+            ObjectEvent(op, q);
+            return "Success";
+        }
+
+        // ---------------------------------------------------------------- sessions
+
+        Token Valid(string token)
+        {
+            if (token != null && tokens.TryGetValue(token, out Token t) && t.Expires > DateTime.UtcNow) return t;
+            return null;
+        }
+
+        /// <summary>The TokenType member named like the token's kind (User, Session), else the first one that is not Invalid.</summary>
+        static object TokenTypeOf(Type t, Token tk)
+        {
+            if (tk == null) return Enum.Parse(t, "Invalid");
+            string name = Enum.GetNames(t).FirstOrDefault(x => x == tk.Type) ?? Enum.GetNames(t).FirstOrDefault(x => x != "Invalid");
+            if (name == null) throw new InvalidOperationException("the proxy's TokenType has no member for a valid token");
+            return Enum.Parse(t, name);
+        }
+
+        string NewToken(string type, object agent)
+        {
+            string t = Guid.NewGuid().ToString();
+            tokens[t] = new Token { Type = type, Agent = agent, Expires = DateTime.UtcNow.AddSeconds(SessionSeconds) };
+            return t;
+        }
+
+        string LogIn(Dictionary<string, object> q, Dictionary<string, object> a)
+        {
+            string user = Str(q, "username"), pwd = Str(q, "password");
+            var agent = All(ProxyType("Agent")).FirstOrDefault(o => q.ContainsKey("agentId") ? Id(o) == Num(q["agentId"]) : !string.IsNullOrEmpty(user) && string.Equals(Prop(o, "UserName") as string, user, StringComparison.OrdinalIgnoreCase));
+            if (agent == null) return "AccessDenied";
+            var stored = Prop(agent, "Password") as string;
+            if (!string.IsNullOrEmpty(stored) && stored != pwd) return "AccessDenied";
+            a["token"] = NewToken("User", agent);
+            a["remainingSeconds"] = (long)SessionSeconds;
+            a["agent"] = agent;
+            return "Success";
+        }
+
+        // ---------------------------------------------------------------- objects
+
+        IEnumerable<object> All(Type t) => t == null ? Enumerable.Empty<object>() : store.Values.SelectMany(d => d.Values).Where(t.IsInstanceOfType);
+
+        static PropertyInfo IdProp(Type t) => t.IsClass && t != typeof(string) ? t.GetProperty("Id") : null;
+
+        static long Id(object o) => Num(Prop(o, "Id"));
+
+        void Put(object o)
+        {
+            string key = o.GetType().Name;
+            if (!store.TryGetValue(key, out var d)) store[key] = d = new SortedDictionary<long, object>();
+            long id = IdProp(o.GetType()) != null ? Id(o) : d.Count == 0 ? 1 : d.Keys.Max() + 1;
+            d[id] = o;
+        }
+
+        void PutQuota(long survey, object quota)
+        {
+            Remove(quota.GetType(), quota.GetType().Name, false, o => Filter(new[] { o }, new Dictionary<string, object> { { "taskId", survey } }).Count > 0);
+            Put(quota);
+        }
+
+        string GetObjects(Part listPart, long[] ids, Dictionary<string, object> a)
+        {
+            var t = listPart.Type.GetElementType();
+            var found = new List<object>();
+            if (ids == null || ids.Length == 0) found.AddRange(All(t));
+            else foreach (long id in ids)
+                {
+                    if (id == 0) found.Add(defaults.TryGetValue(t.Name, out JObject d) ? d.ToObject(t) : Defaulted(t));
+                    else found.AddRange(All(t).Where(o => Id(o) == id));
+                }
+            var arr = Array.CreateInstance(t, found.Count);
+            for (int i = 0; i < found.Count; i++) arr.SetValue(found[i], i);
+            a[listPart.Name] = arr;
+            return "Success";
+        }
+
+        string SetObject(Op op, Part objPart, Dictionary<string, object> q, Dictionary<string, object> a)
+        {
+            var o = q[objPart.Name];
+            if (o == null) return "InvalidArgs";
+            long id = Id(o);
+            if (id > 0 && !All(o.GetType()).Any(x => Id(x) == id) && !All(objPart.Type).Any(x => Id(x) == id)) return "UnknownObject";
+            if (id <= 0 && q.TryGetValue(o.GetType().Name + "Id", out object given) && Num(given) > 0) SetProp(o, "Id", id = Num(given));
+            var old = All(objPart.Type).FirstOrDefault(x => id > 0 && Id(x) == id);
+            if (old != null && Raw.TryGetValue(old, out JObject oldRaw) && !Raw.TryGetValue(o, out _)) Raw.Add(o, oldRaw);
+            if (id <= 0)
+            {
+                id = All(objPart.Type).Select(Id).DefaultIfEmpty(0).Max() + 1;
+                SetProp(o, "Id", id);
+            }
+            else Remove(objPart.Type, null, false, x => Id(x) == id);
+            string dt = Str(q, "dataToken");
+            if (!string.IsNullOrEmpty(dt)) contents[o.GetType().Name + "/" + id] = dt;
+            Put(o);
+            foreach (var p in op.Out.Where(p => p != op.Result))
+                if (p.Type == typeof(long) || p.Type == typeof(int)) a[p.Name] = Convert.ChangeType(id, p.Type);
+                else if (p.Type.IsInstanceOfType(o)) a[p.Name] = o;
+            Changed(o, id, "Updated");
+            return "Success";
+        }
+
+        bool Remove(Type t, string typeName, bool notify, Func<object, bool> match)
+        {
+            bool any = false;
+            foreach (var d in store.Values)
+                foreach (var kv in d.Where(kv => t.IsInstanceOfType(kv.Value) && (typeName == null || IsA(kv.Value, typeName)) && match(kv.Value)).ToList())
+                {
+                    d.Remove(kv.Key);
+                    any = true;
+                    if (notify) Changed(kv.Value, Id(kv.Value), "Deleted");
+                }
+            return any;
+        }
+
+        static bool IsA(object o, string typeName)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType) if (t.Name == typeName) return true;
+            return false;
+        }
+
+        /// <summary>Keeps the objects that match the request's parts that name their properties.</summary>
+        static List<object> Filter(IEnumerable<object> objects, Dictionary<string, object> q)
+        {
+            var list = objects.ToList();
+            foreach (var kv in q)
+            {
+                var v = kv.Value;
+                if (v == null || kv.Key == "token" || kv.Key == "apiToken" || Paging.Contains(kv.Key, StringComparer.OrdinalIgnoreCase)) continue;
+                if (v.GetType().Name.Contains("Condition") && !v.GetType().IsEnum)
+                    list = list.Where(o => Eval(v, o)).ToList();
+                else if (v is Array arr && arr.Length > 0 && arr.GetValue(0) != null && arr.GetValue(0).GetType().GetProperty("Key") != null)
+                    foreach (var pair in arr.Cast<object>())
+                    {
+                        string key = Prop(pair, "Key") as string, val = Prop(pair, "Value")?.ToString();
+                        list = list.Where(o => FindProp(o, key) == null || Compare(Prop(o, FindProp(o, key)), "Equal", val)).ToList();
+                    }
+                else if (v is Array nums && nums.Length > 0 && IsNumber(nums.GetType().GetElementType()))
+                {
+                    string key = kv.Key.EndsWith("s") ? kv.Key.Substring(0, kv.Key.Length - 1) : kv.Key;
+                    var set = nums.Cast<object>().Select(Num).ToList();
+                    list = list.Where(o => FindProp(o, key) == null || set.Contains(Num(Prop(o, FindProp(o, key))))).ToList();
+                }
+                else if (IsNumber(v.GetType()) && Num(v) > 0 || v is string s && s.Length > 0)
+                    list = list.Where(o => FindProp(o, kv.Key) == null || Compare(Prop(o, FindProp(o, kv.Key)), "Equal", v.ToString())).ToList();
+            }
+            return list;
+        }
+
+        /// <summary>Name of the property that a request part (callId, surveyId, id, ...) names on this object, or null.</summary>
+        static string FindProp(object o, string key)
+        {
+            if (o == null || string.IsNullOrEmpty(key)) return null;
+            var t = o.GetType();
+            var names = t.GetProperties().Select(p => p.Name).Concat(Raw.TryGetValue(o, out JObject raw) ? raw.Properties().Select(p => p.Name) : new string[0]).ToArray();
+            string Has(params string[] ks) => ks.Select(k => names.FirstOrDefault(x => x.Equals(k, StringComparison.OrdinalIgnoreCase))).FirstOrDefault(x => x != null);
+            if (Has(key) is string exact) return exact;
+            for (var b = t; b != null; b = b.BaseType)
+                if (key.Equals("id", StringComparison.OrdinalIgnoreCase) || key.Equals(b.Name + "Id", StringComparison.OrdinalIgnoreCase)) return Has("Id");
+            if (Regex.IsMatch(key, "^(task|survey|surveyTask)Id$", RegexOptions.IgnoreCase)) return Has("SurveyId", "TaskId", "SurveyTaskId");
+            if (Regex.IsMatch(key, "^(agent|user)Id$", RegexOptions.IgnoreCase)) return Has("AgentId", "UserId");
+            return null;
+        }
+
+        /// <summary>Evaluates a Find*NestedCondition (Operator, Conditions[{Param, Relation, Value}], NestedConditions).</summary>
+        static bool Eval(object cond, object o)
+        {
+            var results = new List<bool>();
+            foreach (var c in (Prop(cond, "Conditions") as IEnumerable)?.Cast<object>() ?? Enumerable.Empty<object>())
+            {
+                string param = Prop(c, "Param")?.ToString() ?? "";
+                string prop = new[] { param, param + "Id", Strip(param, o), Strip(param, o) + "Id" }.Select(k => FindProp(o, k)).FirstOrDefault(x => x != null);
+                results.Add(prop == null || Compare(Prop(o, prop), Prop(c, "Relation")?.ToString() ?? "Equal", Prop(c, "Value")?.ToString()));
+            }
+            foreach (var nc in (Prop(cond, "NestedConditions") as IEnumerable)?.Cast<object>() ?? Enumerable.Empty<object>())
+                results.Add(Eval(nc, o));
+            string op = (Prop(cond, "Operator")?.ToString() ?? "and").TrimStart('@').ToLowerInvariant();
+            if (results.Count == 0) return true;
+            return op == "or" ? results.Any(x => x) : op == "not" ? !results.All(x => x) : results.All(x => x);
+        }
+
+        static string Strip(string param, object o)
+        {
+            foreach (var pre in new[] { "Call", "Annotation", "Contact", "Interview", o.GetType().Name })
+                if (param.StartsWith(pre) && param.Length > pre.Length) return param.Substring(pre.Length);
+            return param;
+        }
+
+        static bool Compare(object have, string relation, string want)
+        {
+            relation = relation.ToLowerInvariant();
+            int c;
+            if (double.TryParse(have?.ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out double x) && double.TryParse(want, NumberStyles.Any, CultureInfo.InvariantCulture, out double y)) c = x.CompareTo(y);
+            else if (have is DateTime dh && DateTime.TryParse(want, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out DateTime dw)) c = dh.CompareTo(dw);
+            else
+            {
+                string h = have?.ToString() ?? "";
+                if (relation.Contains("contain") || relation.Contains("like")) return h.IndexOf(want ?? "", StringComparison.OrdinalIgnoreCase) >= 0 != relation.Contains("not");
+                if (relation.Contains("start")) return h.StartsWith(want ?? "", StringComparison.OrdinalIgnoreCase);
+                if (relation.Contains("end")) return h.EndsWith(want ?? "", StringComparison.OrdinalIgnoreCase);
+                c = string.Compare(h, want ?? "", StringComparison.OrdinalIgnoreCase);
+            }
+            if (relation.Contains("not")) return c != 0;
+            if (relation.Contains("greater") || relation.Contains("bigger") || relation.Contains("after")) return relation.Contains("equal") ? c >= 0 : c > 0;
+            if (relation.Contains("less") || relation.Contains("smaller") || relation.Contains("before")) return relation.Contains("equal") ? c <= 0 : c < 0;
+            return c == 0;
+        }
+
+        // ---------------------------------------------------------------- files and recordings
+
+        object TokenInfo(Type t, string dataToken)
+        {
+            if (dataToken == null || !files.TryGetValue(dataToken, out DataFile f))
+                return Make(t, new { DataToken = dataToken, ResultCode = Enum.Parse(ProxyType("ResultCode"), "UnknownObject") });
+            return Make(t, new { DataToken = dataToken, f.Name, Size = (long)f.Bytes.Length, Progress = 100, ResultCode = Enum.Parse(ProxyType("ResultCode"), "Success") });
+        }
+
+        string ApplicationFile(Dictionary<string, object> q, Dictionary<string, object> a, Op op)
+        {
+            if (Valid(Str(q, "token")) == null) return "UnknownToken";
+            string name = q["appFile"].ToString();
+            var content = (string)data["applicationFiles"]?[name]?["Content"];
+            if (content == null) { a[op.Result.Name] = null; return "FileNotFound"; }
+            // The same data token FilesController computes for the application files it caches.
+            string dt = new Guid(MD5.Create().ComputeHash(Encoding.Default.GetBytes(name))).ToString();
+            files[dt] = new DataFile { Name = name, Bytes = Convert.FromBase64String(content) };
+            a[op.Result.Name] = dt;
+            return "Success";
+        }
+
+        string RecordingFile(Op op, Dictionary<string, object> q, Dictionary<string, object> a)
+        {
+            if (Valid(Str(q, "token")) == null) return "UnknownToken";
+            long callId = Num(q["callId"]);
+            var rec = All(ProxyType("Recording")).FirstOrDefault(o => Num(Prop(o, "CallId")) == callId && data["recordingFiles"]?[Id(o).ToString()] != null);
+            if (rec == null) return "UnknownObject";
+            string kind = q["recordingResultType"].ToString();
+            string key = callId + "/" + kind;
+            if (!recordingTokens.TryGetValue(key, out string dt) || !files.ContainsKey(dt))
+            {
+                var wav = Convert.FromBase64String((string)data["recordingFiles"][Id(rec).ToString()]);
+                files[dt = recordingTokens[key] = Guid.NewGuid().ToString()] = kind == "Waveform"
+                    ? new DataFile { Name = "call" + callId + ".waveform", Bytes = Encoding.Default.GetBytes(WaveformPayload(wav)) }
+                    : new DataFile { Name = "call" + callId + ".wav", Bytes = wav };
+            }
+            a["recordingId"] = Id(rec);
+            var info = op.Out.FirstOrDefault(p => p.Type.Name == "DataTokenInfo");
+            if (info != null) a[info.Name] = TokenInfo(info.Type, dt);
+            return "Success";
+        }
+
+        /// <summary>The waveform as CallsController reads it: base64 of a zip whose "data" entry is a BinaryFormatter WaveformData
+        /// holding, per channel, the lowest and highest sample of each run of SamplesPerPoint samples of the WAV (PCM 8/16 bit).</summary>
+        static string WaveformPayload(byte[] wav)
+        {
+            int channels = 1, rate = 8000, bits = 16, pos = 12, dataStart = 0, dataLen = 0;
+            while (pos + 8 <= wav.Length)
+            {
+                string id = Encoding.ASCII.GetString(wav, pos, 4);
+                int len = BitConverter.ToInt32(wav, pos + 4);
+                if (id == "fmt ") { channels = BitConverter.ToInt16(wav, pos + 10); rate = BitConverter.ToInt32(wav, pos + 12); bits = BitConverter.ToInt16(wav, pos + 22); }
+                if (id == "data") { dataStart = pos + 8; dataLen = Math.Min(len, wav.Length - dataStart); break; }
+                pos += 8 + len + (len & 1);
+            }
+            int bytesPer = bits / 8, frames = dataLen / (bytesPer * channels);
+            int perPoint = Math.Max(1, (frames + 99) / 100), points = (frames + perPoint - 1) / perPoint;
+            var w = new WaveformData { SampleRate = rate, Channels = channels, DurationMs = frames * 1000L / rate, SamplesPerPoint = perPoint, Min = new float[channels][], Max = new float[channels][] };
+            for (int c = 0; c < channels; c++)
+            {
+                w.Min[c] = new float[points];
+                w.Max[c] = new float[points];
+                for (int i = 0; i < frames; i++)
+                {
+                    int at = dataStart + (i * channels + c) * bytesPer;
+                    float s = bytesPer == 1 ? (wav[at] - 128) / 128f : BitConverter.ToInt16(wav, at) / 32768f;
+                    int k = i / perPoint;
+                    if (i % perPoint == 0) w.Min[c][k] = w.Max[c][k] = s;
+                    w.Min[c][k] = Math.Min(w.Min[c][k], s);
+                    w.Max[c][k] = Math.Max(w.Max[c][k], s);
+                }
+            }
+            using (var ms = new MemoryStream())
+            {
+                using (var zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+                using (var entry = zip.CreateEntry("waveform.data").Open())
+                    new BinaryFormatter().Serialize(entry, w);
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        // ---------------------------------------------------------------- subscriptions and callbacks
+
+        string Subscribe(string n, Dictionary<string, object> q, Peer peer)
+        {
+            if (Valid(Str(q, "token")) == null) return "UnknownToken";
+            string kind = n.Contains("ObjectUpdate") ? "ObjectUpdate" : n.Contains("ObjectEvent") ? "ObjectEvent" : n.Contains("Quota") ? "Quota" : "CallEvent";
+            string conn = Str(q, "connectionId"), sub = Str(q, "subscriptionId");
+            bool existed = subs.RemoveAll(s => s.Kind == kind && s.ConnId == conn && s.SubId == sub) > 0;
+            if (n.StartsWith("Unsubscribe")) return existed ? "Success" : "UnknownObject";
+            if (peer.Channel == null) return "NotAllowed";
+            q.TryGetValue("objectType", out object type);
+            subs.Add(new Sub
+            {
+                Kind = kind, ConnId = conn, SubId = sub, Peer = peer, TypeValue = type, ObjectType = type?.ToString(),
+                Ids = (long[])(q.TryGetValue("objectIds", out object ids) ? ids : q.TryGetValue("agentIds", out ids) ? ids : null) ?? new long[0],
+                Properties = q.TryGetValue("properties", out object props) ? (string[])props ?? new string[0] : new string[0],
+                EventName = Str(q, "eventName"), SurveyId = Num(q.TryGetValue("surveyId", out object sv) ? sv : 0L),
+            });
+            return "Success";
+        }
+
+        void Changed(object o, long id, string change)
+        {
+            updateId++;
+            foreach (var s in subs.Where(s => s.Kind == "ObjectUpdate" && IsA(o, s.ObjectType) && (s.Ids.Length == 0 || s.Ids.Contains(id))).ToList())
+            {
+                var json = JObject.FromObject(o);
+                if (s.Properties.Length > 0)
+                    foreach (var p in json.Properties().ToList())
+                        if (p.Name != "Id" && !s.Properties.Contains(p.Name, StringComparer.OrdinalIgnoreCase)) p.Remove();
+                var changes = new JArray(new JObject { ["ObjectType"] = s.ObjectType, ["Id"] = id, ["Change"] = change, ["Object"] = json });
+                Notify(s, "NotifyObjectChanges", updateId, s.ConnId, s.SubId, changes.ToString(Formatting.None));
+            }
+        }
+
+        /// <summary>A command on an object (its id in a part named id, {type}Id, ...) raises the event named after the command.</summary>
+        void ObjectEvent(Op op, Dictionary<string, object> q)
+        {
+            foreach (var s in subs.Where(s => s.Kind == "ObjectEvent").ToList())
+            {
+                var idPart = q.FirstOrDefault(kv => (kv.Key.Equals(s.ObjectType + "id", StringComparison.OrdinalIgnoreCase)
+                    || kv.Key.Equals("id", StringComparison.OrdinalIgnoreCase) && op.Name.Contains(s.ObjectType)) && IsNumber(kv.Value?.GetType()));
+                if (idPart.Key == null) continue;
+                long id = Num(idPart.Value);
+                if (s.Ids.Length > 0 && !s.Ids.Contains(id)) continue;
+                if (!string.IsNullOrEmpty(s.EventName) && s.EventName != "*" && !s.EventName.Equals(op.Name, StringComparison.OrdinalIgnoreCase)) continue;
+                var eventData = JObject.FromObject(q.Where(kv => !kv.Key.ToLowerInvariant().Contains("token")).ToDictionary(kv => kv.Key, kv => kv.Value));
+                Notify(s, "NotifyObjectEvent", s.ConnId, s.SubId, s.TypeValue, id, op.Name, eventData.ToString(Formatting.None));
+            }
+        }
+
+        void CallEvent(long callId, long agentId, string evt, Dictionary<string, object> q)
+        {
+            var live = ProxyType("StatLiveCall");
+            foreach (var s in subs.Where(s => s.Kind == "CallEvent" && (s.Ids.Length == 0 || s.Ids.Contains(agentId))).ToList())
+            {
+                var callInfo = Filter(All(live), new Dictionary<string, object> { { "callId", callId } }).FirstOrDefault()
+                    ?? (live == null ? null : Make(live, new { Id = callId, CallId = callId, AgentId = agentId, Number = Str(q, "number") }));
+                Notify(s, "NotifyCallEvent", s.ConnId, s.SubId, callId, agentId, Enum.Parse(ProxyType("CallEvent"), evt), DateTime.UtcNow, callInfo);
+            }
+        }
+
+        void Notify(Sub s, string name, params object[] args)
+        {
+            var op = callbacks[name];
+            var vals = new Dictionary<string, object>();
+            for (int i = 0; i < op.In.Count; i++) vals[op.In[i].Name] = args[i];
+            var msg = op.Write(s.Peer.Version, op.Action, op.ReqWrapper, op.Ns, op.In, vals).CreateBufferedCopy(int.MaxValue);
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                try { s.Peer.Channel.Send(msg.CreateMessage()); Console.WriteLine(name + " sent to " + s.ConnId + "/" + s.SubId); }
+                catch (Exception e) { Console.WriteLine(name + " not delivered, dropping subscription: " + e.Message); lock (gate) subs.Remove(s); }
+            });
+        }
+
+        // ---------------------------------------------------------------- helpers
+
+        static bool IsNumber(Type t) => t == typeof(long) || t == typeof(int) || t == typeof(short) || t == typeof(byte);
+
+        static long Num(object v) => v == null ? 0 : v is string s ? (long.TryParse(s, out long l) ? l : 0) : Convert.ToInt64(v);
+
+        static string Str(Dictionary<string, object> q, string key) => q.TryGetValue(key, out object v) ? v as string : null;
+
+        static object Prop(object o, string name)
+        {
+            var p = o?.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            if (p != null) return p.GetValue(o);
+            return o != null && Raw.TryGetValue(o, out JObject raw) ? (raw.GetValue(name, StringComparison.OrdinalIgnoreCase) as JValue)?.Value : null;
+        }
+
+        static void SetProp(object o, string name, object v)
+        {
+            var p = o.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            if (p == null || !p.CanWrite) return;
+            var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+            p.SetValue(o, v == null || t.IsInstanceOfType(v) ? v : t.IsEnum ? Enum.ToObject(t, v) : Convert.ChangeType(v, t));
+        }
+
+        /// <summary>A new object of type t with the given values set on the properties it has.</summary>
+        static object Make(Type t, object values)
+        {
+            var o = Activator.CreateInstance(t);
+            foreach (var p in values.GetType().GetProperties()) SetProp(o, p.Name, p.GetValue(values));
+            return o;
+        }
+
+        /// <summary>A new object whose enum properties hold a defined member (the data contract can't carry an undefined 0).</summary>
+        static object Defaulted(Type t)
+        {
+            var o = Activator.CreateInstance(t);
+            foreach (var p in t.GetProperties().Where(p => p.PropertyType.IsEnum && p.CanWrite && !Enum.IsDefined(p.PropertyType, p.GetValue(o))))
+                p.SetValue(o, Enum.GetValues(p.PropertyType).GetValue(0));
+            return o;
+        }
+
+        static object Default(Type t)
+        {
+            if (t == typeof(bool)) return true;
+            if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
+            return t.IsValueType ? Activator.CreateInstance(t) : null;
+        }
+    }
+}
