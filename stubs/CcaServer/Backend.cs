@@ -182,6 +182,21 @@ namespace CcaServer
                         a["remainingSeconds"] = (long)SessionSeconds;
                         a["agent"] = tk.Agent;
                         return "Success";
+                    case "TestDatabaseConnectionConfiguration":
+                    case "TestDatabaseConnectionString":
+                        {
+                            // No database here: the test checks that the connection string parses and names a server.
+                            var cfg = n.EndsWith("String") ? null : All(ProxyType("DatabaseConnectionConfiguration")).FirstOrDefault(o => Id(o) == Num(q["databaseConnectionConfigurationId"]));
+                            if (!n.EndsWith("String") && cfg == null) return "UnknownObject";
+                            string cs = cfg == null ? Str(q, "connectionString") : Prop(cfg, (bool)q["reportsConnectionString"] ? "ConnectionStringReports" : "ConnectionString") as string;
+                            try
+                            {
+                                var b = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = cs };
+                                if (!new[] { "Server", "Data Source", "Host" }.Any(b.ContainsKey)) throw new ArgumentException("the connection string names no server");
+                            }
+                            catch (ArgumentException e) { a["error"] = e.Message; return "DatabaseConnectionFailed"; }
+                            return "Success";
+                        }
                     case "GetWorkingCopy":
                         contents.TryGetValue(Enum.GetName(ProxyType("CcaObjectType"), q["objtype"]) + "/" + Num(q["taskId"]), out string content);
                         a[op.Result.Name] = files.Keys.FirstOrDefault(k => content != null && content.Contains(k));
@@ -205,6 +220,10 @@ namespace CcaServer
                 a["newToken"] = at;
                 return "Success";
             }
+            if (n == "GetAllowForObject" && !All(ProxyType(q["objectType"].ToString())).Any(o => Id(o) == Num(q["objectId"])))
+                return "UnknownObject";
+            if ((n == "StartJob" || n == "StopJob") && !All(ProxyType("JobLink")).Any(o => Id(o) == Num(q["joblinkid"])))
+                return "UnknownObject";
             if (n == "DeleteAuthenticationToken")
                 return Remove(ProxyType("AuthenticationToken"), null, false, o => (string)Prop(o, "Token") == Str(q, "tokenToDelete")) ? "Success" : "UnknownObject";
             if (n == "DoLock" || n == "GetQuotaLock")

@@ -1736,6 +1736,12 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long JobLinkIdField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1743,6 +1749,32 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long JobLinkId {
+            get {
+                return this.JobLinkIdField;
+            }
+            set {
+                if ((this.JobLinkIdField.Equals(value) != true)) {
+                    this.JobLinkIdField = value;
+                    this.RaisePropertyChanged("JobLinkId");
+                }
             }
         }
         

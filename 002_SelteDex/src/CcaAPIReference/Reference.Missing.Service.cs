@@ -38,6 +38,12 @@ namespace SelteDex.CcaAPIReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Invalid = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        User = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Session = 2,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -313,7 +313,7 @@ namespace SelteDex.Controllers
                 {
                     msg += " -user:\"" + username + "\"";
                 }
-                if (!String.IsNullOrEmpty(username))
+                if (!String.IsNullOrEmpty(password))
                 {
                     msg += " -pwd:\"" + password + "\"";
                 }
@@ -331,7 +331,7 @@ namespace SelteDex.Controllers
                 {
                     msg += " -user:\"" + username + "\"";
                 }
-                if (!String.IsNullOrEmpty(username))
+                if (!String.IsNullOrEmpty(password))
                 {
                     msg += " -pwd:\"" + password + "\"";
                 }

@@ -9,8 +9,8 @@ namespace SelteDex.Helpers
     {
         public string username { get; set; }
         public string password { get; set; }
-        public int location { get; set; }
-        public int workspace { get; set; }
+        public int location { get; set; } = int.MinValue;
+        public int workspace { get; set; } = int.MinValue;
     }
 
     public class RecordingProcessingStatusOptions
