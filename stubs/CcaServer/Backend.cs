@@ -186,6 +186,37 @@ namespace CcaServer
                         contents.TryGetValue(Enum.GetName(ProxyType("CcaObjectType"), q["objtype"]) + "/" + Num(q["taskId"]), out string content);
                         a[op.Result.Name] = files.Keys.FirstOrDefault(k => content != null && content.Contains(k));
                         return "Success";
+                    case "FindSurveyFeedbackScreenshot":
+                    case "FindSurveyFeedbackInterview":
+                        {
+                            // The feedback item's screenshot or interview, put under a new data token.
+                            string what = n.Substring("FindSurveyFeedback".Length);
+                            var fb = Filter(All(ProxyType("SurveyFeedback")), new Dictionary<string, object> { { "surveyId", q["surveyId"] }, { "id", q["feedbackId"] } }).FirstOrDefault();
+                            if (Prop(fb, what) == null) return "UnknownObject";
+                            string dt = Guid.NewGuid().ToString();
+                            a[op.Result.Name] = dt;
+                            files[dt] = new DataFile { Name = "feedback" + Id(fb) + "." + what.ToLowerInvariant(), Bytes = Encoding.UTF8.GetBytes(Prop(fb, what).ToString()) };
+                            return "Success";
+                        }
+                    case "AddOrUpdateInterview":
+                        {
+                            // Keeps the uploaded interview (XML, or the first entry of a zip) under the id its XML names, else a new one.
+                            var bytes = (byte[])q["data"];
+                            if (q["type"].ToString() == "ZipFile")
+                                using (var zip = new ZipArchive(new MemoryStream(bytes)))
+                                using (var ms = new MemoryStream()) { zip.Entries[0].Open().CopyTo(ms); bytes = ms.ToArray(); }
+                            string xml = Encoding.UTF8.GetString(bytes);
+                            var t = ProxyType("SurveyInterviewData");
+                            var m = Regex.Match(xml, @"<interview\b[^>]*\bid=""(\d+)""");
+                            long iv = m.Success ? long.Parse(m.Groups[1].Value) : All(t).Select(o => Num(Prop(o, "InterviewId"))).DefaultIfEmpty(0).Max() + 1;
+                            Remove(t, null, false, o => Num(Prop(o, "SurveyId")) == Num(q["surveyId"]) && Num(Prop(o, "InterviewId")) == iv);
+                            var interview = Activator.CreateInstance(t);
+                            Raw.Add(interview, new JObject { ["SurveyId"] = Num(q["surveyId"]), ["InterviewId"] = iv, ["Completed"] = true, ["Content"] = xml });
+                            Put(interview);
+                            return "Success";
+                        }
+                    case "DeleteSurveyInterview":
+                        return Remove(ProxyType("SurveyInterviewData"), null, false, o => Num(Prop(o, "SurveyId")) == Num(q["surveyId"]) && Num(Prop(o, "InterviewId")) == Num(q["interviewId"])) ? "Success" : "UnknownObject";
                     case "UpdateTaskContent":
                         var task = All(ProxyType("Task")).FirstOrDefault(o => Id(o) == Num(q["surveyid"]));
                         if (task == null) return "UnknownObject";
@@ -215,6 +246,8 @@ namespace CcaServer
                 else locks.Remove(task);
                 if (n == "GetQuotaLock") return "Success";
             }
+            if (n == "GetAvailabilityRaw")
+                return Availability(q, a);
             if (a.ContainsKey("newQuotaToken")) a["newQuotaToken"] = ++quotaToken;
             if (a.ContainsKey("newQuotaTokens")) a["newQuotaTokens"] = ((int[])q["questionIds"] ?? new int[0]).Select(x => ++quotaToken).ToArray();
             if (n.StartsWith("Subscribe") || n.StartsWith("Unsubscribe"))
@@ -358,10 +391,18 @@ namespace CcaServer
 
         void Put(object o)
         {
+            Typed(o);
             string key = o.GetType().Name;
             if (!store.TryGetValue(key, out var d)) store[key] = d = new SortedDictionary<long, object>();
             long id = IdProp(o.GetType()) != null ? Id(o) : d.Count == 0 ? 1 : d.Keys.Max() + 1;
             d[id] = o;
+        }
+
+        /// <summary>An object carries its CcaObjectType: the member named like its type (SurveyTask, VBScriptTask, ...), where there is one.</summary>
+        void Typed(object o)
+        {
+            var ot = ProxyType("CcaObjectType");
+            if (o.GetType().GetProperty("CcaObjectType") != null && Enum.IsDefined(ot, o.GetType().Name)) SetProp(o, "CcaObjectType", Enum.Parse(ot, o.GetType().Name));
         }
 
         void PutQuota(long survey, object quota)
@@ -377,7 +418,7 @@ namespace CcaServer
             if (ids == null || ids.Length == 0) found.AddRange(All(t));
             else foreach (long id in ids)
                 {
-                    if (id == 0) found.Add(defaults.TryGetValue(t.Name, out JObject d) ? d.ToObject(t) : Defaulted(t));
+                    if (id == 0) { found.Add(defaults.TryGetValue(t.Name, out JObject d) ? d.ToObject(t) : Defaulted(t)); Typed(found.Last()); }
                     else found.AddRange(All(t).Where(o => Id(o) == id));
                 }
             var arr = Array.CreateInstance(t, found.Count);
@@ -397,7 +438,8 @@ namespace CcaServer
             if (old != null && Raw.TryGetValue(old, out JObject oldRaw) && !Raw.TryGetValue(o, out _)) Raw.Add(o, oldRaw);
             if (id <= 0)
             {
-                id = All(objPart.Type).Select(Id).DefaultIfEmpty(0).Max() + 1;
+                // Survey, VBScript and CTScript tasks share one id space (the gateway finds a task by id across the kinds).
+                id = All(IsA(o, "Task") ? ProxyType("Task") : objPart.Type).Select(Id).DefaultIfEmpty(0).Max() + 1;
                 SetProp(o, "Id", id);
             }
             else Remove(objPart.Type, null, false, x => Id(x) == id);
@@ -438,7 +480,9 @@ namespace CcaServer
             {
                 var v = kv.Value;
                 if (v == null || kv.Key == "token" || kv.Key == "apiToken" || Paging.Contains(kv.Key, StringComparer.OrdinalIgnoreCase)) continue;
-                if (v.GetType().Name.Contains("Condition") && !v.GetType().IsEnum)
+                if (v.GetType().Name.EndsWith("Conditions"))
+                    list = Filter(list, v.GetType().GetProperties().Where(p => p.Name != "ExtensionData").ToDictionary(p => p.Name, p => p.GetValue(v)));
+                else if (v.GetType().Name.Contains("Condition") && !v.GetType().IsEnum)
                     list = list.Where(o => Eval(v, o)).ToList();
                 else if (v is Array arr && arr.Length > 0 && arr.GetValue(0) != null && arr.GetValue(0).GetType().GetProperty("Key") != null)
                     foreach (var pair in arr.Cast<object>())
@@ -446,7 +490,7 @@ namespace CcaServer
                         string key = Prop(pair, "Key") as string, val = Prop(pair, "Value")?.ToString();
                         list = list.Where(o => FindProp(o, key) == null || Compare(Prop(o, FindProp(o, key)), "Equal", val)).ToList();
                     }
-                else if (v is Array nums && nums.Length > 0 && IsNumber(nums.GetType().GetElementType()))
+                else if (v is Array nums && nums.Length > 0 && (IsNumber(nums.GetType().GetElementType()) || nums.GetType().GetElementType().IsEnum))
                 {
                     string key = kv.Key.EndsWith("s") ? kv.Key.Substring(0, kv.Key.Length - 1) : kv.Key;
                     var set = nums.Cast<object>().Select(Num).ToList();
@@ -467,7 +511,7 @@ namespace CcaServer
             string Has(params string[] ks) => ks.Select(k => names.FirstOrDefault(x => x.Equals(k, StringComparison.OrdinalIgnoreCase))).FirstOrDefault(x => x != null);
             if (Has(key) is string exact) return exact;
             for (var b = t; b != null; b = b.BaseType)
-                if (key.Equals("id", StringComparison.OrdinalIgnoreCase) || key.Equals(b.Name + "Id", StringComparison.OrdinalIgnoreCase)) return Has("Id");
+                if (key.Equals("id", StringComparison.OrdinalIgnoreCase) || key.Equals(b.Name + "Id", StringComparison.OrdinalIgnoreCase) || key.Equals(b.Name.Replace("Information", "") + "Id", StringComparison.OrdinalIgnoreCase)) return Has("Id");
             if (Regex.IsMatch(key, "^(task|survey|surveyTask)Id$", RegexOptions.IgnoreCase)) return Has("SurveyId", "TaskId", "SurveyTaskId");
             if (Regex.IsMatch(key, "^(agent|user)Id$", RegexOptions.IgnoreCase)) return Has("AgentId", "UserId");
             return null;
@@ -515,6 +559,30 @@ namespace CcaServer
             if (relation.Contains("greater") || relation.Contains("bigger") || relation.Contains("after")) return relation.Contains("equal") ? c >= 0 : c > 0;
             if (relation.Contains("less") || relation.Contains("smaller") || relation.Contains("before")) return relation.Contains("equal") ? c <= 0 : c < 0;
             return c == 0;
+        }
+
+        /// <summary>The raw availability buffer of a survey's quota nodes (data file "quotaAvailability": {surveyId: [{Token,
+        /// Results: {callResult slot: [available, available now, over callback, other not available]}, OverMaxCalls, ...}]}):
+        /// per node 13 ints (token, unused, 11 totals; the first three are the sums of the slots) then 29 x 4 ints, slot-major per figure.</summary>
+        string Availability(Dictionary<string, object> q, Dictionary<string, object> a)
+        {
+            const int slots = 29;
+            if (!(data["quotaAvailability"]?[Num(q["taskId"]).ToString()] is JArray nodes)) return "UnknownObject";
+            var ints = new List<int>();
+            foreach (JObject node in nodes)
+            {
+                var rows = new int[4, slots];
+                foreach (var r in (node["Results"] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+                    for (int f = 0; f < 4; f++) rows[f, int.Parse(r.Name)] = (int)r.Value[f];
+                int Sum(int f) => Enumerable.Range(0, slots).Sum(k => rows[f, k]);
+                ints.AddRange(new[] { (int)node["Token"], 0, Sum(0), Sum(1), Sum(2) });
+                ints.AddRange(new[] { "OverMaxCalls", "QuotaReached", "OnDNCList", "Invalid", "Priority0", "InUse", "DifferentMode", "Filtered" }.Select(k => (int?)node[k] ?? 0));
+                for (int f = 0; f < 4; f++) for (int k = 0; k < slots; k++) ints.Add(rows[f, k]);
+            }
+            var bytes = new byte[ints.Count * 4];
+            Buffer.BlockCopy(ints.ToArray(), 0, bytes, 0, bytes.Length);
+            a["availability"] = bytes;
+            return "Success";
         }
 
         // ---------------------------------------------------------------- files and recordings

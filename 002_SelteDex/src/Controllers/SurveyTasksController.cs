@@ -1244,7 +1244,7 @@ namespace SelteDex.Controllers
         /// <param name="MaxResults">Defines the maximum number of feedback items to be returned; used to range search for feedback items, otherwise 0.</param>
         /// <returns>An instance of <see cref="System.Web.Http.IHttpActionResult"/>.</returns>
         [RequireAPIKey, HttpGet, Route("SurveyTasks/{id}/Feedback"), ResponseType(typeof(SurveyFeedback[]))]
-        public async Task<IHttpActionResult> GetFeedback(int id, FindSurveyFeedbackFilter Filter, long FirstFeedbackId = 0, long MaxResults = 20)
+        public async Task<IHttpActionResult> GetFeedback(int id, [FromUri] FindSurveyFeedbackFilter Filter, long FirstFeedbackId = 0, long MaxResults = 20)
         {
             FindSurveyFeedbackRequest request = new FindSurveyFeedbackRequest();
             request.token = Utilities.GetToken(Request);
@@ -1643,7 +1643,7 @@ namespace SelteDex.Controllers
             public long QueryId { get; set; }
         }
         [RequireAPIKey, Route("SurveyTasks/FindInterviews"), ResponseType(typeof(FindInterviewResponse)), HttpGet]
-        public async Task<IHttpActionResult> FindInterviewsInAllSurveys(FindInterviewsInAllSurveysFilter filter)
+        public async Task<IHttpActionResult> FindInterviewsInAllSurveys([FromUri] FindInterviewsInAllSurveysFilter filter)
         {
             try
             {

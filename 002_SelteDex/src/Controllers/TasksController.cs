@@ -137,7 +137,7 @@ namespace SelteDex.Controllers
         [HttpPut]
         [Filters.RequireAPIKey]
         [Route("Tasks/{id}/Content")]
-        public async Task<IHttpActionResult> UpdateContent(int id, TasksUpdateContentRequest args)
+        public async Task<IHttpActionResult> UpdateContent(int id, [FromUri] TasksUpdateContentRequest args)
         {
             // The uploaded content is staged first; a request with no usable file is rejected
             // before any task lookup.
