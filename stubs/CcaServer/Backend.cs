@@ -215,6 +215,17 @@ namespace CcaServer
                             Put(interview);
                             return "Success";
                         }
+                    case "SetSurveyOnline":
+                        {
+                            // Adds the survey task to the web connection (or removes it); the task lists its web connections.
+                            var st = All(ProxyType("SurveyTask")).FirstOrDefault(o => Id(o) == Num(q["surveyid"]));
+                            if (st == null || !All(ProxyType("WebConnection")).Any(o => Id(o) == Num(q["webconnectionid"]))) return "UnknownObject";
+                            var webs = (IDictionary)Prop(st, "WebConnections") ?? (IDictionary)Activator.CreateInstance(st.GetType().GetProperty("WebConnections").PropertyType);
+                            if ((bool)q["addSurvey"]) webs[Num(q["webconnectionid"])] = Activator.CreateInstance(ProxyType("WebConnectionSurvey"));
+                            else webs.Remove(Num(q["webconnectionid"]));
+                            SetProp(st, "WebConnections", webs);
+                            return "Success";
+                        }
                     case "DeleteSurveyInterview":
                         return Remove(ProxyType("SurveyInterviewData"), null, false, o => Num(Prop(o, "SurveyId")) == Num(q["surveyId"]) && Num(Prop(o, "InterviewId")) == Num(q["interviewId"])) ? "Success" : "UnknownObject";
                     case "UpdateTaskContent":
@@ -562,7 +573,8 @@ namespace CcaServer
         }
 
         /// <summary>The raw availability buffer of a survey's quota nodes (data file "quotaAvailability": {surveyId: [{Token,
-        /// Results: {callResult slot: [available, available now, over callback, other not available]}, OverMaxCalls, ...}]}):
+        /// Results: {slot: [available, available now, over callback, other not available]}, OverMaxCalls, ...}]}; slot 0 holds the
+        /// contacts not called yet, slot k those whose last call result is k):
         /// per node 13 ints (token, unused, 11 totals; the first three are the sums of the slots) then 29 x 4 ints, slot-major per figure.</summary>
         string Availability(Dictionary<string, object> q, Dictionary<string, object> a)
         {

@@ -1,0 +1,195 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>Survey task jobs over HTTP on the stand-in's survey 1 (data.json): database settings, survey XML, resources,
+    /// reload, web connections, quotas, feedback, survey and questions, interviews, supervisor actions.</summary>
+    public class SurveyTasksTests
+    {
+        const string S = "SurveyTasks/1/";
+
+        static JToken Ok(System.Tuple<HttpStatusCode, JObject> reply)
+        {
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            return reply.Item2["Response"];
+        }
+
+        static string DataToken(string url)
+        {
+            return (string)Ok(Api.Get(url))["DataToken"];
+        }
+
+        [Fact]
+        public void DatabaseSettings()
+        {
+            Ok(Api.Get(S + "DatabaseSettings?RSAPublicKey=abc"));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get("SurveyTasks/987654/DatabaseSettings").Item1);
+        }
+
+        [Theory]
+        [InlineData("text/xml", "<survey id=\"1\"")]
+        [InlineData("application/json", "{\"Request\"")]
+        public void SurveyXmlRawOrInAJsonEnvelope(string accept, string start)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, Api.BaseUrl + S + "Survey/XML");
+            request.Headers.Add("Authorization", "Basic " + Api.Token);
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue(accept));
+            using (var client = new HttpClient())
+            {
+                string text = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.StartsWith(start, text);
+                Assert.Contains("question id=", text);
+            }
+        }
+
+        [Fact]
+        public void ResourcesAndOneResource()
+        {
+            Assert.Single((JArray)Ok(Api.Get(S + "Resources")));
+            Assert.StartsWith("Customer survey logo", TasksTests.Download(DataToken(S + "Resources/1")));
+            Assert.Equal(HttpStatusCode.BadRequest, Api.Get(S + "Resources/99").Item1);
+        }
+
+        [Theory]
+        [InlineData("ReloadSurvey")]
+        [InlineData("ReloadSurveyAndLists")]
+        public void Reload(string action)
+        {
+            Ok(Api.Post(S + action, null));
+        }
+
+        [Fact]
+        public void SurveyOnAndOffAWebConnection()
+        {
+            long id = (long)Ok(TasksTests.Send(HttpMethod.Post, "SurveyTasks", TasksTests.Multipart("{\"Name\":\"web\"}", null, null)))["NewId"];
+            Ok(Api.Put("SurveyTasks/" + id + "/WebConnections/1", new JObject { ["setOnline"] = true }));
+            Assert.NotNull(Ok(Api.Get("SurveyTasks/" + id))["WebConnections"]["1"]);
+            Ok(Api.Delete("WebConnections/1/SurveyTasks/" + id));
+            Assert.Null(Ok(Api.Get("SurveyTasks/" + id))["WebConnections"]["1"]);
+            Ok(Api.Post("SurveyTasks/" + id + "/WebConnections/1", null));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Put("SurveyTasks/987654/WebConnections/1", new JObject { ["Online"] = true }).Item1);
+        }
+
+        [Fact]
+        public void QuotaEditingUnderALock()
+        {
+            Ok(Api.Get(S + "Quota?languageId=1"));
+            Ok(Api.Post(S + "Quota/Lock", null));
+            Assert.NotEqual(0, (long)Ok(Api.Get(S + "Quota/LockStatus"))["timeoutTimeInMilliseconds"]);
+            Ok(Api.Put(S + "Quota", new JArray { new JObject { ["Token"] = 1001, ["MaximumTargetCount"] = 50, ["Priority"] = 2 } }));
+            Ok(Api.Put(S + "Quota", new JObject { ["changes"] = new JArray { new JObject { ["QuotaToken"] = 1001, ["Changes"] = new JObject { ["Priority"] = "3" } } } }));
+            int question = (int)Ok(Api.Post(S + "Quota/1001/2", null))["token"];
+            Assert.Equal(2, ((JArray)Ok(Api.Post(S + "Quota/1001/Questions", new[] { 1, 2 }))["tokens"]).Count);
+            int group = (int)Ok(Api.Post(S + "Quota/1001/Group", new JObject { ["name"] = "G1", ["responses"] = new JArray(1, 2) }))["token"];
+            int range = (int)Ok(Api.Post(S + "Quota/1001/Range", new JObject { ["min"] = 0, ["max"] = 10 }))["token"];
+            Ok(Api.Delete(S + "Quota/" + question));
+            Ok(Api.Delete(S + "Quota/?tokens=" + group + "&tokens=" + range));
+            Ok(Api.Put(S + "Quota/Allocation/Face/1001/2", new JObject { ["MaximumTargetCount"] = 10 }));
+            Ok(Api.Put(S + "Quota/Allocation/Web/1001/3", new JObject { ["MaximumTargetPercentage"] = 40 }));
+            Assert.True((bool)Ok(Api.Get(S + "Quota/Verify"))["QuotaVerifyResult"]);
+            Ok(Api.Post(S + "Quota/Save", null));
+            Ok(Api.Post(S + "Quota/Revert", null));
+            Ok(Api.Post(S + "Quota/Unlock", null));
+            Assert.Equal(0, (long)Ok(Api.Get(S + "Quota/LockStatus"))["timeoutTimeInMilliseconds"]);
+        }
+
+        [Fact]
+        public void QuotaGroupNeedsAName()
+        {
+            Assert.Equal(HttpStatusCode.BadRequest, Api.Post(S + "Quota/1001/Group", new JObject { ["name"] = "  " }).Item1);
+        }
+
+        [Fact]
+        public void QuotaAvailabilityFromTheRawBuffer()
+        {
+            var nodes = Ok(Api.Get(S + "Quota/Availability/1/1"));
+            Assert.Equal(47, (int)nodes["1001"]["TotalAvailable"]);
+            Assert.Equal(3, (int)nodes["1001"]["TotalQuotaReached"]);
+            Assert.Equal(40, (int)nodes["1001"]["Availability"]["NotCalled"]["Available"]);
+            Assert.Equal(4, (int)nodes["1001"]["Availability"]["RingNoAnswer"]["AvailableNow"]);
+            Assert.Equal(1, (int)nodes["1001"]["Availability"]["UserDefined1"]["OtherNotAvailable"]);
+            Assert.Equal(7, (int)nodes["1002"]["Availability"]["RingBusy"]["Available"]);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get("SurveyTasks/987654/Quota/Availability/1/1").Item1);
+        }
+
+        [Fact]
+        public void FeedbackWithItsFilterScreenshotAndInterview()
+        {
+            Assert.Equal(2, ((JArray)Ok(Api.Get(S + "Feedback"))).Count);
+            Assert.Single((JArray)Ok(Api.Get(S + "Feedback?FeedbackTypes=Suggestion")));
+            Assert.StartsWith("iVBORw0KGgo=", TasksTests.Download(DataToken(S + "Feedback/1/Screenshot")));
+            Assert.StartsWith("<interview", TasksTests.Download(DataToken(S + "Feedback/1/Interview")));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(S + "Feedback/2/Interview").Item1);
+        }
+
+        [Fact]
+        public void SurveyAndQuestions()
+        {
+            Ok(Api.Get(S + "Survey"));
+            var questions = (JArray)Ok(Api.Get(S + "Survey/Questions"));
+            Assert.Equal(2, questions.Count);
+            Assert.Equal("Q1", (string)Ok(Api.Get(S + "Survey/Questions/1"))["Shortcut"]);
+            Assert.Equal("Q2x", (string)Ok(Api.Put(S + "Survey/Questions/2", new JObject { ["Id"] = 2, ["Shortcut"] = "Q2x", ["Type"] = 4 }))["Shortcut"]);
+            Ok(Api.Put(S + "Survey/Questions/2", new JObject { ["Id"] = 2, ["Shortcut"] = "Q2", ["Type"] = 4 }));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(S + "Survey/Questions/99").Item1);
+        }
+
+        [Fact]
+        public void FindInterviewsAndReadTheirData()
+        {
+            long request = (long)Ok(Api.Post(S + "FindInterviews", new JObject()));
+            Assert.Equal(100, (int)Ok(Api.Get(S + "FindInterviews/" + request + "/Status")));
+            Assert.Contains(1, ((JArray)Ok(Api.Get(S + "FindInterviews/" + request))).Select(i => (int)i));
+            Assert.StartsWith("<interview survey=\"1\" id=\"1\"", TasksTests.Download(DataToken(S + "Interviews/1?format=XmlFile&anonymize=false")));
+            Assert.Single((JArray)Ok(Api.Get(S + "Interviews?questionId=2&findInterviewRequestId=" + request)));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(S + "Interviews/987654").Item1);
+        }
+
+        [Fact]
+        public void UpdateInterviewsAndTheirCompletedStatus()
+        {
+            Ok(Api.Send(new HttpMethod("PATCH"), S + "Interviews", new JObject { ["Responses"] = new JArray(new JObject()) }, Api.Token));
+            Ok(Api.Send(new HttpMethod("PATCH"), S + "Interviews/1", new JObject { ["Responses"] = new JArray(new JObject()) }, Api.Token));
+            Ok(Api.Post("SurveyTasks/1/Interviews/Status", new JObject { ["Interviews"] = new JArray(1), ["Completed"] = true }));
+        }
+
+        [Fact]
+        public void UploadAnInterviewAsXmlOrZipThenDeleteIt()
+        {
+            var xml = new StringContent("<interview survey=\"1\" id=\"71\"/>");
+            xml.Headers.ContentType = new MediaTypeHeaderValue("text/xml");
+            Ok(TasksTests.Send(HttpMethod.Put, S + "Interviews", new MultipartContent("form-data") { xml }));
+            // A zip holding i.xml = <interview survey="1" id="72"/>.
+            var part = new ByteArrayContent(System.Convert.FromBase64String("UEsDBBQAAAAAAGSAjl2Y1JZ2HwAAAB8AAAAFAAAAaS54bWw8aW50ZXJ2aWV3IHN1cnZleT0iMSIgaWQ9IjcyIi8+UEsBAhQDFAAAAAAAZICOXZjUlnYfAAAAHwAAAAUAAAAAAAAAAAAAAIABAAAAAGkueG1sUEsFBgAAAAABAAEAMwAAAEIAAAAAAA=="));
+            part.Headers.ContentType = new MediaTypeHeaderValue("application/zip");
+            Ok(TasksTests.Send(HttpMethod.Put, S + "Interviews", new MultipartContent("form-data") { part }));
+            Assert.Equal("<interview survey=\"1\" id=\"72\"/>", TasksTests.Download(DataToken(S + "Interviews/72")));
+            Ok(Api.Delete(S + "Interviews/71"));
+            Assert.Equal(HttpStatusCode.BadRequest, Api.Delete(S + "Interviews/71").Item1);
+        }
+
+        [Fact]
+        public void FindInterviewsInAllSurveys()
+        {
+            long query = (long)Ok(Api.Get("SurveyTasks/FindInterviews?Value=Fine"))["QueryId"];
+            Assert.Equal(100, (int)Ok(Api.Get("SurveyTasks/FindInterviews/" + query + "/Status")));
+            Assert.NotEmpty((JArray)Ok(Api.Get("SurveyTasks/FindInterviews/" + query)));
+        }
+
+        [Theory]
+        [InlineData("GetInterviewData", "{\"InterviewId\":1,\"Comment\":\"check\"}")]
+        [InlineData("GetQuestionData", "{\"QuestionId\":2,\"Comment\":\"check\"}")]
+        [InlineData("UpdateInterviews", "{\"InterviewIds\":[1],\"Comment\":\"fix\"}")]
+        [InlineData("DeleteInterviews", "{\"InterviewIds\":[1],\"Comment\":\"drop\"}")]
+        public void SupervisorAction(string action, string details)
+        {
+            Assert.Equal(0, (int)Ok(Api.Post(S + "SupervisorActions/" + action, JObject.Parse(details))));
+        }
+    }
+}
