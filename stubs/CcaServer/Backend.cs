@@ -6,6 +6,7 @@
 // - log-in gives a token (GUID); token checks, token types, remaining time, keep-alive and log-out use them;
 // - uploads keep their bytes under a data token; data-token status and (partial) downloads read them back;
 // - subscriptions are kept per connection and subscription id; the matching callbacks are sent;
+// - list commands check the list and its contacts; a contact's appointment is kept; database settings are encrypted with a given RSA key;
 // - objects only the back end creates (calls, recordings, surveys, interviews, quotas, languages, ...) come
 //   from the data file (data.json); commands answer Success.
 using System;
@@ -54,6 +55,7 @@ namespace CcaServer
         JObject data = new JObject();
         readonly Dictionary<long, long> locks = new Dictionary<long, long>();
         readonly Dictionary<string, string> contents = new Dictionary<string, string>();
+        readonly Dictionary<string, object> appointments = new Dictionary<string, object>();
         long updateId, nextFind = 1;
         int quotaToken = 1000;
 
@@ -195,6 +197,37 @@ namespace CcaServer
                 }
             }
 
+            // List commands: the list must be stored and each contact named must be on it; a contact's appointment is kept per list and contact.
+            if (q.TryGetValue("listid", out object listid) && listid is long)
+            {
+                long list = Num(listid);
+                if (!All(ProxyType("List")).Any(o => Id(o) == list)) return "UnknownObject";
+                var contacts = q.TryGetValue("contactids", out object cids) ? (long[])cids : q.TryGetValue("contactid", out object cid) ? new[] { Num(cid) } : new long[0];
+                if (contacts.Any(c => !All(ProxyType("ListContact")).Any(o => Id(o) == c && Num(Prop(o, "ListId")) == list))) return "UnknownObject";
+                if (n.Contains("ListContact") && n.EndsWith("Appointment"))
+                {
+                    string key = list + "/" + contacts[0];
+                    if (n.StartsWith("Set")) { appointments[key] = q["appointment"]; return "Success"; }
+                    if (!appointments.TryGetValue(key, out object appointment)) return "NoDataAvailable";
+                    if (n.StartsWith("Get")) a["appointment"] = appointment; else appointments.Remove(key);
+                    return "Success";
+                }
+                if (n == "GetListDatabaseSettings" && !string.IsNullOrEmpty(Str(q, "rsapublickey")))
+                {
+                    // With the caller's RSA public key (XML, or base64 of a CSP blob) the connection strings travel encrypted (base64, OAEP).
+                    var settings = Filter(All(ProxyType("ListDatabaseSettings")), q).FirstOrDefault();
+                    if (settings == null) return "UnknownObject";
+                    var rsa = new RSACryptoServiceProvider();
+                    string key = Str(q, "rsapublickey");
+                    try { if (key.StartsWith("<")) rsa.FromXmlString(key); else rsa.ImportCspBlob(Convert.FromBase64String(key)); } catch (Exception) { return "InvalidArgs"; }
+                    var copy = JObject.FromObject(settings).ToObject(settings.GetType());
+                    foreach (var name in new[] { "ConnectionString", "EncryptionKeyConnectionString" })
+                        if (Prop(copy, name) is string plain) SetProp(copy, name, Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(plain), true)));
+                    a["settings"] = copy;
+                    return "Success";
+                }
+            }
+            if (n.StartsWith("GetFindListContacts") && !finds.ContainsKey(Num(q["findContactRequestId"]).ToString())) return "UnknownObject";
             if (n == "SetAuthenticationToken")
             {
                 var at = q["newToken"];

@@ -662,6 +662,12 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long ListIdField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -669,6 +675,32 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long ListId {
+            get {
+                return this.ListIdField;
+            }
+            set {
+                if ((this.ListIdField.Equals(value) != true)) {
+                    this.ListIdField = value;
+                    this.RaisePropertyChanged("ListId");
+                }
             }
         }
         
@@ -690,6 +722,18 @@ namespace SelteDex.CcaAPIReference {
             [System.NonSerializedAttribute()]
             private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
             
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private long AgentIDField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private int ImportanceField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private string MessageField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private System.DateTime TimeField;
+            
             [global::System.ComponentModel.BrowsableAttribute(false)]
             public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
                 get {
@@ -697,6 +741,58 @@ namespace SelteDex.CcaAPIReference {
                 }
                 set {
                     this.extensionDataField = value;
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public long AgentID {
+                get {
+                    return this.AgentIDField;
+                }
+                set {
+                    if ((this.AgentIDField.Equals(value) != true)) {
+                        this.AgentIDField = value;
+                        this.RaisePropertyChanged("AgentID");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public int Importance {
+                get {
+                    return this.ImportanceField;
+                }
+                set {
+                    if ((this.ImportanceField.Equals(value) != true)) {
+                        this.ImportanceField = value;
+                        this.RaisePropertyChanged("Importance");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public string Message {
+                get {
+                    return this.MessageField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.MessageField, value) != true)) {
+                        this.MessageField = value;
+                        this.RaisePropertyChanged("Message");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public System.DateTime Time {
+                get {
+                    return this.TimeField;
+                }
+                set {
+                    if ((this.TimeField.Equals(value) != true)) {
+                        this.TimeField = value;
+                        this.RaisePropertyChanged("Time");
+                    }
                 }
             }
             
@@ -993,11 +1089,32 @@ namespace SelteDex.CcaAPIReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         DoNotAdd = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AllRemainingContacts = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AddMaxNumberOfContacts = 2,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UpdateListWithCurrentExternalData.FieldUpdateType", Namespace="http://schemas.datacontract.org/2004/07/CcaAPI.Models")]
     public enum UpdateListWithCurrentExternalDataFieldUpdateType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Disabled = -1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AllFields = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DynamicFields = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ExportFields = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SelectedFields = 3,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
