@@ -397,7 +397,10 @@ namespace CcaServer
             if (old != null && Raw.TryGetValue(old, out JObject oldRaw) && !Raw.TryGetValue(o, out _)) Raw.Add(o, oldRaw);
             if (id <= 0)
             {
-                id = All(objPart.Type).Select(Id).DefaultIfEmpty(0).Max() + 1;
+                // New ids are unique across one kind's family (Job, Task, Group: the gateway looks an id up in each kind).
+                var family = objPart.Type;
+                while (family.BaseType != null && family.BaseType.GetProperty("Id") != null && family.BaseType.Name != "BaseCcaObject") family = family.BaseType;
+                id = All(family).Select(Id).DefaultIfEmpty(0).Max() + 1;
                 SetProp(o, "Id", id);
             }
             else Remove(objPart.Type, null, false, x => Id(x) == id);
