@@ -801,11 +801,10 @@ namespace CcaServer
             var vals = new Dictionary<string, object>();
             for (int i = 0; i < op.In.Count; i++) vals[op.In[i].Name] = args[i];
             var msg = op.Write(s.Peer.Version, op.Action, op.ReqWrapper, op.Ns, op.In, vals).CreateBufferedCopy(int.MaxValue);
-            ThreadPool.QueueUserWorkItem(_ =>
-            {
-                try { s.Peer.Channel.Send(msg.CreateMessage()); Console.WriteLine(name + " sent to " + s.ConnId + "/" + s.SubId); }
-                catch (Exception e) { Console.WriteLine(name + " not delivered, dropping subscription: " + e.Message); lock (gate) subs.Remove(s); }
-            });
+            // Sent before the reply, one message at a time (ConcurrencyMode.Single): Mono's binary session encoder
+            // breaks when two messages of one session are written at once.
+            try { s.Peer.Channel.Send(msg.CreateMessage()); Console.WriteLine(name + " sent to " + s.ConnId + "/" + s.SubId); }
+            catch (Exception e) { Console.WriteLine(name + " not delivered, dropping subscription: " + e.Message); lock (gate) subs.Remove(s); }
         }
 
         // ---------------------------------------------------------------- helpers

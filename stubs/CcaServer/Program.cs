@@ -141,7 +141,7 @@ namespace CcaServer
         public MessageVersion Version;
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
     public class GenericService : IGenericService
     {
         readonly Dictionary<string, Op> ops;

@@ -88,10 +88,11 @@ namespace Backend.Tests
         public void ObjectEventsAndQuotaUpdatesReachTheSubscribedConnection()
         {
             string conn = Connect();
-            Assert.Equal(Success, Call(conn, "SubscribeToObjectEventNotifications", "lists", "List", "4711,4712", ""));
-            Api.Post("Lists/4712/Start", new { });
+            long list = (long)Api.Post("Lists", new { Name = "signalr-events" }).Item2["Response"]["NewId"];
+            Assert.Equal(Success, Call(conn, "SubscribeToObjectEventNotifications", "lists", "List", "4711," + list, ""));
+            Api.Post("Lists/" + list + "/Start", new { });
             var evt = WaitFor(conn, "NotifyObjectEvent", "lists").First(c => Sub(c) == "lists");
-            Assert.Equal(4712, (long)evt["Args"][2]);
+            Assert.Equal(list, (long)evt["Args"][2]);
             Assert.Equal(Success, Call(conn, "UnsubscribeFromObjectEventNotifications", "lists"));
 
             Assert.Equal(Success, Call(conn, "SubscribeToQuotaUpdateNotifications", "quota", 1, 0));
