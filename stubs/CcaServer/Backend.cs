@@ -244,6 +244,7 @@ namespace CcaServer
             }
             var saved = !n.Contains("Status") && !n.Contains("Result") ? null : q.Where(kv => Regex.IsMatch(kv.Key, "request|find|search", RegexOptions.IgnoreCase) && kv.Value != null && finds.ContainsKey(kv.Value.ToString()))
                 .Select(kv => finds[kv.Value.ToString()]).FirstOrDefault();
+            if (saved == null && n.StartsWith("GetFind")) return "UnknownObject";
             if (saved != null && n.Contains("Status"))
             {
                 foreach (var p in op.Out.Where(p => p != op.Result))

@@ -1010,6 +1010,9 @@ namespace SelteDex.CcaAPIReference {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private long ChannelIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1034,6 +1037,19 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallId {
+            get {
+                return this.CallIdField;
+            }
+            set {
+                if ((this.CallIdField.Equals(value) != true)) {
+                    this.CallIdField = value;
+                    this.RaisePropertyChanged("CallId");
+                }
             }
         }
         
@@ -1317,6 +1333,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.FindCallNestedConditionCondition[] ConditionsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.FindCallNestedCondition[] NestedConditionsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.FindOperator OperatorField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1324,6 +1349,122 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.FindCallNestedConditionCondition[] Conditions {
+            get {
+                return this.ConditionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ConditionsField, value) != true)) {
+                    this.ConditionsField = value;
+                    this.RaisePropertyChanged("Conditions");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.FindCallNestedCondition[] NestedConditions {
+            get {
+                return this.NestedConditionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NestedConditionsField, value) != true)) {
+                    this.NestedConditionsField = value;
+                    this.RaisePropertyChanged("NestedConditions");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.FindOperator Operator {
+            get {
+                return this.OperatorField;
+            }
+            set {
+                if ((this.OperatorField.Equals(value) != true)) {
+                    this.OperatorField = value;
+                    this.RaisePropertyChanged("Operator");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FindCallNestedCondition.Condition", Namespace="http://schemas.datacontract.org/2004/07/ContactCenter.Models.Shared")]
+    public partial class FindCallNestedConditionCondition : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.FindCallParameter ParamField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.FindRelation RelationField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ValueField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.FindCallParameter Param {
+            get {
+                return this.ParamField;
+            }
+            set {
+                if ((this.ParamField.Equals(value) != true)) {
+                    this.ParamField = value;
+                    this.RaisePropertyChanged("Param");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.FindRelation Relation {
+            get {
+                return this.RelationField;
+            }
+            set {
+                if ((this.RelationField.Equals(value) != true)) {
+                    this.RelationField = value;
+                    this.RaisePropertyChanged("Relation");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
             }
         }
         

@@ -313,7 +313,7 @@ namespace SelteDex.Controllers
                 }
                 return Ok();
             }
-            catch (Exception)
+            catch (Exception exc) when (!(exc is OperationFailedException))
             {
                 return BadRequest();
             }

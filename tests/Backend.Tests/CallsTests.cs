@@ -1,0 +1,227 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Runtime.Serialization;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>CallsController: calls, annotations and recordings (call 1 has the stand-in's WAV; call 2 two recordings without one).</summary>
+    public class CallsTests
+    {
+        static readonly HttpClient client = new HttpClient { BaseAddress = new Uri(Api.BaseUrl) };
+        // Annotations made here go to call ids no other test uses.
+        static long callId = new Random().Next(100000, 900000);
+
+        static HttpResponseMessage Download(string url, string range = null)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            request.Headers.Add("Authorization", "Basic " + Api.Token);
+            if (range != null) request.Headers.Range = RangeHeaderValue.Parse(range);
+            return client.SendAsync(request).Result;
+        }
+
+        static long NewAnnotation(long call, string type, int start, int end, long channel = 0, long group = 0)
+        {
+            var reply = Api.Post("Calls/Annotations", new JObject
+            {
+                ["CallId"] = call, ["Type"] = type, ["ChannelId"] = channel, ["KeywordGroupId"] = group,
+                ["StartTime"] = new DateTime(2024, 5, 2, 9, 0, start, DateTimeKind.Utc), ["EndTime"] = new DateTime(2024, 5, 2, 9, 0, end, DateTimeKind.Utc),
+            });
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            return (long)reply.Item2["Response"]["NewId"];
+        }
+
+        [Fact]
+        public void FindCallsByNestedCondition()
+        {
+            var reply = Api.Get("Calls?FindCallNestedCondition=" + Uri.EscapeDataString("{\"Operator\":\"and\",\"Conditions\":[{\"Param\":\"CallInbound\",\"Relation\":\"Equals\",\"Value\":\"true\"}]}"));
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Assert.Single((JArray)reply.Item2["Response"]);
+            Assert.Equal(2, ((JArray)Api.Get("Calls").Item2["Response"]).Count);
+        }
+
+        [Fact]
+        public void FindCallsAsynchronously()
+        {
+            var start = Api.Post("Calls/Find", new JObject { ["Operator"] = "or", ["Conditions"] = new JArray(new JObject { ["Param"] = "CallId", ["Relation"] = "Equals", ["Value"] = "2" }) });
+            Assert.Equal(HttpStatusCode.OK, start.Item1);
+            long id = (long)start.Item2["Response"];
+            Assert.Equal(100, (int)Api.Get("Calls/Find/" + id + "/Status").Item2["Response"]);
+            Assert.Single((JArray)Api.Get("Calls/Find/" + id).Item2["Response"]);
+        }
+
+        [Fact]
+        public void CallDetails()
+        {
+            var reply = Api.Get("Calls/1");
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Assert.IsType<JObject>(reply.Item2["Response"]);
+        }
+
+        [Fact]
+        public void AnnotationsForCall()
+        {
+            var reply = Api.Get("Calls/1/Annotations?GroupByKWG=false");
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Assert.Equal(new long[] { 1, 2 }, reply.Item2["Response"]["Annotations"].Select(a => (long)a["Id"]));
+            Assert.Empty((JArray)reply.Item2["Response"]["KeywordGroups"]);
+        }
+
+        [Fact]
+        public void AnnotationCreateUpdateDelete()
+        {
+            long call = ++callId, id = NewAnnotation(call, "Info", 1, 2);
+            Assert.Equal(HttpStatusCode.OK, Api.Put("Calls/Annotations/" + id, new JObject { ["CallId"] = call, ["Type"] = "Info", ["ChannelId"] = 1 }).Item1);
+            var list = Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["Annotations"];
+            Assert.Equal(1L, (long)list.Single()["ChannelId"]);
+            Assert.Equal(HttpStatusCode.OK, Api.Delete("Calls/Annotations/" + id).Item1);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Delete("Calls/Annotations/" + id).Item1);
+            // A back-end refusal keeps its own status (not 400): no such annotation.
+            Assert.Equal(HttpStatusCode.NotFound, Api.Put("Calls/Annotations/" + id, new JObject { ["CallId"] = call }).Item1);
+        }
+
+        [Fact]
+        public void KeywordAnnotationsMergeByChannelGroupAndOverlap()
+        {
+            long call = ++callId;
+            long a = NewAnnotation(call, "Keyword", 10, 12, 0, 1), b = NewAnnotation(call, "Keyword", 11, 15, 0, 1);
+            long otherChannel = NewAnnotation(call, "Keyword", 11, 13, 1, 1), later = NewAnnotation(call, "Keyword", 20, 21, 0, 1);
+            var groups = (JArray)Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["KeywordGroups"];
+            Assert.Equal(3, groups.Count);
+            Assert.Equal(new[] { a, b }, groups[0]["Annotations"].Select(x => (long)x["Id"]));
+            Assert.Equal(new DateTime(2024, 5, 2, 9, 0, 15, DateTimeKind.Utc), (DateTime)groups[0]["EndTime"]);
+            Assert.Equal(otherChannel, (long)groups[1]["Annotations"].Single()["Id"]);
+            Assert.Equal(later, (long)groups[2]["Annotations"].Single()["Id"]);
+        }
+
+        [Fact]
+        public void CrosstalkAnnotationsMergeWhenTheyOverlap()
+        {
+            long call = ++callId;
+            long first = NewAnnotation(call, "Crosstalk", 1, 5);
+            NewAnnotation(call, "Crosstalk", 4, 9);
+            NewAnnotation(call, "Crosstalk", 2, 3);
+            long apart = NewAnnotation(call, "Crosstalk", 20, 25);
+            var list = Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["Annotations"];
+            Assert.Equal(new[] { first, apart }, list.Select(x => (long)x["Id"]));
+            Assert.Equal(new DateTime(2024, 5, 2, 9, 0, 9, DateTimeKind.Utc), (DateTime)list[0]["EndTime"]);
+        }
+
+        [Fact]
+        public void RecordingWavRequestStatusDownload()
+        {
+            Assert.Equal(1L, (long)Api.Get("Calls/1/Recordings").Item2["Response"]["RecordingId"]);
+            Assert.Equal("100", (string)Api.Get("Calls/1/Recordings/Status").Item2["Response"]);
+            var reply = Download("Calls/1/Recordings/Download");
+            var bytes = reply.Content.ReadAsByteArrayAsync().Result;
+            Assert.Equal(HttpStatusCode.OK, reply.StatusCode);
+            Assert.Equal("audio/x-wav", reply.Content.Headers.ContentType.MediaType);
+            Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString(bytes, 0, 4));
+            Assert.Equal(bytes.Length, reply.Content.Headers.ContentLength);
+        }
+
+        [Fact]
+        public void RecordingWavRangeRequests()
+        {
+            var whole = Download("Calls/1/Recordings/Download").Content.ReadAsByteArrayAsync().Result;
+            var part = Download("Calls/1/Recordings/Download", "bytes=100-199");
+            Assert.Equal(HttpStatusCode.PartialContent, part.StatusCode);
+            Assert.Equal("bytes 100-199/" + whole.Length, part.Content.Headers.ContentRange.ToString());
+            Assert.Equal(whole.Skip(100).Take(100), part.Content.ReadAsByteArrayAsync().Result);
+            var tail = Download("Calls/1/Recordings/Download", "bytes=-10");
+            Assert.Equal(whole.Skip(whole.Length - 10), tail.Content.ReadAsByteArrayAsync().Result);
+            Assert.Equal(HttpStatusCode.RequestedRangeNotSatisfiable, Download("Calls/1/Recordings/Download", "bytes=" + whole.Length + "-").StatusCode);
+            Assert.Equal(HttpStatusCode.RequestedRangeNotSatisfiable, Download("Calls/1/Recordings/Download", "bytes=0-1,5-6").StatusCode);
+        }
+
+        [Fact]
+        public void RecordingWaveformRequestStatusDownload()
+        {
+            Assert.Equal(1L, (long)Api.Get("Calls/1/Recordings/Waveform").Item2["Response"]["RecordingId"]);
+            Assert.Equal("100", (string)Api.Get("Calls/1/Recordings/Waveform/Status").Item2["Response"]);
+            var wave = Api.Get("Calls/1/Recordings/Waveform/Download").Item2["Response"];
+            Assert.Equal(8000, (int)wave["SampleRate"]);
+            Assert.Equal(1, (int)wave["Channels"]);
+            Assert.True(((JArray)wave["Max"][0]).Count > 1);
+            Assert.Equal(((JArray)wave["Max"][0]).Count, ((JArray)wave["Min"][0]).Count);
+            // The waveform is only given whole.
+            Assert.Equal(HttpStatusCode.NotImplemented, Download("Calls/1/Recordings/Waveform/Download", "bytes=0-9").StatusCode);
+        }
+
+        [Fact]
+        public void WaveformBinderAllowsOnlyTheModelAndSystemTypes()
+        {
+            var type = typeof(SelteDex.Controllers.CallsController).GetNestedType("WaveformDataBinder", System.Reflection.BindingFlags.NonPublic);
+            var binder = (SerializationBinder)Activator.CreateInstance(type, true);
+            var model = typeof(WaveformDataGenerator.Logic.Models.WaveformData);
+            Assert.Equal(model, binder.BindToType(model.Assembly.FullName, model.FullName));
+            Assert.Equal(typeof(float[][]), binder.BindToType(typeof(object).Assembly.FullName, "System.Single[][]"));
+            Assert.Throws<SerializationException>(() => binder.BindToType(typeof(object).Assembly.FullName, "System.IO.FileInfo"));
+            Assert.Throws<SerializationException>(() => binder.BindToType(typeof(object).Assembly.FullName, "System.Action"));
+        }
+
+        [Fact]
+        public void RecordingDeleteOneThenAll()
+        {
+            Assert.Equal(HttpStatusCode.OK, Api.Delete("Calls/2/Recordings/3").Item1);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Delete("Calls/2/Recordings/3").Item1);
+            Assert.Equal(HttpStatusCode.OK, Api.Delete("Calls/2/Recordings").Item1);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get("Calls/2/Recordings/2/Details").Item1);
+        }
+
+        [Fact]
+        public void RecordingDetails()
+        {
+            var reply = Api.Get("Calls/1/Recordings/1/Details");
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Assert.Equal("call 1", (string)reply.Item2["Response"]["Name"]);
+        }
+
+        [Theory]
+        [InlineData("Calls/RecordingProcessingStatus?callid=1", "Calls/RecordingProcessingStatus?callid=2&jobinstanceid=1")]
+        [InlineData("Calls/RecordingProcessingJobLinkState?callid=1&jobid=1", "Calls/RecordingProcessingJobLinkState?callid=2")]
+        public void RecordingProcessingStatusAndJobLinkState(string found, string none)
+        {
+            Assert.Single((JArray)Api.Get(found).Item2["Response"]);
+            Assert.Empty((JArray)Api.Get(none).Item2["Response"]);
+        }
+
+        [Fact]
+        public void RecordingDeletionDates()
+        {
+            var reply = Api.Post("Calls/Recordings/SetDeletionDate", new JObject
+            {
+                ["ignoreerrors"] = false,
+                ["deletiondates"] = new JArray(new JObject { ["callid"] = "1", ["deletiondate"] = "2030-01-01" }, new JObject { ["callid"] = "2", ["deletiondate"] = "2030-02-01T10:00:00" }),
+            });
+            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+        }
+
+        [Theory]
+        [InlineData("GET", "Calls?FindCallNestedCondition=%7B%22Operator%22", null)]
+        [InlineData("GET", "Calls/1/Annotations?FindAnnotationNestedCondition=%7Bbad", null)]
+        [InlineData("PUT", "Calls/Annotations/5", "{\"Id\":6}")]
+        [InlineData("GET", "Calls/RecordingProcessingStatus", null)]
+        [InlineData("GET", "Calls/RecordingProcessingJobLinkState", null)]
+        [InlineData("POST", "Calls/Recordings/SetDeletionDate", "{\"deletiondates\":[{\"callid\":\"x\",\"deletiondate\":\"2030-01-01\"}]}")]
+        public void MalformedInputIsRefused(string method, string url, string body)
+        {
+            Assert.Equal(HttpStatusCode.BadRequest, Api.Send(new HttpMethod(method), url, body == null ? null : JObject.Parse(body), Api.Token).Item1);
+        }
+
+        [Theory]
+        [InlineData("Calls/999")]
+        [InlineData("Calls/Find/999999/Status")]
+        [InlineData("Calls/2/Recordings/Waveform")]
+        [InlineData("Calls/2/Recordings/Download")]
+        [InlineData("Calls/1/Recordings/9/Details")]
+        public void UnknownObjectsGive404(string url)
+        {
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(url).Item1);
+        }
+    }
+}
