@@ -15,6 +15,7 @@ wait_port() { # host port seconds
 host_start() {
   mkdir -p "$RUN/ngtmp"
   local cca_port=${CCA_API#*//*:}; cca_port=${cca_port%%/*}
+  wait_port 127.0.0.1 "$cca_port" 1 && { echo "port $cca_port is already in use"; return 1; }
   mono "$ROOT/stubs/CcaServer/bin/CcaServer.exe" "$CCA_API" > "$RUN/ccaserver.log" 2>&1 &
   echo $! > "$RUN/ccaserver.pid"
   wait_port 127.0.0.1 "$cca_port" 60 || { echo "back-end stand-in did not start"; cat "$RUN/ccaserver.log"; return 1; }
