@@ -284,7 +284,6 @@ namespace CcaServer
                     return "Success";
                 }
             }
-            if (n.StartsWith("GetFindListContacts") && !finds.ContainsKey(Num(q["findContactRequestId"]).ToString())) return "UnknownObject";
             if (n == "SetAuthenticationToken")
             {
                 var at = q["newToken"];
