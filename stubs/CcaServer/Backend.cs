@@ -35,7 +35,7 @@ namespace CcaServer
         class DataFile { public string Name; public byte[] Bytes; }
         class Sub { public string Kind, ConnId, SubId, ObjectType, EventName; public object TypeValue; public long[] Ids; public string[] Properties; public long SurveyId; public Peer Peer; }
 
-        const int SessionSeconds = 3600;
+        const int SessionSeconds = 3600, LockSeconds = 300;
         static readonly string[] Paging = { "firstResult", "maxResults", "FirstCallId", "MaxResults", "numberOfInterviews", "fromInterviewId", "customTimeout" };
 
         // The data file's fields of each loaded object, also those its proxy type has no member for (found by the filters).
@@ -53,11 +53,13 @@ namespace CcaServer
         readonly Dictionary<string, string> recordingTokens = new Dictionary<string, string>();
         readonly List<Sub> subs = new List<Sub>();
         JObject data = new JObject();
-        readonly Dictionary<long, long> locks = new Dictionary<long, long>();
+        readonly Dictionary<long, DateTime> locks = new Dictionary<long, DateTime>();
+        readonly Dictionary<long, long> seeInPasses = new Dictionary<long, long>();
+        readonly HashSet<string> addedNodes = new HashSet<string>();
         readonly Dictionary<string, string> contents = new Dictionary<string, string>();
         readonly Dictionary<string, object> appointments = new Dictionary<string, object>();
         long updateId, nextFind = 1;
-        int quotaToken = 1000;
+        int quotaToken;
 
         public Backend(Assembly asm, Dictionary<string, Op> callbacks, string ip) { this.asm = asm; this.callbacks = callbacks; this.ip = ip; }
 
@@ -102,6 +104,9 @@ namespace CcaServer
                 Console.WriteLine(op.Name + " failed: " + e);
                 code = "UnknownError";
             }
+            // A failed call returns no lists.
+            if (code != "Success")
+                foreach (var p in op.Out.Where(p => p.Type.IsArray)) a[p.Name] = null;
             if (op.Result != null && op.Result.Type.Name == "ResultCode")
                 a[op.Result.Name] = Enum.Parse(op.Result.Type, code);
             else if (op.Result != null && op.Result.Type == typeof(bool) && code != "Success")
@@ -117,7 +122,6 @@ namespace CcaServer
             switch (n)
             {
                 case "UserLogIn":
-                case "LogIn":
                     return LogIn(q, a);
                 case "CheckToken":
                     return Valid(token) != null ? "Success" : "UnknownToken";
@@ -147,11 +151,9 @@ namespace CcaServer
                 case "GetApplicationFile":
                     return ApplicationFile(q, a, op);
                 case "UploadFile":
-                case "UploadFilePart":
                     {
-                        string dt = Str(q, "dataToken");
-                        if (string.IsNullOrEmpty(dt) || !files.ContainsKey(dt)) files[dt = Guid.NewGuid().ToString()] = new DataFile { Name = Str(q, "fileName") ?? "", Bytes = new byte[0] };
-                        files[dt].Bytes = files[dt].Bytes.Concat((byte[])q["file"] ?? new byte[0]).ToArray();
+                        string dt = Guid.NewGuid().ToString();
+                        files[dt] = new DataFile { Name = Str(q, "fileName") ?? "", Bytes = (byte[])q["file"] ?? new byte[0] };
                         a[op.Result.Name] = dt;
                         return "Success";
                     }
@@ -166,6 +168,7 @@ namespace CcaServer
                         off = Math.Max(0, Math.Min(off, f.Bytes.Length));
                         len = len < 0 ? f.Bytes.Length - off : Math.Min(len, f.Bytes.Length - off);
                         a["bytes"] = f.Bytes.Skip(off).Take(len).ToArray();
+                        a[op.Result.Name] = true;
                         return "Success";
                     }
             }
@@ -227,8 +230,8 @@ namespace CcaServer
                             var m = Regex.Match(xml, @"<interview\b[^>]*\bid=""(\d+)""");
                             long iv = m.Success ? long.Parse(m.Groups[1].Value) : All(t).Select(o => Num(Prop(o, "InterviewId"))).DefaultIfEmpty(0).Max() + 1;
                             Remove(t, null, false, o => Num(Prop(o, "SurveyId")) == Num(q["surveyId"]) && Num(Prop(o, "InterviewId")) == iv);
-                            var interview = Activator.CreateInstance(t);
-                            Raw.Add(interview, new JObject { ["SurveyId"] = Num(q["surveyId"]), ["InterviewId"] = iv, ["Completed"] = true, ["Content"] = xml });
+                            var interview = Make(t, new { SurveyId = Num(q["surveyId"]), InterviewId = iv });
+                            Raw.Add(interview, new JObject { ["Completed"] = true, ["Content"] = xml });
                             Put(interview);
                             return "Success";
                         }
@@ -254,11 +257,18 @@ namespace CcaServer
                 }
             }
 
-            // List commands: the list must be stored and each contact named must be on it; a contact's appointment is kept per list and contact.
+            // A request naming (in its parts or its find arguments) a survey or task, agent, call, list, interview, job link,
+            // job instance or quota node that the store doesn't hold answers UnknownObject.
+            var findArgs = q.Values.OfType<Array>().SelectMany(arr => arr.Cast<object>()).Where(o => o?.GetType().GetProperty("Key") != null)
+                .Select(o => new KeyValuePair<string, object>(Prop(o, "Key") as string ?? "", Prop(o, "Value")));
+            foreach (var kv in q.Concat(findArgs).Where(kv => !(kv.Value is byte[])))
+                foreach (var id in (kv.Value as Array)?.Cast<object>() ?? new[] { kv.Value })
+                    if ((IsNumber(id?.GetType()) || id is string) && Num(id) > 0 && !Holds(kv.Key, Num(id), q)) return "UnknownObject";
+
+            // List commands: each contact named must be on the list; a contact's appointment is kept per list and contact.
             if (q.TryGetValue("listid", out object listid) && listid is long)
             {
                 long list = Num(listid);
-                if (!All(ProxyType("List")).Any(o => Id(o) == list)) return "UnknownObject";
                 var contacts = q.TryGetValue("contactids", out object cids) ? (long[])cids : q.TryGetValue("contactid", out object cid) ? new[] { Num(cid) } : new long[0];
                 if (contacts.Any(c => !All(ProxyType("ListContact")).Any(o => Id(o) == c && Num(Prop(o, "ListId")) == list))) return "UnknownObject";
                 if (n.Contains("ListContact") && n.EndsWith("Appointment"))
@@ -296,22 +306,96 @@ namespace CcaServer
             }
             if (n == "GetAllowForObject" && !All(ProxyType(q["objectType"].ToString())).Any(o => Id(o) == Num(q["objectId"])))
                 return "UnknownObject";
-            if ((n == "StartJob" || n == "StopJob") && !All(ProxyType("JobLink")).Any(o => Id(o) == Num(q["joblinkid"])))
-                return "UnknownObject";
+            if (n == "StartJob" || n == "StopJob")
+            {
+                // Start runs a new instance of the link (next id, started now); Stop ends the link's running instances.
+                var instance = ProxyType("JobInstance");
+                long link = Num(q["joblinkid"]);
+                if (n == "StartJob")
+                {
+                    var run = Make(instance, new { Id = All(instance).Select(Id).DefaultIfEmpty(0).Max() + 1, JobLinkId = link });
+                    Raw.Add(run, new JObject { ["State"] = "Running", ["StartTime"] = DateTime.UtcNow });
+                    Put(run);
+                }
+                else
+                    foreach (var raw in All(instance).Where(o => Num(Prop(o, "JobLinkId")) == link && (string)Prop(o, "State") == "Running").Select(o => Raw.GetOrCreateValue(o)))
+                    {
+                        raw["State"] = "Finished";
+                        raw["EndTime"] = DateTime.UtcNow;
+                    }
+                return "Success";
+            }
+            if (n.StartsWith("GetAllow") || n == "GetEnvironmentEnabled")
+            {
+                // From the Restriction of the caller's agent: a general option reads RestrictionManagement's Allow<option>...,
+                // an environment its EnvironmentEnable<environment>; an agent without a restriction, or an option no member names, is allowed.
+                var agent = All(ProxyType("Agent")).FirstOrDefault(o => Id(o) == Id(Valid(token)?.Agent));
+                var rm = Prop(All(ProxyType("Restriction")).FirstOrDefault(o => Id(o) == Num(Prop(agent, "RestrictionId"))), "RestrictionManagement");
+                string member = n == "GetAllowedGeneral" ? "Allow" + q["option"] : n == "GetEnvironmentEnabled" ? "EnvironmentEnable" + q["environment"] : null;
+                var allow = rm?.GetType().GetProperties().FirstOrDefault(p => member != null && p.Name.StartsWith(member));
+                a[op.Out.Last().Name] = allow == null || (bool)allow.GetValue(rm);
+                return "Success";
+            }
+            if (n == "SeeIn")
+            {
+                // A view of the agent's desktop: the back end's address, the agent's port (VNC or its web socket) and a pass handed out once per agent.
+                long agent = Num(q["agentid"]);
+                if (!seeInPasses.TryGetValue(agent, out long pass)) seeInPasses[agent] = pass = new Random().Next(100000, 1000000);
+                a["host"] = (string)data["ccaConfiguration"]?["CcaExternalAddress"];
+                a["port"] = (int)data["ccaConfiguration"][(bool)q["iswebsocket"] ? "SeeInWebSocketPort" : "SeeInPort"] + (int)agent;
+                a["pass"] = pass;
+                return "Success";
+            }
             if (n == "DeleteAuthenticationToken")
                 return Remove(ProxyType("AuthenticationToken"), null, false, o => (string)Prop(o, "Token") == Str(q, "tokenToDelete")) ? "Success" : "UnknownObject";
             if (n == "DoLock" || n == "GetQuotaLock")
             {
+                // A lock lasts LockSeconds; its status is the time left in milliseconds.
                 long task = Num(q["taskId"]);
-                if (n == "GetQuotaLock") a[op.Result.Name] = locks.TryGetValue(task, out long holder) ? holder : 0L;
-                else if ((bool)q["doLock"]) locks[task] = Num(Prop(Valid(token).Agent, "Id"));
+                if (n == "GetQuotaLock") a[op.Result.Name] = locks.TryGetValue(task, out DateTime until) ? Math.Max(0, (long)(until - DateTime.UtcNow).TotalMilliseconds) : 0L;
+                else if ((bool)q["doLock"]) locks[task] = DateTime.UtcNow.AddSeconds(LockSeconds);
                 else locks.Remove(task);
                 if (n == "GetQuotaLock") return "Success";
             }
+            if (n == "QuotaVerify")
+                return VerifyQuota(Num(q["taskId"]), a);
+            if (n == "SetQuotaValues")
+                foreach (var change in (Array)q["changes"] ?? new object[0])
+                {
+                    var node = QuotaNodes(Num(q["taskId"])).FirstOrDefault(o => Num(Prop(o, "Token")) == Num(Prop(change, "QuotaToken")));
+                    if (node == null) return "UnknownObject";
+                    foreach (var c in (IDictionary<string, string>)Prop(change, "Changes") ?? new Dictionary<string, string>()) SetProp(node, c.Key, c.Value);
+                }
+            if (n.StartsWith("UpdateSurveyInterview"))
+            {
+                // Each response sets the value of a question in an interview (its QuestionData, added where there is none).
+                long survey = Num(q["surveyId"]);
+                var type = ProxyType("QuestionData");
+                foreach (var r in (Array)(q.TryGetValue("responses", out object rs) ? rs : q["interviewResponses"]) ?? new object[0])
+                {
+                    long iv = q.ContainsKey("interviewId") ? Num(q["interviewId"]) : Num(Prop(r, "InterviewId")), question = Num(Prop(r, "QuestionId"));
+                    if (!Holds("interviewId", iv, q)) return "UnknownObject";
+                    var qd = All(type).FirstOrDefault(o => Num(Prop(o, "SurveyId")) == survey && Num(Prop(o, "InterviewId")) == iv && Num(Prop(o, "QuestionId")) == question);
+                    if (qd == null)
+                    {
+                        qd = Make(type, new { InterviewId = iv, QuestionId = question });
+                        Raw.Add(qd, new JObject { ["SurveyId"] = survey });
+                        Put(qd);
+                    }
+                    SetProp(qd, "Value", Prop(r, "Value"));
+                }
+                return "Success";
+            }
             if (n == "GetAvailabilityRaw")
                 return Availability(q, a);
-            if (a.ContainsKey("newQuotaToken")) a["newQuotaToken"] = ++quotaToken;
-            if (a.ContainsKey("newQuotaTokens")) a["newQuotaTokens"] = ((int[])q["questionIds"] ?? new int[0]).Select(x => ++quotaToken).ToArray();
+            if (n.StartsWith("Add") && q.ContainsKey("parentQuotaToken"))
+                quotaToken = Math.Max(quotaToken, QuotaNodes(Num(q["taskId"])).Select(o => (int)Num(Prop(o, "Token"))).DefaultIfEmpty(0).Max());
+            var added = a.ContainsKey("newQuotaToken") ? new[] { (int)(a["newQuotaToken"] = ++quotaToken) }
+                : a.ContainsKey("newQuotaTokens") ? (int[])(a["newQuotaTokens"] = ((int[])q["questionIds"] ?? new int[0]).Select(x => ++quotaToken).ToArray()) : new int[0];
+            // The quota nodes added are held, beside the stored quota's, until they are removed.
+            foreach (int node in added) addedNodes.Add(Num(q["taskId"]) + "/" + node);
+            if (n.StartsWith("RemoveQuotaNode"))
+                foreach (int node in q.TryGetValue("quotaTokens", out object nodes) ? (int[])nodes : new[] { (int)q["quotaToken"] }) addedNodes.Remove(Num(q["taskId"]) + "/" + node);
             if (n.StartsWith("Subscribe") || n.StartsWith("Unsubscribe"))
                 return Subscribe(n, q, peer);
             if (n == "GetRecordingFile" || n == "GetRecordingFileStatus")
@@ -348,6 +432,20 @@ namespace CcaServer
             }
             if (saved != null)
                 foreach (var kv in saved) if (!q.ContainsKey(kv.Key)) q[kv.Key] = kv.Value;
+            if (n == "GetFindInterviewsInAllSurveysResult")
+            {
+                // An interview matches when it holds a response (its QuestionData) with the value searched for.
+                var answers = All(ProxyType("QuestionData")).Where(d => Compare(Prop(d, "Value"), "Equals", Str(q, "value"))).ToList();
+                a["results"] = ArrayOf(ProxyType("SurveyInterviewData"), All(ProxyType("SurveyInterviewData")).Where(i => answers.Any(d =>
+                    Num(Prop(d, "SurveyId")) == Num(Prop(i, "SurveyId")) && Num(Prop(d, "InterviewId")) == Num(Prop(i, "InterviewId")))).ToList());
+                return "Success";
+            }
+            if (n == "GetCallDetails")
+            {
+                // A call's details are its stored call's fields.
+                a["callDetails"] = JObject.FromObject(Calls().First(o => Num(Prop(o, "CallId")) == Num(q["callId"]))).ToObject(ProxyType("CallDetails"));
+                return "Success";
+            }
 
             // Reads: every out part of a stored type gets the stored objects that match the request.
             bool read = false;
@@ -359,9 +457,7 @@ namespace CcaServer
                 if (p.Type.IsArray)
                 {
                     if (q.TryGetValue("maxResults", out object max) && Num(max) > 0) found = found.Take((int)Num(max)).ToList();
-                    var arr = Array.CreateInstance(t, found.Count);
-                    for (int i = 0; i < found.Count; i++) arr.SetValue(found[i], i);
-                    a[p.Name] = arr;
+                    a[p.Name] = ArrayOf(t, found);
                     read = true;
                 }
                 else if (found.Count > 0) { a[p.Name] = found[0]; read = true; }
@@ -399,9 +495,17 @@ namespace CcaServer
             }
             if (n == "CatiStartManualCall" || n == "CatiEndTask")
             {
-                long callId = n == "CatiEndTask" ? Num(q["callId"]) : All(typeof(object)).Where(o => o.GetType().Name.Contains("Call")).Select(Id).DefaultIfEmpty(0).Max() + 1;
-                a["callId"] = callId;
-                CallEvent(callId, Num(Prop(Valid(token)?.Agent, "Id")), n == "CatiEndTask" ? "End" : "Start", q);
+                // A started call is kept as a live call of the agent under a new call id; ending it ends that live call.
+                var live = ProxyType("StatLiveCall");
+                var ended = Enum.Parse(ProxyType("CallStatus"), "Ended");
+                long agent = Id(Valid(token)?.Agent);
+                var call = n == "CatiEndTask" ? All(live).FirstOrDefault(o => Num(Prop(o, "CallId")) == Num(q["callId"]) && !ended.Equals(Prop(o, "CallStatus")))
+                    : Make(live, new { CallId = Calls().Select(o => Num(Prop(o, "CallId"))).DefaultIfEmpty(0).Max() + 1, CallAgent = agent, CallStatus = Enum.Parse(ProxyType("CallStatus"), "ConnectingOutbound") });
+                if (call == null) return "UnknownObject";
+                if (n == "CatiEndTask") SetProp(call, "CallStatus", ended);
+                else Put(call);
+                a["callId"] = Prop(call, "CallId");
+                CallEvent(call, agent, n == "CatiEndTask" ? "End" : "Start");
             }
             ObjectEvent(op, q);
             return "Success";
@@ -434,7 +538,7 @@ namespace CcaServer
         string LogIn(Dictionary<string, object> q, Dictionary<string, object> a)
         {
             string user = Str(q, "username"), pwd = Str(q, "password");
-            var agent = All(ProxyType("Agent")).FirstOrDefault(o => q.ContainsKey("agentId") ? Id(o) == Num(q["agentId"]) : !string.IsNullOrEmpty(user) && string.Equals(Prop(o, "UserName") as string, user, StringComparison.OrdinalIgnoreCase));
+            var agent = All(ProxyType("Agent")).FirstOrDefault(o => !string.IsNullOrEmpty(user) && string.Equals(Prop(o, "UserName") as string, user, StringComparison.OrdinalIgnoreCase));
             if (agent == null) return "AccessDenied";
             var stored = Prop(agent, "Password") as string;
             if (!string.IsNullOrEmpty(stored) && stored != pwd) return "AccessDenied";
@@ -445,6 +549,26 @@ namespace CcaServer
         }
 
         // ---------------------------------------------------------------- objects
+
+        /// <summary>Whether the store holds what a request part or find argument names by its key (surveyId, agentIds, callid, quotaToken, ...).</summary>
+        bool Holds(string key, long id, Dictionary<string, object> q)
+        {
+            string k = Regex.Replace(key.ToLowerInvariant(), "s$", "");
+            switch (k)
+            {
+                case "surveyid": case "taskid": return All(ProxyType("Task")).Any(o => Id(o) == id);
+                case "agentid": case "listid": case "joblinkid": case "jobinstanceid":
+                    return All(asm.GetType("SelteDex.CcaAPIReference." + k.Substring(0, k.Length - 2), false, true)).Any(o => Id(o) == id);
+                case "callid": return Calls().Any(o => Num(Prop(o, "CallId")) == id);
+                case "interviewid": return All(ProxyType("SurveyInterviewData")).Any(o => Num(Prop(o, "InterviewId")) == id);
+                case "quotatoken": case "parentquotatoken": case "responsetoken": case "targettoken":
+                    return addedNodes.Contains(Num(q["taskId"]) + "/" + id) || QuotaNodes(Num(q["taskId"])).Any(o => Num(Prop(o, "Token")) == id);
+                default: return true;
+            }
+        }
+
+        /// <summary>The calls: stored ones and live ones.</summary>
+        IEnumerable<object> Calls() => All(ProxyType("StatCall")).Concat(All(ProxyType("StatLiveCall")));
 
         IEnumerable<object> All(Type t) => t == null ? Enumerable.Empty<object>() : store.Values.SelectMany(d => d.Values).Where(t.IsInstanceOfType);
 
@@ -468,6 +592,35 @@ namespace CcaServer
             if (o.GetType().GetProperty("CcaObjectType") != null && Enum.IsDefined(ot, o.GetType().Name)) SetProp(o, "CcaObjectType", Enum.Parse(ot, o.GetType().Name));
         }
 
+        /// <summary>The nodes (questions and responses, at any depth) of a survey's stored quota.</summary>
+        List<object> QuotaNodes(long survey)
+        {
+            var nodes = new List<object>();
+            void Walk(object o)
+            {
+                foreach (var child in new[] { "Questions", "Responses" }.SelectMany(m => (Prop(o, m) as IEnumerable)?.Cast<object>() ?? Enumerable.Empty<object>()))
+                {
+                    nodes.Add(child);
+                    Walk(child);
+                }
+            }
+            foreach (var quota in Filter(All(ProxyType("Quota")), new Dictionary<string, object> { { "taskId", survey } })) Walk(quota);
+            return nodes;
+        }
+
+        /// <summary>Verifies a survey's stored quota: a node whose minimum target is above its maximum is an issue (MinGreaterThanMax,
+        /// Details its maximum) under its token; the quota is valid when there is none.</summary>
+        string VerifyQuota(long survey, Dictionary<string, object> a)
+        {
+            var issueType = ProxyType("QuotaIssue");
+            var issues = (IDictionary)Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(typeof(int), issueType.MakeArrayType()));
+            foreach (var node in QuotaNodes(survey).Where(o => Num(Prop(o, "MinimumTargetCount")) > Num(Prop(o, "MaximumTargetCount"))))
+                issues[(int)Num(Prop(node, "Token"))] = ArrayOf(issueType, new[] { Make(issueType, new { Type = Enum.Parse(ProxyType("QuotaIssueType"), "MinGreaterThanMax"), Details = (int)Num(Prop(node, "MaximumTargetCount")) }) });
+            a["QuotaIssuesPerTokenFound"] = issues;
+            a["QuotaVerifyResult"] = issues.Count == 0;
+            return "Success";
+        }
+
         void PutQuota(long survey, object quota)
         {
             Remove(quota.GetType(), quota.GetType().Name, false, o => Filter(new[] { o }, new Dictionary<string, object> { { "taskId", survey } }).Count > 0);
@@ -484,9 +637,7 @@ namespace CcaServer
                     if (id == 0) { found.Add(defaults.TryGetValue(t.Name, out JObject d) ? d.ToObject(t) : Defaulted(t)); Typed(found.Last()); }
                     else found.AddRange(All(t).Where(o => Id(o) == id));
                 }
-            var arr = Array.CreateInstance(t, found.Count);
-            for (int i = 0; i < found.Count; i++) arr.SetValue(found[i], i);
-            a[listPart.Name] = arr;
+            a[listPart.Name] = ArrayOf(t, found);
             return "Success";
         }
 
@@ -506,6 +657,8 @@ namespace CcaServer
                 while (family.BaseType != null && family.BaseType.GetProperty("Id") != null && family.BaseType.Name != "BaseCcaObject") family = family.BaseType;
                 id = All(family).Select(Id).DefaultIfEmpty(0).Max() + 1;
                 SetProp(o, "Id", id);
+                // A new object starts with the back end's defaults for the fields its proxy type doesn't carry.
+                if (defaults.TryGetValue(o.GetType().Name, out JObject d) && !Raw.TryGetValue(o, out _)) Raw.Add(o, (JObject)d.DeepClone());
             }
             else Remove(objPart.Type, null, false, x => Id(x) == id);
             string dt = Str(q, "dataToken");
@@ -537,7 +690,8 @@ namespace CcaServer
             return false;
         }
 
-        /// <summary>Keeps the objects that match the request's parts that name their properties.</summary>
+        /// <summary>Keeps the objects that match the request's parts that name their properties; a find argument or condition
+        /// naming a field the object doesn't have does not match.</summary>
         static List<object> Filter(IEnumerable<object> objects, Dictionary<string, object> q)
         {
             var list = objects.ToList();
@@ -545,7 +699,9 @@ namespace CcaServer
             {
                 var v = kv.Value;
                 if (v == null || kv.Key == "token" || kv.Key == "apiToken" || Paging.Contains(kv.Key, StringComparer.OrdinalIgnoreCase)) continue;
-                if (v.GetType().Name.EndsWith("Conditions"))
+                if (kv.Key == "minimumContactIdOnFirstList")
+                    list = list.Where(o => Num(Prop(o, "ListId")) != ((long[])q["listids"] ?? new long[0]).FirstOrDefault() || Id(o) >= Num(v)).ToList();
+                else if (v.GetType().Name.EndsWith("Conditions"))
                     list = Filter(list, v.GetType().GetProperties().Where(p => p.Name != "ExtensionData").ToDictionary(p => p.Name, p => p.GetValue(v)));
                 else if (v.GetType().Name.Contains("Condition") && !v.GetType().IsEnum)
                     list = list.Where(o => Eval(v, o)).ToList();
@@ -553,7 +709,7 @@ namespace CcaServer
                     foreach (var pair in arr.Cast<object>())
                     {
                         string key = Prop(pair, "Key") as string, val = Prop(pair, "Value")?.ToString();
-                        list = list.Where(o => FindProp(o, key) == null || Compare(Prop(o, FindProp(o, key)), "Equal", val)).ToList();
+                        list = list.Where(o => FindProp(o, key) != null && Compare(Prop(o, FindProp(o, key)), "Equals", val)).ToList();
                     }
                 else if (v is Array nums && nums.Length > 0 && (IsNumber(nums.GetType().GetElementType()) || nums.GetType().GetElementType().IsEnum))
                 {
@@ -562,7 +718,7 @@ namespace CcaServer
                     list = list.Where(o => FindProp(o, key) == null || set.Contains(Num(Prop(o, FindProp(o, key))))).ToList();
                 }
                 else if (IsNumber(v.GetType()) && Num(v) > 0 || v is string s && s.Length > 0)
-                    list = list.Where(o => FindProp(o, kv.Key) == null || Compare(Prop(o, FindProp(o, kv.Key)), "Equal", v.ToString())).ToList();
+                    list = list.Where(o => FindProp(o, kv.Key) == null || Compare(Prop(o, FindProp(o, kv.Key)), "Equals", v.ToString())).ToList();
             }
             return list;
         }
@@ -588,9 +744,8 @@ namespace CcaServer
             var results = new List<bool>();
             foreach (var c in (Prop(cond, "Conditions") as IEnumerable)?.Cast<object>() ?? Enumerable.Empty<object>())
             {
-                string param = Prop(c, "Param")?.ToString() ?? "";
-                string prop = new[] { param, param + "Id", Strip(param, o), Strip(param, o) + "Id" }.Select(k => FindProp(o, k)).FirstOrDefault(x => x != null);
-                results.Add(prop == null || Compare(Prop(o, prop), Prop(c, "Relation")?.ToString() ?? "Equal", Prop(c, "Value")?.ToString()));
+                string prop = FindProp(o, Prop(c, "Param")?.ToString());
+                results.Add(prop != null && Compare(Prop(o, prop), Prop(c, "Relation")?.ToString() ?? "Equals", Prop(c, "Value")?.ToString()));
             }
             foreach (var nc in (Prop(cond, "NestedConditions") as IEnumerable)?.Cast<object>() ?? Enumerable.Empty<object>())
                 results.Add(Eval(nc, o));
@@ -599,31 +754,19 @@ namespace CcaServer
             return op == "or" ? results.Any(x => x) : op == "not" ? !results.All(x => x) : results.All(x => x);
         }
 
-        static string Strip(string param, object o)
-        {
-            foreach (var pre in new[] { "Call", "Annotation", "Contact", "Interview", o.GetType().Name })
-                if (param.StartsWith(pre) && param.Length > pre.Length) return param.Substring(pre.Length);
-            return param;
-        }
-
+        /// <summary>Compares by FindRelation's names: Equals, Lower, Higher (as numbers or times where both are), BeginsWith, EndsWith, Contains.</summary>
         static bool Compare(object have, string relation, string want)
         {
-            relation = relation.ToLowerInvariant();
+            string h = have?.ToString() ?? "";
+            want = want ?? "";
+            if (relation == "BeginsWith") return h.StartsWith(want, StringComparison.OrdinalIgnoreCase);
+            if (relation == "EndsWith") return h.EndsWith(want, StringComparison.OrdinalIgnoreCase);
+            if (relation == "Contains") return h.IndexOf(want, StringComparison.OrdinalIgnoreCase) >= 0;
             int c;
-            if (double.TryParse(have?.ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out double x) && double.TryParse(want, NumberStyles.Any, CultureInfo.InvariantCulture, out double y)) c = x.CompareTo(y);
-            else if (have is DateTime dh && DateTime.TryParse(want, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out DateTime dw)) c = dh.CompareTo(dw);
-            else
-            {
-                string h = have?.ToString() ?? "";
-                if (relation.Contains("contain") || relation.Contains("like")) return h.IndexOf(want ?? "", StringComparison.OrdinalIgnoreCase) >= 0 != relation.Contains("not");
-                if (relation.Contains("start")) return h.StartsWith(want ?? "", StringComparison.OrdinalIgnoreCase);
-                if (relation.Contains("end")) return h.EndsWith(want ?? "", StringComparison.OrdinalIgnoreCase);
-                c = string.Compare(h, want ?? "", StringComparison.OrdinalIgnoreCase);
-            }
-            if (relation.Contains("not")) return c != 0;
-            if (relation.Contains("greater") || relation.Contains("bigger") || relation.Contains("after")) return relation.Contains("equal") ? c >= 0 : c > 0;
-            if (relation.Contains("less") || relation.Contains("smaller") || relation.Contains("before")) return relation.Contains("equal") ? c <= 0 : c < 0;
-            return c == 0;
+            if (double.TryParse(h, NumberStyles.Any, CultureInfo.InvariantCulture, out double x) && double.TryParse(want, NumberStyles.Any, CultureInfo.InvariantCulture, out double y)) c = x.CompareTo(y);
+            else if (have is DateTime dh && DateTime.TryParse(want, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out DateTime dw)) c = dh.ToUniversalTime().CompareTo(dw);
+            else c = string.Compare(h, want, StringComparison.OrdinalIgnoreCase);
+            return relation == "Lower" ? c < 0 : relation == "Higher" ? c > 0 : c == 0;
         }
 
         /// <summary>The raw availability buffer of a survey's quota nodes (data file "quotaAvailability": {surveyId: [{Token,
@@ -784,15 +927,10 @@ namespace CcaServer
             }
         }
 
-        void CallEvent(long callId, long agentId, string evt, Dictionary<string, object> q)
+        void CallEvent(object call, long agentId, string evt)
         {
-            var live = ProxyType("StatLiveCall");
             foreach (var s in subs.Where(s => s.Kind == "CallEvent" && (s.Ids.Length == 0 || s.Ids.Contains(agentId))).ToList())
-            {
-                var callInfo = Filter(All(live), new Dictionary<string, object> { { "callId", callId } }).FirstOrDefault()
-                    ?? (live == null ? null : Make(live, new { Id = callId, CallId = callId, AgentId = agentId, Number = Str(q, "number") }));
-                Notify(s, "NotifyCallEvent", s.ConnId, s.SubId, callId, agentId, Enum.Parse(ProxyType("CallEvent"), evt), DateTime.UtcNow, callInfo);
-            }
+                Notify(s, "NotifyCallEvent", s.ConnId, s.SubId, Num(Prop(call, "CallId")), agentId, Enum.Parse(ProxyType("CallEvent"), evt), DateTime.UtcNow, call);
         }
 
         void Notify(Sub s, string name, params object[] args)
@@ -847,9 +985,15 @@ namespace CcaServer
             return o;
         }
 
+        static Array ArrayOf(Type t, IList<object> items)
+        {
+            var arr = Array.CreateInstance(t, items.Count);
+            for (int i = 0; i < items.Count; i++) arr.SetValue(items[i], i);
+            return arr;
+        }
+
         static object Default(Type t)
         {
-            if (t == typeof(bool)) return true;
             if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
             return t.IsValueType ? Activator.CreateInstance(t) : null;
         }

@@ -24,7 +24,14 @@ namespace Backend.Tests
         [Fact]
         public void SeeIn()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Get("Agents/2/SeeIn?web=false").Item1);
+            // The back end's address, the agent's own port (VNC or its web socket) and one pass per agent.
+            var vnc = Api.Get("Agents/2/SeeIn?web=false").Item2["Response"];
+            var web = Api.Get("Agents/2/SeeIn?web=true").Item2["Response"];
+            Assert.Equal("127.0.0.1", (string)vnc["Host"]);
+            Assert.Equal(5902, (int)vnc["Port"]);
+            Assert.Equal(6902, (int)web["Port"]);
+            Assert.Equal((long)vnc["Pass"], (long)web["Pass"]);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get("Agents/99/SeeIn?web=false").Item1);
         }
 
         [Fact]
@@ -59,13 +66,15 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void CatiManualCallThenEndTask()
+        public void CatiManualCallsThenEndTask()
         {
-            var started = Api.Post("Clients/Cati/StartManualCall", new { Number = "5550199", Tag = "t" }).Item2["Response"];
-            long callId = (long)started["CallId"];
-            Assert.True(callId > 0);
-            var ended = Api.Post("Clients/Cati/Call/" + callId + "/EndTask", new { CallResult = "Success", CallSubResult = 1, Fields = new { note = "ok" } });
-            Assert.Equal(HttpStatusCode.OK, ended.Item1);
+            var ids = new[] { "5550199", "5550198" }.Select(n => (long)Api.Post("Clients/Cati/StartManualCall", new { Number = n, Tag = "t" }).Item2["Response"]["CallId"]).ToArray();
+            Assert.NotEqual(ids[0], ids[1]);
+            foreach (long id in ids)
+                Assert.Equal(HttpStatusCode.OK, Api.Post("Clients/Cati/Call/" + id + "/EndTask", new { CallResult = "Success", CallSubResult = 1, Fields = new { note = "ok" } }).Item1);
+            // An ended call, or one never started, has no task to end.
+            Assert.Equal(HttpStatusCode.NotFound, Api.Post("Clients/Cati/Call/" + ids[0] + "/EndTask", new { CallResult = "Success" }).Item1);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Post("Clients/Cati/Call/777777/EndTask", new { CallResult = "Success" }).Item1);
         }
 
         [Fact]

@@ -13,8 +13,15 @@ namespace Backend.Tests
     public class CallsTests
     {
         static readonly HttpClient client = new HttpClient { BaseAddress = new Uri(Api.BaseUrl) };
-        // Annotations made here go to call ids no other test uses.
-        static long callId = new Random().Next(100000, 900000);
+
+        /// <summary>Annotations made here go to a call of their own, started as a manual call.</summary>
+        static long NewCall() { return (long)Api.Post("Clients/Cati/StartManualCall", new { Number = "5550199" }).Item2["Response"]["CallId"]; }
+
+        static JArray FindCalls(string param, string relation, string value)
+        {
+            string condition = new JObject { ["Operator"] = "and", ["Conditions"] = new JArray(new JObject { ["Param"] = param, ["Relation"] = relation, ["Value"] = value }) }.ToString();
+            return (JArray)Api.Get("Calls?FindCallNestedCondition=" + Uri.EscapeDataString(condition)).Item2["Response"];
+        }
 
         static HttpResponseMessage Download(string url, string range = null)
         {
@@ -38,9 +45,12 @@ namespace Backend.Tests
         [Fact]
         public void FindCallsByNestedCondition()
         {
-            var reply = Api.Get("Calls?FindCallNestedCondition=" + Uri.EscapeDataString("{\"Operator\":\"and\",\"Conditions\":[{\"Param\":\"CallInbound\",\"Relation\":\"Equals\",\"Value\":\"true\"}]}"));
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.Single((JArray)reply.Item2["Response"]);
+            var call = FindCalls("CallAgent", "Equals", "2").Single();
+            Assert.Equal(1L, (long)call["CallId"]);
+            Assert.Equal(2L, (long)call["CallAgent"]);
+            Assert.Equal(new DateTime(2024, 5, 2, 9, 0, 0, DateTimeKind.Utc), (DateTime)call["CallStartTime"]);
+            Assert.Equal(new[] { 1L }, FindCalls("CallLength", "Higher", "50").Select(c => (long)c["CallId"]));
+            Assert.Equal(new[] { 2L }, FindCalls("CallCLI", "BeginsWith", "444").Select(c => (long)c["CallId"]));
             Assert.Equal(2, ((JArray)Api.Get("Calls").Item2["Response"]).Count);
         }
 
@@ -51,7 +61,7 @@ namespace Backend.Tests
             Assert.Equal(HttpStatusCode.OK, start.Item1);
             long id = (long)start.Item2["Response"];
             Assert.Equal(100, (int)Api.Get("Calls/Find/" + id + "/Status").Item2["Response"]);
-            Assert.Single((JArray)Api.Get("Calls/Find/" + id).Item2["Response"]);
+            Assert.Equal(2L, (long)Api.Get("Calls/Find/" + id).Item2["Response"].Single()["CallId"]);
         }
 
         [Fact]
@@ -59,7 +69,9 @@ namespace Backend.Tests
         {
             var reply = Api.Get("Calls/1");
             Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.IsType<JObject>(reply.Item2["Response"]);
+            Assert.Equal(1L, (long)reply.Item2["Response"]["CallId"]);
+            Assert.Equal("5550100", (string)reply.Item2["Response"]["CallCLI"]);
+            Assert.Equal(95, (int)reply.Item2["Response"]["CallLength"]);
         }
 
         [Fact]
@@ -74,7 +86,7 @@ namespace Backend.Tests
         [Fact]
         public void AnnotationCreateUpdateDelete()
         {
-            long call = ++callId, id = NewAnnotation(call, "Info", 1, 2);
+            long call = NewCall(), id = NewAnnotation(call, "Info", 1, 2);
             Assert.Equal(HttpStatusCode.OK, Api.Put("Calls/Annotations/" + id, new JObject { ["CallId"] = call, ["Type"] = "Info", ["ChannelId"] = 1 }).Item1);
             var list = Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["Annotations"];
             Assert.Equal(1L, (long)list.Single()["ChannelId"]);
@@ -87,7 +99,7 @@ namespace Backend.Tests
         [Fact]
         public void KeywordAnnotationsMergeByChannelGroupAndOverlap()
         {
-            long call = ++callId;
+            long call = NewCall();
             long a = NewAnnotation(call, "Keyword", 10, 12, 0, 1), b = NewAnnotation(call, "Keyword", 11, 15, 0, 1);
             long otherChannel = NewAnnotation(call, "Keyword", 11, 13, 1, 1), later = NewAnnotation(call, "Keyword", 20, 21, 0, 1);
             var groups = (JArray)Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["KeywordGroups"];
@@ -101,7 +113,7 @@ namespace Backend.Tests
         [Fact]
         public void CrosstalkAnnotationsMergeWhenTheyOverlap()
         {
-            long call = ++callId;
+            long call = NewCall();
             long first = NewAnnotation(call, "Crosstalk", 1, 5);
             NewAnnotation(call, "Crosstalk", 4, 9);
             NewAnnotation(call, "Crosstalk", 2, 3);
@@ -186,7 +198,10 @@ namespace Backend.Tests
         [InlineData("Calls/RecordingProcessingJobLinkState?callid=1&jobid=1", "Calls/RecordingProcessingJobLinkState?callid=2")]
         public void RecordingProcessingStatusAndJobLinkState(string found, string none)
         {
-            Assert.Single((JArray)Api.Get(found).Item2["Response"]);
+            var status = Api.Get(found).Item2["Response"].Single();
+            Assert.Equal(1L, (long)status["CallId"]);
+            Assert.Equal(1L, (long)status["JobInstanceId"]);
+            Assert.Equal((int)SelteDex.CcaAPIReference.ProcessingStatusType.Done, (int)status["Status"]);
             Assert.Empty((JArray)Api.Get(none).Item2["Response"]);
         }
 
@@ -208,6 +223,8 @@ namespace Backend.Tests
         [InlineData("GET", "Calls/RecordingProcessingStatus", null)]
         [InlineData("GET", "Calls/RecordingProcessingJobLinkState", null)]
         [InlineData("POST", "Calls/Recordings/SetDeletionDate", "{\"deletiondates\":[{\"callid\":\"x\",\"deletiondate\":\"2030-01-01\"}]}")]
+        [InlineData("POST", "Calls/Recordings/SetDeletionDate", null)]
+        [InlineData("POST", "Calls/Annotations", null)]
         public void MalformedInputIsRefused(string method, string url, string body)
         {
             Assert.Equal(HttpStatusCode.BadRequest, Api.Send(new HttpMethod(method), url, body == null ? null : JObject.Parse(body), Api.Token).Item1);

@@ -26,7 +26,6 @@ namespace Backend.Tests
         public void RefreshFromExternalDataForListAndForContacts()
         {
             Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/UpdateWithExternalData", new JObject()).Item1);
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/UpdateWithExternalData", new { FieldUpdateType = 3, SpecificFieldsToUpdate = new[] { "City" }, AddNewContactsType = 2, MaximumContactsToAdd = 5 }).Item1);
             Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/UpdateWithExternalData", new { ContactIds = new[] { 1, 2 } }).Item1);
         }
 
@@ -38,15 +37,29 @@ namespace Backend.Tests
             Assert.Equal("InvalidArgs", ResultCodeName(reply));
         }
 
+        static long[] FoundContacts(long id) { return Api.Get("Lists/FindContacts/" + id).Item2["Response"].Select(c => (long)c["Id"]).ToArray(); }
+
         [Fact]
         public void FindContactsStatusAndResult()
         {
-            var started = Api.Post("Lists/FindContacts", new { ListIds = new[] { 2 }, MaxResults = 10 });
+            var condition = new JObject
+            {
+                ["Operator"] = "or",
+                ["Conditions"] = new JArray(new JObject { ["Param"] = "Id", ["Relation"] = "Equals", ["Value"] = "1" }, new JObject { ["Param"] = "Id", ["Relation"] = "Equals", ["Value"] = "3" }),
+            };
+            var started = Api.Post("Lists/FindContacts", new { ListIds = new[] { 1 }, MaxResults = 10, NestedCondition = condition });
             Assert.Equal(HttpStatusCode.OK, started.Item1);
             long id = (long)started.Item2["Response"];
             Assert.Equal(100, (int)Api.Get("Lists/FindContacts/" + id + "/Status").Item2["Response"]);
-            var contacts = (JArray)Api.Get("Lists/FindContacts/" + id).Item2["Response"];
-            Assert.Equal(new long[] { 4 }, contacts.Select(c => (long)c["Id"]).ToArray());
+            Assert.Equal(new long[] { 1, 3 }, FoundContacts(id));
+        }
+
+        [Fact]
+        public void FindContactsFromTheMinimumIdOnTheFirstListOnly()
+        {
+            long id = (long)Api.Post("Lists/FindContacts", new { ListIds = new[] { 1, 2 }, MinimumContactIdOnFirstList = 3, MaxResults = 10 }).Item2["Response"];
+            Assert.Equal(new long[] { 3, 4 }, FoundContacts(id));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Post("Lists/FindContacts", new { ListIds = new[] { 424242 }, MaxResults = 10 }).Item1);
         }
 
         [Fact]

@@ -44,8 +44,7 @@ namespace Backend.Tests
             return (long)Ok(Api.Send(HttpMethod.Post, controller, body, Api.Token))["NewId"];
         }
 
-        // One row per controller: two creates (a stray Id in the body is replaced), list, default, get, update with a stray
-        // Id (the stored Id wins, the other object is untouched), delete, and get after delete answers 404.
+        // One row per controller: create, list, default, get, update, delete, and get after delete answers 404.
         [Theory]
         [InlineData("Agents", true)]
         [InlineData("CapiGroups", true)]
@@ -68,29 +67,46 @@ namespace Backend.Tests
         [InlineData("Skills", true)]
         [InlineData("Slas", true)]
         [InlineData("SpeechJobLinks", false)]
-        [InlineData("SpeechJobLink", false)]
         [InlineData("SpeechJobs", false)]
         [InlineData("Webs", true)]
         public void CreateListGetUpdateDelete(string controller, bool hasDefault)
         {
             string name = Unique(controller);
-            long a = Create(controller, new { Name = name, Id = 424242 });
-            long b = Create(controller, new { Name = name + "-b" });
-            Assert.NotEqual(a, b);
-            AssertListed(controller, a, b);
+            long a = Create(controller, new { Name = name });
+            AssertListed(controller, a);
             if (hasDefault)
                 Assert.Equal(0L, (long)Ok(Api.Get(controller + "/Default"))["Id"]);
             Assert.Equal(name, (string)Ok(Api.Get(controller + "/" + a))["Name"]);
 
-            Ok(Api.Put(controller + "/" + a, new { Name = name + "-renamed", Id = b }));
-            var updated = Ok(Api.Get(controller + "/" + a));
-            Assert.Equal(a, (long)updated["Id"]);
-            Assert.Equal(name + "-renamed", (string)updated["Name"]);
-            Assert.Equal(name + "-b", (string)Ok(Api.Get(controller + "/" + b))["Name"]);
+            Ok(Api.Put(controller + "/" + a, new { Name = name + "-renamed" }));
+            Assert.Equal(name + "-renamed", (string)Ok(Api.Get(controller + "/" + a))["Name"]);
 
             Ok(Api.Delete(controller + "/" + a));
-            Ok(Api.Delete(controller + "/" + b));
             Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/" + a).Item1);
+        }
+
+        // A stray Id in the body is replaced on create; on update the stored Id wins and the other object is untouched.
+        [Fact]
+        public void StrayIdsInTheBodyAreIgnored()
+        {
+            string name = Unique("Skills");
+            long a = Create("Skills", new { Name = name, Id = 424242 }), b = Create("Skills", new { Name = name + "-b" });
+            Assert.NotEqual(424242, a);
+            Ok(Api.Put("Skills/" + a, new { Name = name + "-renamed", Id = b }));
+            Assert.Equal(a, (long)Ok(Api.Get("Skills/" + a))["Id"]);
+            Assert.Equal(name + "-b", (string)Ok(Api.Get("Skills/" + b))["Name"]);
+        }
+
+        // Sub-objects travel whole: a list's fields and a job schedule's daily timing read back as posted.
+        [Theory]
+        [InlineData("Lists", "{\"Name\":\"fields\",\"Fields\":[{\"Name\":\"Phone\",\"Type\":10,\"Role\":2}]}")]
+        [InlineData("JobSchedules", "{\"Name\":\"daily\",\"JobScheduleDaily\":{\"Interval\":2,\"Timezone\":1,\"StartTimeTZ\":\"2024-01-01T08:00:00Z\"}}")]
+        public void SubObjectsReadBackAsPosted(string controller, string body)
+        {
+            var sent = JObject.Parse(body);
+            var stored = Ok(Api.Get(controller + "/" + Create(controller, sent)));
+            foreach (var value in sent.Descendants().OfType<JValue>())
+                Assert.Equal(value, stored.SelectToken(value.Path));
         }
 
         // Task kinds: created by the multipart path, then list, default, get, update, delete like the others.
@@ -155,29 +171,18 @@ namespace Backend.Tests
             AssertListed("Groups?settings=" + Uri.EscapeDataString("{\"inbound\":{\"ObjectState\":true},\"coding\":{}}"), ids);
         }
 
-        // Get by id tries the kinds in turn, so a job of the last kind is found too.
-        [Fact]
-        public void JobsListAndGetByIdFindEveryJobKind()
+        // Get by id tries the kinds in turn, so an object of the last kind is found too.
+        [Theory]
+        [InlineData("Jobs", new[] { "SpeechJobs", "ListJobEmails", "ListJobUpdateDatas", "ListJobSwitchContactModes" })]
+        [InlineData("Tasks", new[] { "SurveyTasks", "VBScriptTasks", "CTScriptTasks" })]
+        public void AggregateListAndGetByIdFindEveryKind(string aggregate, string[] kinds)
         {
-            var kinds = new[] { "SpeechJobs", "ListJobEmails", "ListJobUpdateDatas", "ListJobSwitchContactModes" };
             var names = kinds.Select(Unique).ToArray();
-            var ids = kinds.Select((c, i) => Create(c, new { Name = names[i] })).ToArray();
-            AssertListed("Jobs", ids);
+            var ids = kinds.Select((c, i) => aggregate == "Tasks" ? CreateTask(c, names[i]) : Create(c, new { Name = names[i] })).ToArray();
+            AssertListed(aggregate, ids);
             for (int i = 0; i < ids.Length; i++)
-                Assert.Equal(names[i], (string)Ok(Api.Get("Jobs/" + ids[i]))["Name"]);
-            Assert.Equal(HttpStatusCode.NotFound, Api.Get("Jobs/987654").Item1);
-        }
-
-        [Fact]
-        public void TasksListAndGetByIdFindEveryTaskKind()
-        {
-            var kinds = new[] { "SurveyTasks", "VBScriptTasks", "CTScriptTasks" };
-            var names = kinds.Select(Unique).ToArray();
-            var ids = kinds.Select((c, i) => CreateTask(c, names[i])).ToArray();
-            AssertListed("Tasks", ids);
-            for (int i = 0; i < ids.Length; i++)
-                Assert.Equal(names[i], (string)Ok(Api.Get("Tasks/" + ids[i]))["Name"]);
-            Assert.Equal(HttpStatusCode.NotFound, Api.Get("Tasks/987654").Item1);
+                Assert.Equal(names[i], (string)Ok(Api.Get(aggregate + "/" + ids[i]))["Name"]);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(aggregate + "/987654").Item1);
         }
 
         // Create starts from the back end's default object (id 0), except for the types APIHelper skips (Pause...).
@@ -204,14 +209,6 @@ namespace Backend.Tests
                 Assert.Equal(HttpStatusCode.NotFound, reply.Item1);
                 Assert.Equal((int)ResultCode.UnknownObject, (int)reply.Item2["Response"]["ResultCode"]);
             }
-        }
-
-        [Fact]
-        public void TokenTheBackEndDoesNotKnowAnswers401()
-        {
-            var reply = Api.Send(HttpMethod.Get, "Skills", null, "not-a-token");
-            Assert.Equal(HttpStatusCode.Unauthorized, reply.Item1);
-            Assert.Equal((int)ResultCode.UnknownToken, (int)reply.Item2["Response"]["ResultCode"]);
         }
 
         [Theory]

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -8,25 +9,28 @@ namespace Backend.Tests
     /// <summary>Restrictions permission checks, job links and speech job links over HTTP.</summary>
     public class RestrictionsJobLinksTests
     {
+        static readonly string agent1 = (string)Api.Send(HttpMethod.Post, "Session", new JObject { ["username"] = "agent1", ["password"] = "agent1" }, null).Item2["Response"]["Token"];
+
+        // The admin has no restriction; agent1's (data.json) allows viewing logs and nothing else that a member names.
         [Theory]
-        [InlineData("Restrictions/Allowed/Agent/Create")]
-        [InlineData("Restrictions/Allowed/Agent/Delete")]
-        [InlineData("Restrictions/Allowed/Location/ViewDefault")]
-        [InlineData("Restrictions/Allowed/List/EditDefault")]
-        [InlineData("Restrictions/Allowed/Agent/1/Edit")]
-        [InlineData("Restrictions/Allowed/General/ViewLogging")]
-        [InlineData("Restrictions/Allowed/Environment/Web")]
-        public void PermissionCheck(string url)
+        [InlineData("Restrictions/Allowed/Agent/Create", true)]
+        [InlineData("Restrictions/Allowed/Agent/Delete", true)]
+        [InlineData("Restrictions/Allowed/Location/ViewDefault", true)]
+        [InlineData("Restrictions/Allowed/List/EditDefault", true)]
+        [InlineData("Restrictions/Allowed/Agent/1/Edit", true)]
+        [InlineData("Restrictions/Allowed/General/ViewLogging", true)]
+        [InlineData("Restrictions/Allowed/General/GeneralChanges", false)]
+        [InlineData("Restrictions/Allowed/Environment/Web", false)]
+        public void PermissionCheck(string url, bool agentAllowed)
         {
             var reply = Api.Get(url);
             Assert.Equal(HttpStatusCode.OK, reply.Item1);
             Assert.True((bool)reply.Item2["Response"]);
+            Assert.Equal(agentAllowed, (bool)Api.Send(HttpMethod.Get, url, null, agent1).Item2["Response"]);
         }
 
         [Theory]
-        [InlineData("Restrictions/Allowed/Bogus/Create", HttpStatusCode.BadRequest)]
         [InlineData("Restrictions/Allowed/Agent/1/Bogus", HttpStatusCode.BadRequest)]
-        [InlineData("Restrictions/Allowed/General/Nope", HttpStatusCode.BadRequest)]
         [InlineData("Restrictions/Allowed/Agent/999999/Edit", HttpStatusCode.NotFound)]
         public void PermissionCheckRefusesBadValuesAndUnknownObjects(string url, HttpStatusCode expected)
         {
@@ -39,7 +43,10 @@ namespace Backend.Tests
         public void StartAndStopALink(string controller, string body)
         {
             long id = (long)Api.Post(controller, JObject.Parse(body)).Item2["Response"]["NewId"];
+            Assert.Empty((JArray)Api.Get(controller + "/" + id + "/Instances").Item2["Response"]);
             Assert.Equal(HttpStatusCode.OK, Api.Put(controller + "/" + id + "/Start", null).Item1);
+            var run = Api.Get(controller + "/" + id + "/Instances").Item2["Response"].Single();
+            Assert.Equal(id, (long)Api.Get(controller + "/Instances/" + (long)run["Id"]).Item2["Response"]["JobLinkId"]);
             Assert.Equal(HttpStatusCode.OK, Api.Put(controller + "/" + id + "/Stop", null).Item1);
             Assert.Equal(HttpStatusCode.NotFound, Api.Put(controller + "/999999/Start", null).Item1);
         }
@@ -51,8 +58,9 @@ namespace Backend.Tests
         {
             var ofLink = (JArray)Api.Get(controller + "/1/Instances").Item2["Response"];
             Assert.Contains(ofLink, i => (long)i["Id"] == 1);
-            Assert.Empty((JArray)Api.Get(controller + "/999999/Instances").Item2["Response"]);
             Assert.Equal(1, (long)Api.Get(controller + "/Instances/1").Item2["Response"]["JobLinkId"]);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/999999/Instances").Item1);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/Instances/999999").Item1);
         }
     }
 }

@@ -75,6 +75,10 @@ namespace Backend.Tests
             var started = Api.Post("Clients/Cati/StartManualCall", new { Number = "5550101", Tag = "signalr" }).Item2["Response"];
             var evt = WaitFor(conn, "NotifyCallEvent", "calls").First(c => (long)c["Args"][1] == (long)started["CallId"]);
             Assert.Equal(1, (long)evt["Args"][2]); // admin's agent id
+            var call = evt["Args"][5];
+            Assert.Equal((long)started["CallId"], (long)call["CallId"]);
+            Assert.Equal(1, (long)call["CallAgent"]);
+            Assert.Equal((int)SelteDex.CcaAPIReference.CallStatus.ConnectingOutbound, (int)call["CallStatus"]);
 
             Assert.Equal(Success, Call(conn, "UnsubscribeFromCallEventNotifications", "calls"));
             Thread.Sleep(1000);

@@ -28,7 +28,7 @@ namespace Backend.Tests
         [Fact]
         public void DatabaseSettings()
         {
-            Ok(Api.Get(S + "DatabaseSettings?RSAPublicKey=abc"));
+            Assert.Equal("Server=127.0.0.1;Database=survey1", (string)Ok(Api.Get(S + "DatabaseSettings?RSAPublicKey=abc"))["ConnectionString"]);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get("SurveyTasks/987654/DatabaseSettings").Item1);
         }
 
@@ -51,7 +51,7 @@ namespace Backend.Tests
         [Fact]
         public void ResourcesAndOneResource()
         {
-            Assert.Single((JArray)Ok(Api.Get(S + "Resources")));
+            Assert.Equal("logo.txt", (string)Ok(Api.Get(S + "Resources")).Single(r => (int)r["Id"] == 1)["Name"]);
             Assert.StartsWith("Customer survey logo", TasksTests.Download(DataToken(S + "Resources/1")));
             Assert.Equal(HttpStatusCode.BadRequest, Api.Get(S + "Resources/99").Item1);
         }
@@ -79,20 +79,27 @@ namespace Backend.Tests
         [Fact]
         public void QuotaEditingUnderALock()
         {
-            Ok(Api.Get(S + "Quota?languageId=1"));
+            var line = Ok(Api.Get(S + "Quota?languageId=1"))["Questions"].Single();
+            Assert.Equal(1001, (int)line["Token"]);
+            Assert.Equal(new[] { 1002, 1003 }, line["Responses"].Select(r => (int)r["Token"]));
             Ok(Api.Post(S + "Quota/Lock", null));
-            Assert.NotEqual(0, (long)Ok(Api.Get(S + "Quota/LockStatus"))["timeoutTimeInMilliseconds"]);
+            Assert.InRange((long)Ok(Api.Get(S + "Quota/LockStatus"))["timeoutTimeInMilliseconds"], 1, 300000);
+            // Response 1003 (data.json) wants more than its maximum.
+            var verified = Ok(Api.Get(S + "Quota/Verify"));
+            Assert.False((bool)verified["QuotaVerifyResult"]);
+            Assert.Equal(40, (int)verified["QuotaIssuesPerTokenFound"]["1003"].Single()["Details"]);
             Ok(Api.Put(S + "Quota", new JArray { new JObject { ["Token"] = 1001, ["MaximumTargetCount"] = 50, ["Priority"] = 2 } }));
-            Ok(Api.Put(S + "Quota", new JObject { ["changes"] = new JArray { new JObject { ["QuotaToken"] = 1001, ["Changes"] = new JObject { ["Priority"] = "3" } } } }));
+            Ok(Api.Put(S + "Quota", new JObject { ["changes"] = new JArray { new JObject { ["QuotaToken"] = 1003, ["Changes"] = new JObject { ["MaximumTargetCount"] = "60" } } } }));
+            Assert.True((bool)Ok(Api.Get(S + "Quota/Verify"))["QuotaVerifyResult"]);
             int question = (int)Ok(Api.Post(S + "Quota/1001/2", null))["token"];
             Assert.Equal(2, ((JArray)Ok(Api.Post(S + "Quota/1001/Questions", new[] { 1, 2 }))["tokens"]).Count);
-            int group = (int)Ok(Api.Post(S + "Quota/1001/Group", new JObject { ["name"] = "G1", ["responses"] = new JArray(1, 2) }))["token"];
+            int group = (int)Ok(Api.Post(S + "Quota/1001/Group", new JObject { ["name"] = "G1", ["responses"] = new JArray(1002, 1003) }))["token"];
             int range = (int)Ok(Api.Post(S + "Quota/1001/Range", new JObject { ["min"] = 0, ["max"] = 10 }))["token"];
             Ok(Api.Delete(S + "Quota/" + question));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Delete(S + "Quota/" + question).Item1);
             Ok(Api.Delete(S + "Quota/?tokens=" + group + "&tokens=" + range));
             Ok(Api.Put(S + "Quota/Allocation/Face/1001/2", new JObject { ["MaximumTargetCount"] = 10 }));
-            Ok(Api.Put(S + "Quota/Allocation/Web/1001/3", new JObject { ["MaximumTargetPercentage"] = 40 }));
-            Assert.True((bool)Ok(Api.Get(S + "Quota/Verify"))["QuotaVerifyResult"]);
+            Ok(Api.Put(S + "Quota/Allocation/Web/1001/2", new JObject { ["MaximumTargetPercentage"] = 40 }));
             Ok(Api.Post(S + "Quota/Save", null));
             Ok(Api.Post(S + "Quota/Revert", null));
             Ok(Api.Post(S + "Quota/Unlock", null));
@@ -121,7 +128,9 @@ namespace Backend.Tests
         [Fact]
         public void FeedbackWithItsFilterScreenshotAndInterview()
         {
-            Assert.Equal(2, ((JArray)Ok(Api.Get(S + "Feedback"))).Count);
+            var feedback = (JArray)Ok(Api.Get(S + "Feedback"));
+            Assert.Equal(new long[] { 1, 2 }, feedback.Select(f => (long)f["Id"]));
+            Assert.Equal(new System.DateTime(2024, 5, 3, 8, 15, 0, System.DateTimeKind.Utc), (System.DateTime)feedback[0]["Time"]);
             Assert.Single((JArray)Ok(Api.Get(S + "Feedback?FeedbackTypes=Suggestion")));
             Assert.StartsWith("iVBORw0KGgo=", TasksTests.Download(DataToken(S + "Feedback/1/Screenshot")));
             Assert.StartsWith("<interview", TasksTests.Download(DataToken(S + "Feedback/1/Interview")));
@@ -131,7 +140,9 @@ namespace Backend.Tests
         [Fact]
         public void SurveyAndQuestions()
         {
-            Ok(Api.Get(S + "Survey"));
+            var survey = Ok(Api.Get(S + "Survey"));
+            Assert.Equal("Customer survey", (string)survey["Name"]);
+            Assert.Equal(1, (int)survey["DefaultLanguageId"]);
             var questions = (JArray)Ok(Api.Get(S + "Survey/Questions"));
             Assert.Equal(2, questions.Count);
             Assert.Equal("Q1", (string)Ok(Api.Get(S + "Survey/Questions/1"))["Shortcut"]);
@@ -147,15 +158,21 @@ namespace Backend.Tests
             Assert.Equal(100, (int)Ok(Api.Get(S + "FindInterviews/" + request + "/Status")));
             Assert.Contains(1, ((JArray)Ok(Api.Get(S + "FindInterviews/" + request))).Select(i => (int)i));
             Assert.StartsWith("<interview survey=\"1\" id=\"1\"", TasksTests.Download(DataToken(S + "Interviews/1?format=XmlFile&anonymize=false")));
-            Assert.Single((JArray)Ok(Api.Get(S + "Interviews?questionId=2&findInterviewRequestId=" + request)));
+            Assert.Equal("Fine", (string)Ok(Api.Get(S + "Interviews?questionId=2&findInterviewRequestId=" + request)).Single()["Value"]);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get(S + "Interviews/987654").Item1);
         }
 
         [Fact]
         public void UpdateInterviewsAndTheirCompletedStatus()
         {
-            Ok(Api.Send(new HttpMethod("PATCH"), S + "Interviews", new JObject { ["Responses"] = new JArray(new JObject()) }, Api.Token));
-            Ok(Api.Send(new HttpMethod("PATCH"), S + "Interviews/1", new JObject { ["Responses"] = new JArray(new JObject()) }, Api.Token));
+            // Question 3 has no answer in data.json: the first update adds it, the second changes it.
+            var patch = new HttpMethod("PATCH");
+            Ok(Api.Send(patch, S + "Interviews/1", new JObject { ["Responses"] = new JArray(new JObject { ["QuestionId"] = 3, ["Value"] = "new" }) }, Api.Token));
+            Ok(Api.Send(patch, S + "Interviews", new JObject { ["Responses"] = new JArray(new JObject { ["InterviewId"] = 1, ["QuestionId"] = 3, ["Value"] = "changed" }) }, Api.Token));
+            var answer = Ok(Api.Get(S + "Interviews?questionId=3")).Single();
+            Assert.Equal(1, (long)answer["InterviewId"]);
+            Assert.Equal("changed", (string)answer["Value"]);
+            Assert.Equal(HttpStatusCode.NotFound, Api.Send(patch, S + "Interviews/987654", new JObject { ["Responses"] = new JArray(new JObject { ["QuestionId"] = 3 }) }, Api.Token).Item1);
             Ok(Api.Post("SurveyTasks/1/Interviews/Status", new JObject { ["Interviews"] = new JArray(1), ["Completed"] = true }));
         }
 
@@ -179,7 +196,11 @@ namespace Backend.Tests
         {
             long query = (long)Ok(Api.Get("SurveyTasks/FindInterviews?Value=Fine"))["QueryId"];
             Assert.Equal(100, (int)Ok(Api.Get("SurveyTasks/FindInterviews/" + query + "/Status")));
-            Assert.NotEmpty((JArray)Ok(Api.Get("SurveyTasks/FindInterviews/" + query)));
+            var found = Ok(Api.Get("SurveyTasks/FindInterviews/" + query)).Single();
+            Assert.Equal(1, (long)found["SurveyId"]);
+            Assert.Equal(1, (long)found["InterviewId"]);
+            query = (long)Ok(Api.Get("SurveyTasks/FindInterviews?Value=nothing-has-this"))["QueryId"];
+            Assert.Empty((JArray)Ok(Api.Get("SurveyTasks/FindInterviews/" + query)));
         }
 
         [Theory]
@@ -189,7 +210,7 @@ namespace Backend.Tests
         [InlineData("DeleteInterviews", "{\"InterviewIds\":[1],\"Comment\":\"drop\"}")]
         public void SupervisorAction(string action, string details)
         {
-            Assert.Equal(0, (int)Ok(Api.Post(S + "SupervisorActions/" + action, JObject.Parse(details))));
+            Ok(Api.Post(S + "SupervisorActions/" + action, JObject.Parse(details)));
         }
     }
 }

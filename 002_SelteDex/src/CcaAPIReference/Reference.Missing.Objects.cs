@@ -257,6 +257,24 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IntervalField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TimezoneField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -264,6 +282,84 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndDateTZ {
+            get {
+                return this.EndDateTZField;
+            }
+            set {
+                if ((this.EndDateTZField.Equals(value) != true)) {
+                    this.EndDateTZField = value;
+                    this.RaisePropertyChanged("EndDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndTimeTZ {
+            get {
+                return this.EndTimeTZField;
+            }
+            set {
+                if ((this.EndTimeTZField.Equals(value) != true)) {
+                    this.EndTimeTZField = value;
+                    this.RaisePropertyChanged("EndTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Interval {
+            get {
+                return this.IntervalField;
+            }
+            set {
+                if ((this.IntervalField.Equals(value) != true)) {
+                    this.IntervalField = value;
+                    this.RaisePropertyChanged("Interval");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartDateTZ {
+            get {
+                return this.StartDateTZField;
+            }
+            set {
+                if ((this.StartDateTZField.Equals(value) != true)) {
+                    this.StartDateTZField = value;
+                    this.RaisePropertyChanged("StartDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartTimeTZ {
+            get {
+                return this.StartTimeTZField;
+            }
+            set {
+                if ((this.StartTimeTZField.Equals(value) != true)) {
+                    this.StartTimeTZField = value;
+                    this.RaisePropertyChanged("StartTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Timezone {
+            get {
+                return this.TimezoneField;
+            }
+            set {
+                if ((this.TimezoneField.Equals(value) != true)) {
+                    this.TimezoneField = value;
+                    this.RaisePropertyChanged("Timezone");
+                }
             }
         }
         
@@ -286,6 +382,36 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DayOfMonthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DayXOfMonthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DayYOfWeekField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ContactCenter.Models.CcaObject.ListScheduleMonthlyType MonthlyTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.Months MonthsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TimezoneField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -293,6 +419,136 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DayOfMonth {
+            get {
+                return this.DayOfMonthField;
+            }
+            set {
+                if ((this.DayOfMonthField.Equals(value) != true)) {
+                    this.DayOfMonthField = value;
+                    this.RaisePropertyChanged("DayOfMonth");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DayXOfMonth {
+            get {
+                return this.DayXOfMonthField;
+            }
+            set {
+                if ((this.DayXOfMonthField.Equals(value) != true)) {
+                    this.DayXOfMonthField = value;
+                    this.RaisePropertyChanged("DayXOfMonth");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DayYOfWeek {
+            get {
+                return this.DayYOfWeekField;
+            }
+            set {
+                if ((this.DayYOfWeekField.Equals(value) != true)) {
+                    this.DayYOfWeekField = value;
+                    this.RaisePropertyChanged("DayYOfWeek");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndDateTZ {
+            get {
+                return this.EndDateTZField;
+            }
+            set {
+                if ((this.EndDateTZField.Equals(value) != true)) {
+                    this.EndDateTZField = value;
+                    this.RaisePropertyChanged("EndDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndTimeTZ {
+            get {
+                return this.EndTimeTZField;
+            }
+            set {
+                if ((this.EndTimeTZField.Equals(value) != true)) {
+                    this.EndTimeTZField = value;
+                    this.RaisePropertyChanged("EndTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public ContactCenter.Models.CcaObject.ListScheduleMonthlyType MonthlyType {
+            get {
+                return this.MonthlyTypeField;
+            }
+            set {
+                if ((this.MonthlyTypeField.Equals(value) != true)) {
+                    this.MonthlyTypeField = value;
+                    this.RaisePropertyChanged("MonthlyType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.Months Months {
+            get {
+                return this.MonthsField;
+            }
+            set {
+                if ((this.MonthsField.Equals(value) != true)) {
+                    this.MonthsField = value;
+                    this.RaisePropertyChanged("Months");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartDateTZ {
+            get {
+                return this.StartDateTZField;
+            }
+            set {
+                if ((this.StartDateTZField.Equals(value) != true)) {
+                    this.StartDateTZField = value;
+                    this.RaisePropertyChanged("StartDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartTimeTZ {
+            get {
+                return this.StartTimeTZField;
+            }
+            set {
+                if ((this.StartTimeTZField.Equals(value) != true)) {
+                    this.StartTimeTZField = value;
+                    this.RaisePropertyChanged("StartTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Timezone {
+            get {
+                return this.TimezoneField;
+            }
+            set {
+                if ((this.TimezoneField.Equals(value) != true)) {
+                    this.TimezoneField = value;
+                    this.RaisePropertyChanged("Timezone");
+                }
             }
         }
         
@@ -315,6 +571,21 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TimezoneField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -322,6 +593,71 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndDateTZ {
+            get {
+                return this.EndDateTZField;
+            }
+            set {
+                if ((this.EndDateTZField.Equals(value) != true)) {
+                    this.EndDateTZField = value;
+                    this.RaisePropertyChanged("EndDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndTimeTZ {
+            get {
+                return this.EndTimeTZField;
+            }
+            set {
+                if ((this.EndTimeTZField.Equals(value) != true)) {
+                    this.EndTimeTZField = value;
+                    this.RaisePropertyChanged("EndTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartDateTZ {
+            get {
+                return this.StartDateTZField;
+            }
+            set {
+                if ((this.StartDateTZField.Equals(value) != true)) {
+                    this.StartDateTZField = value;
+                    this.RaisePropertyChanged("StartDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartTimeTZ {
+            get {
+                return this.StartTimeTZField;
+            }
+            set {
+                if ((this.StartTimeTZField.Equals(value) != true)) {
+                    this.StartTimeTZField = value;
+                    this.RaisePropertyChanged("StartTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Timezone {
+            get {
+                return this.TimezoneField;
+            }
+            set {
+                if ((this.TimezoneField.Equals(value) != true)) {
+                    this.TimezoneField = value;
+                    this.RaisePropertyChanged("Timezone");
+                }
             }
         }
         
@@ -344,6 +680,24 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime EndTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartDateTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime StartTimeTZField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TimezoneField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ContactCenter.Models.CcaObject.WeekDays WeekDaysField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -351,6 +705,84 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndDateTZ {
+            get {
+                return this.EndDateTZField;
+            }
+            set {
+                if ((this.EndDateTZField.Equals(value) != true)) {
+                    this.EndDateTZField = value;
+                    this.RaisePropertyChanged("EndDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndTimeTZ {
+            get {
+                return this.EndTimeTZField;
+            }
+            set {
+                if ((this.EndTimeTZField.Equals(value) != true)) {
+                    this.EndTimeTZField = value;
+                    this.RaisePropertyChanged("EndTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartDateTZ {
+            get {
+                return this.StartDateTZField;
+            }
+            set {
+                if ((this.StartDateTZField.Equals(value) != true)) {
+                    this.StartDateTZField = value;
+                    this.RaisePropertyChanged("StartDateTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartTimeTZ {
+            get {
+                return this.StartTimeTZField;
+            }
+            set {
+                if ((this.StartTimeTZField.Equals(value) != true)) {
+                    this.StartTimeTZField = value;
+                    this.RaisePropertyChanged("StartTimeTZ");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Timezone {
+            get {
+                return this.TimezoneField;
+            }
+            set {
+                if ((this.TimezoneField.Equals(value) != true)) {
+                    this.TimezoneField = value;
+                    this.RaisePropertyChanged("Timezone");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ContactCenter.Models.CcaObject.WeekDays WeekDays {
+            get {
+                return this.WeekDaysField;
+            }
+            set {
+                if ((this.WeekDaysField.Equals(value) != true)) {
+                    this.WeekDaysField = value;
+                    this.RaisePropertyChanged("WeekDays");
+                }
             }
         }
         
@@ -1214,6 +1646,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.ListFieldRole RoleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.ListFieldType TypeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1221,6 +1662,45 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.ListFieldRole Role {
+            get {
+                return this.RoleField;
+            }
+            set {
+                if ((this.RoleField.Equals(value) != true)) {
+                    this.RoleField = value;
+                    this.RaisePropertyChanged("Role");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public SelteDex.CcaAPIReference.ListFieldType Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
             }
         }
         

@@ -821,6 +821,15 @@ namespace SelteDex.CcaAPIReference {
             [System.NonSerializedAttribute()]
             private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
             
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private SelteDex.CcaAPIReference.ListContact.FindContactNestedCondition.Condition[] ConditionsField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private SelteDex.CcaAPIReference.ListContact.FindContactNestedCondition[] NestedConditionsField;
+            
+            [System.Runtime.Serialization.OptionalFieldAttribute()]
+            private SelteDex.CcaAPIReference.FindOperator OperatorField;
+            
             [global::System.ComponentModel.BrowsableAttribute(false)]
             public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
                 get {
@@ -831,12 +840,128 @@ namespace SelteDex.CcaAPIReference {
                 }
             }
             
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public SelteDex.CcaAPIReference.ListContact.FindContactNestedCondition.Condition[] Conditions {
+                get {
+                    return this.ConditionsField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.ConditionsField, value) != true)) {
+                        this.ConditionsField = value;
+                        this.RaisePropertyChanged("Conditions");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public SelteDex.CcaAPIReference.ListContact.FindContactNestedCondition[] NestedConditions {
+                get {
+                    return this.NestedConditionsField;
+                }
+                set {
+                    if ((object.ReferenceEquals(this.NestedConditionsField, value) != true)) {
+                        this.NestedConditionsField = value;
+                        this.RaisePropertyChanged("NestedConditions");
+                    }
+                }
+            }
+            
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public SelteDex.CcaAPIReference.FindOperator Operator {
+                get {
+                    return this.OperatorField;
+                }
+                set {
+                    if ((this.OperatorField.Equals(value) != true)) {
+                        this.OperatorField = value;
+                        this.RaisePropertyChanged("Operator");
+                    }
+                }
+            }
+            
             public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
             
             protected void RaisePropertyChanged(string propertyName) {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
                 if ((propertyChanged != null)) {
                     propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                }
+            }
+            
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+            [System.SerializableAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.Serialization.DataContractAttribute(Name="ListContact.FindContactNestedCondition.Condition", Namespace="http://schemas.datacontract.org/2004/07/ContactCenter.Models.CcaObject")]
+            public partial class Condition : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+                
+                [System.NonSerializedAttribute()]
+                private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string ParamField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private SelteDex.CcaAPIReference.FindRelation RelationField;
+                
+                [System.Runtime.Serialization.OptionalFieldAttribute()]
+                private string ValueField;
+                
+                [global::System.ComponentModel.BrowsableAttribute(false)]
+                public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                    get {
+                        return this.extensionDataField;
+                    }
+                    set {
+                        this.extensionDataField = value;
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute()]
+                public string Param {
+                    get {
+                        return this.ParamField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.ParamField, value) != true)) {
+                            this.ParamField = value;
+                            this.RaisePropertyChanged("Param");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute()]
+                public SelteDex.CcaAPIReference.FindRelation Relation {
+                    get {
+                        return this.RelationField;
+                    }
+                    set {
+                        if ((this.RelationField.Equals(value) != true)) {
+                            this.RelationField = value;
+                            this.RaisePropertyChanged("Relation");
+                        }
+                    }
+                }
+                
+                [System.Runtime.Serialization.DataMemberAttribute()]
+                public string Value {
+                    get {
+                        return this.ValueField;
+                    }
+                    set {
+                        if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                            this.ValueField = value;
+                            this.RaisePropertyChanged("Value");
+                        }
+                    }
+                }
+                
+                public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+                
+                protected void RaisePropertyChanged(string propertyName) {
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+                    if ((propertyChanged != null)) {
+                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    }
                 }
             }
         }
@@ -1610,6 +1735,69 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallAgentField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CallCLIField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallClericalTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CallDIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CallDiscCauseField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool CallInboundField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallInboundGroupField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallLengthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallListField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallOnHoldTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallOutboundGroupField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallProcessingTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallQueueTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.CallResult CallResultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallRingingTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallScenarioTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CallSpeakingTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime CallStartTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private short CallSubResultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallTaskField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1617,6 +1805,279 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallAgent {
+            get {
+                return this.CallAgentField;
+            }
+            set {
+                if ((this.CallAgentField.Equals(value) != true)) {
+                    this.CallAgentField = value;
+                    this.RaisePropertyChanged("CallAgent");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CallCLI {
+            get {
+                return this.CallCLIField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CallCLIField, value) != true)) {
+                    this.CallCLIField = value;
+                    this.RaisePropertyChanged("CallCLI");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallClericalTime {
+            get {
+                return this.CallClericalTimeField;
+            }
+            set {
+                if ((this.CallClericalTimeField.Equals(value) != true)) {
+                    this.CallClericalTimeField = value;
+                    this.RaisePropertyChanged("CallClericalTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CallDID {
+            get {
+                return this.CallDIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CallDIDField, value) != true)) {
+                    this.CallDIDField = value;
+                    this.RaisePropertyChanged("CallDID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CallDiscCause {
+            get {
+                return this.CallDiscCauseField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CallDiscCauseField, value) != true)) {
+                    this.CallDiscCauseField = value;
+                    this.RaisePropertyChanged("CallDiscCause");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallId {
+            get {
+                return this.CallIdField;
+            }
+            set {
+                if ((this.CallIdField.Equals(value) != true)) {
+                    this.CallIdField = value;
+                    this.RaisePropertyChanged("CallId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CallInbound {
+            get {
+                return this.CallInboundField;
+            }
+            set {
+                if ((this.CallInboundField.Equals(value) != true)) {
+                    this.CallInboundField = value;
+                    this.RaisePropertyChanged("CallInbound");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallInboundGroup {
+            get {
+                return this.CallInboundGroupField;
+            }
+            set {
+                if ((this.CallInboundGroupField.Equals(value) != true)) {
+                    this.CallInboundGroupField = value;
+                    this.RaisePropertyChanged("CallInboundGroup");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallLength {
+            get {
+                return this.CallLengthField;
+            }
+            set {
+                if ((this.CallLengthField.Equals(value) != true)) {
+                    this.CallLengthField = value;
+                    this.RaisePropertyChanged("CallLength");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallList {
+            get {
+                return this.CallListField;
+            }
+            set {
+                if ((this.CallListField.Equals(value) != true)) {
+                    this.CallListField = value;
+                    this.RaisePropertyChanged("CallList");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallOnHoldTime {
+            get {
+                return this.CallOnHoldTimeField;
+            }
+            set {
+                if ((this.CallOnHoldTimeField.Equals(value) != true)) {
+                    this.CallOnHoldTimeField = value;
+                    this.RaisePropertyChanged("CallOnHoldTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallOutboundGroup {
+            get {
+                return this.CallOutboundGroupField;
+            }
+            set {
+                if ((this.CallOutboundGroupField.Equals(value) != true)) {
+                    this.CallOutboundGroupField = value;
+                    this.RaisePropertyChanged("CallOutboundGroup");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallProcessingTime {
+            get {
+                return this.CallProcessingTimeField;
+            }
+            set {
+                if ((this.CallProcessingTimeField.Equals(value) != true)) {
+                    this.CallProcessingTimeField = value;
+                    this.RaisePropertyChanged("CallProcessingTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallQueueTime {
+            get {
+                return this.CallQueueTimeField;
+            }
+            set {
+                if ((this.CallQueueTimeField.Equals(value) != true)) {
+                    this.CallQueueTimeField = value;
+                    this.RaisePropertyChanged("CallQueueTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.CallResult CallResult {
+            get {
+                return this.CallResultField;
+            }
+            set {
+                if ((this.CallResultField.Equals(value) != true)) {
+                    this.CallResultField = value;
+                    this.RaisePropertyChanged("CallResult");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallRingingTime {
+            get {
+                return this.CallRingingTimeField;
+            }
+            set {
+                if ((this.CallRingingTimeField.Equals(value) != true)) {
+                    this.CallRingingTimeField = value;
+                    this.RaisePropertyChanged("CallRingingTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallScenarioTime {
+            get {
+                return this.CallScenarioTimeField;
+            }
+            set {
+                if ((this.CallScenarioTimeField.Equals(value) != true)) {
+                    this.CallScenarioTimeField = value;
+                    this.RaisePropertyChanged("CallScenarioTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CallSpeakingTime {
+            get {
+                return this.CallSpeakingTimeField;
+            }
+            set {
+                if ((this.CallSpeakingTimeField.Equals(value) != true)) {
+                    this.CallSpeakingTimeField = value;
+                    this.RaisePropertyChanged("CallSpeakingTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime CallStartTime {
+            get {
+                return this.CallStartTimeField;
+            }
+            set {
+                if ((this.CallStartTimeField.Equals(value) != true)) {
+                    this.CallStartTimeField = value;
+                    this.RaisePropertyChanged("CallStartTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public short CallSubResult {
+            get {
+                return this.CallSubResultField;
+            }
+            set {
+                if ((this.CallSubResultField.Equals(value) != true)) {
+                    this.CallSubResultField = value;
+                    this.RaisePropertyChanged("CallSubResult");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallTask {
+            get {
+                return this.CallTaskField;
+            }
+            set {
+                if ((this.CallTaskField.Equals(value) != true)) {
+                    this.CallTaskField = value;
+                    this.RaisePropertyChanged("CallTask");
+                }
             }
         }
         
@@ -1639,6 +2100,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallAgentField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.CallStatus CallStatusField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1646,6 +2116,45 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallAgent {
+            get {
+                return this.CallAgentField;
+            }
+            set {
+                if ((this.CallAgentField.Equals(value) != true)) {
+                    this.CallAgentField = value;
+                    this.RaisePropertyChanged("CallAgent");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallId {
+            get {
+                return this.CallIdField;
+            }
+            set {
+                if ((this.CallIdField.Equals(value) != true)) {
+                    this.CallIdField = value;
+                    this.RaisePropertyChanged("CallId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.CallStatus CallStatus {
+            get {
+                return this.CallStatusField;
+            }
+            set {
+                if ((this.CallStatusField.Equals(value) != true)) {
+                    this.CallStatusField = value;
+                    this.RaisePropertyChanged("CallStatus");
+                }
             }
         }
         
@@ -1663,29 +2172,7 @@ namespace SelteDex.CcaAPIReference {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CallDetails", Namespace="http://schemas.datacontract.org/2004/07/ContactCenter.Models.Shared")]
-    public partial class CallDetails : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+    public partial class CallDetails : SelteDex.CcaAPIReference.StatCall {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1697,6 +2184,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long JobInstanceIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.ProcessingStatusType StatusField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1704,6 +2200,45 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallId {
+            get {
+                return this.CallIdField;
+            }
+            set {
+                if ((this.CallIdField.Equals(value) != true)) {
+                    this.CallIdField = value;
+                    this.RaisePropertyChanged("CallId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long JobInstanceId {
+            get {
+                return this.JobInstanceIdField;
+            }
+            set {
+                if ((this.JobInstanceIdField.Equals(value) != true)) {
+                    this.JobInstanceIdField = value;
+                    this.RaisePropertyChanged("JobInstanceId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.ProcessingStatusType Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((this.StatusField.Equals(value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
             }
         }
         
@@ -1726,6 +2261,18 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long CallIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long JobIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long JobInstanceIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.ProcessingStatusType StatusField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1733,6 +2280,58 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long CallId {
+            get {
+                return this.CallIdField;
+            }
+            set {
+                if ((this.CallIdField.Equals(value) != true)) {
+                    this.CallIdField = value;
+                    this.RaisePropertyChanged("CallId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long JobId {
+            get {
+                return this.JobIdField;
+            }
+            set {
+                if ((this.JobIdField.Equals(value) != true)) {
+                    this.JobIdField = value;
+                    this.RaisePropertyChanged("JobId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long JobInstanceId {
+            get {
+                return this.JobInstanceIdField;
+            }
+            set {
+                if ((this.JobInstanceIdField.Equals(value) != true)) {
+                    this.JobInstanceIdField = value;
+                    this.RaisePropertyChanged("JobInstanceId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.ProcessingStatusType Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((this.StatusField.Equals(value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
             }
         }
         

@@ -12,6 +12,18 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DefaultLanguageIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescriptionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long SurveyIdField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -19,6 +31,58 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DefaultLanguageId {
+            get {
+                return this.DefaultLanguageIdField;
+            }
+            set {
+                if ((this.DefaultLanguageIdField.Equals(value) != true)) {
+                    this.DefaultLanguageIdField = value;
+                    this.RaisePropertyChanged("DefaultLanguageId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long SurveyId {
+            get {
+                return this.SurveyIdField;
+            }
+            set {
+                if ((this.SurveyIdField.Equals(value) != true)) {
+                    this.SurveyIdField = value;
+                    this.RaisePropertyChanged("SurveyId");
+                }
             }
         }
         
@@ -41,6 +105,9 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.QuotaQuestion[] QuestionsField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -48,6 +115,19 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.QuotaQuestion[] Questions {
+            get {
+                return this.QuestionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.QuestionsField, value) != true)) {
+                    this.QuestionsField = value;
+                    this.RaisePropertyChanged("Questions");
+                }
             }
         }
         
@@ -84,6 +164,12 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DetailsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.QuotaIssueType TypeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -91,6 +177,32 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Details {
+            get {
+                return this.DetailsField;
+            }
+            set {
+                if ((this.DetailsField.Equals(value) != true)) {
+                    this.DetailsField = value;
+                    this.RaisePropertyChanged("Details");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.QuotaIssueType Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
             }
         }
         
@@ -504,6 +616,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long InterviewIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long QuestionIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ValueField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -511,6 +632,45 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long InterviewId {
+            get {
+                return this.InterviewIdField;
+            }
+            set {
+                if ((this.InterviewIdField.Equals(value) != true)) {
+                    this.InterviewIdField = value;
+                    this.RaisePropertyChanged("InterviewId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long QuestionId {
+            get {
+                return this.QuestionIdField;
+            }
+            set {
+                if ((this.QuestionIdField.Equals(value) != true)) {
+                    this.QuestionIdField = value;
+                    this.RaisePropertyChanged("QuestionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
             }
         }
         
@@ -533,6 +693,12 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long QuestionIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ValueField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -540,6 +706,32 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long QuestionId {
+            get {
+                return this.QuestionIdField;
+            }
+            set {
+                if ((this.QuestionIdField.Equals(value) != true)) {
+                    this.QuestionIdField = value;
+                    this.RaisePropertyChanged("QuestionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
             }
         }
         
@@ -562,6 +754,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long InterviewIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long QuestionIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ValueField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -569,6 +770,45 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long InterviewId {
+            get {
+                return this.InterviewIdField;
+            }
+            set {
+                if ((this.InterviewIdField.Equals(value) != true)) {
+                    this.InterviewIdField = value;
+                    this.RaisePropertyChanged("InterviewId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long QuestionId {
+            get {
+                return this.QuestionIdField;
+            }
+            set {
+                if ((this.QuestionIdField.Equals(value) != true)) {
+                    this.QuestionIdField = value;
+                    this.RaisePropertyChanged("QuestionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
             }
         }
         
@@ -591,6 +831,15 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ConnectionStringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EncryptionKeyConnectionStringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.Dictionary<string, string> FieldEncryptionKeysField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -598,6 +847,45 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ConnectionString {
+            get {
+                return this.ConnectionStringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ConnectionStringField, value) != true)) {
+                    this.ConnectionStringField = value;
+                    this.RaisePropertyChanged("ConnectionString");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EncryptionKeyConnectionString {
+            get {
+                return this.EncryptionKeyConnectionStringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EncryptionKeyConnectionStringField, value) != true)) {
+                    this.EncryptionKeyConnectionStringField = value;
+                    this.RaisePropertyChanged("EncryptionKeyConnectionString");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.Dictionary<string, string> FieldEncryptionKeys {
+            get {
+                return this.FieldEncryptionKeysField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FieldEncryptionKeysField, value) != true)) {
+                    this.FieldEncryptionKeysField = value;
+                    this.RaisePropertyChanged("FieldEncryptionKeys");
+                }
             }
         }
         
@@ -620,6 +908,21 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SelteDex.CcaAPIReference.SurveyFeedbackType FeedbackTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int SurveyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int SurveyRevisionIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime TimeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -627,6 +930,71 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SelteDex.CcaAPIReference.SurveyFeedbackType FeedbackType {
+            get {
+                return this.FeedbackTypeField;
+            }
+            set {
+                if ((this.FeedbackTypeField.Equals(value) != true)) {
+                    this.FeedbackTypeField = value;
+                    this.RaisePropertyChanged("FeedbackType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int SurveyId {
+            get {
+                return this.SurveyIdField;
+            }
+            set {
+                if ((this.SurveyIdField.Equals(value) != true)) {
+                    this.SurveyIdField = value;
+                    this.RaisePropertyChanged("SurveyId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int SurveyRevisionId {
+            get {
+                return this.SurveyRevisionIdField;
+            }
+            set {
+                if ((this.SurveyRevisionIdField.Equals(value) != true)) {
+                    this.SurveyRevisionIdField = value;
+                    this.RaisePropertyChanged("SurveyRevisionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Time {
+            get {
+                return this.TimeField;
+            }
+            set {
+                if ((this.TimeField.Equals(value) != true)) {
+                    this.TimeField = value;
+                    this.RaisePropertyChanged("Time");
+                }
             }
         }
         
@@ -803,6 +1171,12 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long InterviewIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long SurveyIdField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -810,6 +1184,32 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long InterviewId {
+            get {
+                return this.InterviewIdField;
+            }
+            set {
+                if ((this.InterviewIdField.Equals(value) != true)) {
+                    this.InterviewIdField = value;
+                    this.RaisePropertyChanged("InterviewId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long SurveyId {
+            get {
+                return this.SurveyIdField;
+            }
+            set {
+                if ((this.SurveyIdField.Equals(value) != true)) {
+                    this.SurveyIdField = value;
+                    this.RaisePropertyChanged("SurveyId");
+                }
             }
         }
         
@@ -851,6 +1251,12 @@ namespace SelteDex.CcaAPIReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -858,6 +1264,32 @@ namespace SelteDex.CcaAPIReference {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
             }
         }
         

@@ -111,7 +111,7 @@ namespace SelteDex.Controllers
         [RequireAPIKey]
         // GET: api/Calls
         [ResponseType(typeof(StatCall[]))]
-        public async System.Threading.Tasks.Task<IHttpActionResult> Get([FromUri(Name = "FindCallNestedCondition")] string findCallNestedCondition = "", long FirstCallId = 0,
+        public async System.Threading.Tasks.Task<IHttpActionResult> Get(string FindCallNestedCondition = "", long FirstCallId = 0,
                              long MaxResults = 20)
         {
             FindCallsByNestedConditionRequest fccbncreq = new FindCallsByNestedConditionRequest();
@@ -120,7 +120,7 @@ namespace SelteDex.Controllers
             fccbncreq.token = Utilities.GetToken(Request);
 
             JObject jObj = new JObject();
-            if (string.IsNullOrEmpty(findCallNestedCondition) == false)
+            if (string.IsNullOrEmpty(FindCallNestedCondition) == false)
             {
                 try
                 {
@@ -132,8 +132,8 @@ namespace SelteDex.Controllers
                     settings.Converters.Add(new JsonEnumTypeConverter());
                     // Validity check only; any parse failure becomes 400, and the value is re-read
                     // from the JObject below.
-                    var result = JsonConvert.DeserializeObject<FindCallNestedCondition>(findCallNestedCondition, settings);
-                    jObj = JObject.Parse(findCallNestedCondition);
+                    var result = JsonConvert.DeserializeObject<FindCallNestedCondition>(FindCallNestedCondition, settings);
+                    jObj = JObject.Parse(FindCallNestedCondition);
                     fccbncreq.conditions = jObj.ToObject<FindCallNestedCondition>();
                 }
                 catch (Exception)
@@ -344,7 +344,7 @@ namespace SelteDex.Controllers
                 TypeNameHandling = TypeNameHandling.None
             };
             settings.Converters.Add(new JsonEnumTypeConverter());
-            var anno = JsonConvert.DeserializeObject<Annotation>(data.ToString(), settings);
+            var anno = JsonConvert.DeserializeObject<Annotation>(Convert.ToString(data), settings);
 
             if (anno == null)
             {
@@ -1156,7 +1156,7 @@ namespace SelteDex.Controllers
                 TypeNameHandling = TypeNameHandling.None
             };
             settings.Converters.Add(new JsonEnumTypeConverter());
-            var options = JsonConvert.DeserializeObject<SetRecordingDeletionDateOptions>(data.ToString(), settings);
+            var options = JsonConvert.DeserializeObject<SetRecordingDeletionDateOptions>(Convert.ToString(data), settings);
 
             // Every entry must have a callid parsing as int and a date parsing as DateTime; one
             // bad entry rejects the whole request before anything is sent.
