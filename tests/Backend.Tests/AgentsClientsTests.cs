@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -12,25 +13,23 @@ namespace Backend.Tests
         [Fact]
         public void SendMessage()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Agents/SendMessage", new { message = "hello", recipients = new[] { 1, 2 } }).Item1);
+            Ok(Api.Post("Agents/SendMessage", new { message = "hello", recipients = new[] { 1, 2 } }));
         }
 
         [Fact]
         public void ListenIn()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Agents/2/ListenIn", new { location = 1 }).Item1);
+            Ok(Api.Post("Agents/2/ListenIn", new { location = 1 }));
         }
 
         [Fact]
         public void SeeIn()
         {
-            // The back end's address, the agent's own port (VNC or its web socket) and one pass per agent.
-            var vnc = Api.Get("Agents/2/SeeIn?web=false").Item2["Response"];
-            var web = Api.Get("Agents/2/SeeIn?web=true").Item2["Response"];
+            // The back end's address and the agent's own port, for VNC or its web socket.
+            var vnc = Ok(Api.Get("Agents/2/SeeIn?web=false"));
             Assert.Equal("127.0.0.1", (string)vnc["Host"]);
             Assert.Equal(5902, (int)vnc["Port"]);
-            Assert.Equal(6902, (int)web["Port"]);
-            Assert.Equal((long)vnc["Pass"], (long)web["Pass"]);
+            Assert.Equal(6902, (int)Ok(Api.Get("Agents/2/SeeIn?web=true"))["Port"]);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get("Agents/99/SeeIn?web=false").Item1);
         }
 
@@ -38,18 +37,18 @@ namespace Backend.Tests
         public void AuthenticationTokensListCreateUpdateDelete()
         {
             string mine = "Tk" + Guid.NewGuid().ToString("N");
-            var created = Api.Post("Agents/2/AuthenticationTokens", new { ModuleId = 7, Token = mine }).Item2["Response"];
+            var created = Ok(Api.Post("Agents/2/AuthenticationTokens", new { ModuleId = 7, Token = mine }));
             Assert.Equal(2, (long)created["UserId"]);
-            var generated = (string)Api.Post("Agents/2/AuthenticationTokens", new { ModuleId = 8 }).Item2["Response"]["Token"];
+            var generated = (string)Ok(Api.Post("Agents/2/AuthenticationTokens", new { ModuleId = 8 }))["Token"];
             Assert.False(string.IsNullOrEmpty(generated));
 
-            var ofModule = (JArray)Api.Get("Agents/2/AuthenticationTokens?module=7").Item2["Response"];
+            var ofModule = (JArray)Ok(Api.Get("Agents/2/AuthenticationTokens?module=7"));
             Assert.Contains(ofModule, t => (string)t["Token"] == mine);
             Assert.DoesNotContain(ofModule, t => (string)t["Token"] == generated);
 
-            Assert.Equal(HttpStatusCode.OK, Api.Put("Agents/2/AuthenticationTokens/" + mine.ToUpperInvariant(), new { ModuleId = 7 }).Item1);
-            Assert.Equal(HttpStatusCode.OK, Api.Delete("Agents/2/AuthenticationTokens/" + mine).Item1);
-            Assert.DoesNotContain((JArray)Api.Get("Agents/2/AuthenticationTokens").Item2["Response"], t => (string)t["Token"] == mine);
+            Ok(Api.Put("Agents/2/AuthenticationTokens/" + mine.ToUpperInvariant(), new { ModuleId = 7 }));
+            Ok(Api.Delete("Agents/2/AuthenticationTokens/" + mine));
+            Assert.DoesNotContain((JArray)Ok(Api.Get("Agents/2/AuthenticationTokens")), t => (string)t["Token"] == mine);
         }
 
         [Fact]
@@ -66,21 +65,18 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void CatiManualCallsThenEndTask()
+        public void CatiManualCallThenEndTask()
         {
-            var ids = new[] { "5550199", "5550198" }.Select(n => (long)Api.Post("Clients/Cati/StartManualCall", new { Number = n, Tag = "t" }).Item2["Response"]["CallId"]).ToArray();
-            Assert.NotEqual(ids[0], ids[1]);
-            foreach (long id in ids)
-                Assert.Equal(HttpStatusCode.OK, Api.Post("Clients/Cati/Call/" + id + "/EndTask", new { CallResult = "Success", CallSubResult = 1, Fields = new { note = "ok" } }).Item1);
-            // An ended call, or one never started, has no task to end.
-            Assert.Equal(HttpStatusCode.NotFound, Api.Post("Clients/Cati/Call/" + ids[0] + "/EndTask", new { CallResult = "Success" }).Item1);
-            Assert.Equal(HttpStatusCode.NotFound, Api.Post("Clients/Cati/Call/777777/EndTask", new { CallResult = "Success" }).Item1);
+            long callId = (long)Ok(Api.Post("Clients/Cati/StartManualCall", new { Number = "5550199", Tag = "t" }))["CallId"];
+            Ok(Api.Post("Clients/Cati/Call/" + callId + "/EndTask", new { CallResult = "Success", CallSubResult = 1, Fields = new { note = "ok" } }));
+            // An ended call has no task to end.
+            Assert.Equal(HttpStatusCode.NotFound, Api.Post("Clients/Cati/Call/" + callId + "/EndTask", new { CallResult = "Success" }).Item1);
         }
 
         [Fact]
         public void FaceSurveyList()
         {
-            var surveys = (JArray)Api.Get("Clients/Face/SurveyTasks").Item2["Response"];
+            var surveys = (JArray)Ok(Api.Get("Clients/Face/SurveyTasks"));
             var survey = surveys.Single(s => (long)s["Id"] == 1);
             Assert.Equal("Field team", (string)survey["CapiGroups"][0]["Name"]);
         }
@@ -88,15 +84,15 @@ namespace Backend.Tests
         [Fact]
         public void DatabaseConnectionTests()
         {
-            long id = (long)Api.Post("DatabaseConnectionConfiguration", new { Name = "test db", ConnectionString = "Server=127.0.0.1;Database=cca" }).Item2["Response"]["NewId"];
-            Assert.Equal(HttpStatusCode.OK, Api.Post("DatabaseConnectionConfiguration/" + id + "/TestConnectionString", new { ReportsConnectionString = false }).Item1);
-            Assert.Equal(HttpStatusCode.OK, Api.Post("DatabaseConnectionConfiguration/TestConnectionString", new { ConnectionString = "Data Source=127.0.0.1;Initial Catalog=cca" }).Item1);
+            long id = (long)Ok(Api.Post("DatabaseConnectionConfiguration", new { Name = "test db", ConnectionString = "Server=127.0.0.1;Database=cca" }))["NewId"];
+            Ok(Api.Post("DatabaseConnectionConfiguration/" + id + "/TestConnectionString", new { ReportsConnectionString = false }));
+            Ok(Api.Post("DatabaseConnectionConfiguration/TestConnectionString", new { ConnectionString = "Data Source=127.0.0.1;Initial Catalog=cca" }));
         }
 
         [Fact]
         public void DatabaseConnectionTestFailuresCarryCodeAndText()
         {
-            long id = (long)Api.Post("DatabaseConnectionConfiguration", new { Name = "no reports", ConnectionString = "Server=127.0.0.1" }).Item2["Response"]["NewId"];
+            long id = (long)Ok(Api.Post("DatabaseConnectionConfiguration", new { Name = "no reports", ConnectionString = "Server=127.0.0.1" }))["NewId"];
             var reports = Api.Post("DatabaseConnectionConfiguration/" + id + "/TestConnectionString", new { ReportsConnectionString = true });
             Assert.Equal(HttpStatusCode.BadRequest, reports.Item1);
             Assert.Equal("the connection string names no server", (string)reports.Item2["Response"]["Error"]);

@@ -3,6 +3,7 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using Xunit;
 
 namespace Backend.Tests
 {
@@ -44,6 +45,13 @@ namespace Backend.Tests
             JObject json = null;
             try { json = JObject.Parse(text); } catch (Exception) { }
             return Tuple.Create(response.StatusCode, json);
+        }
+
+        /// <summary>Asserts that the reply is 200 OK and gives its Response.</summary>
+        public static JToken Ok(Tuple<HttpStatusCode, JObject> reply)
+        {
+            Assert.True(reply.Item1 == HttpStatusCode.OK, reply.Item1 + " " + reply.Item2);
+            return reply.Item2["Response"];
         }
 
         public static string Raw(string url)

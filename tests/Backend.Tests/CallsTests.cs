@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.Serialization;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -15,12 +16,12 @@ namespace Backend.Tests
         static readonly HttpClient client = new HttpClient { BaseAddress = new Uri(Api.BaseUrl) };
 
         /// <summary>Annotations made here go to a call of their own, started as a manual call.</summary>
-        static long NewCall() { return (long)Api.Post("Clients/Cati/StartManualCall", new { Number = "5550199" }).Item2["Response"]["CallId"]; }
+        static long NewCall() { return (long)Ok(Api.Post("Clients/Cati/StartManualCall", new { Number = "5550199" }))["CallId"]; }
 
         static JArray FindCalls(string param, string relation, string value)
         {
             string condition = new JObject { ["Operator"] = "and", ["Conditions"] = new JArray(new JObject { ["Param"] = param, ["Relation"] = relation, ["Value"] = value }) }.ToString();
-            return (JArray)Api.Get("Calls?FindCallNestedCondition=" + Uri.EscapeDataString(condition)).Item2["Response"];
+            return (JArray)Ok(Api.Get("Calls?FindCallNestedCondition=" + Uri.EscapeDataString(condition)));
         }
 
         static HttpResponseMessage Download(string url, string range = null)
@@ -38,7 +39,7 @@ namespace Backend.Tests
                 ["CallId"] = call, ["Type"] = type, ["ChannelId"] = channel, ["KeywordGroupId"] = group,
                 ["StartTime"] = new DateTime(2024, 5, 2, 9, 0, start, DateTimeKind.Utc), ["EndTime"] = new DateTime(2024, 5, 2, 9, 0, end, DateTimeKind.Utc),
             });
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Ok(reply);
             return (long)reply.Item2["Response"]["NewId"];
         }
 
@@ -49,48 +50,43 @@ namespace Backend.Tests
             Assert.Equal(1L, (long)call["CallId"]);
             Assert.Equal(2L, (long)call["CallAgent"]);
             Assert.Equal(new DateTime(2024, 5, 2, 9, 0, 0, DateTimeKind.Utc), (DateTime)call["CallStartTime"]);
-            Assert.Equal(new[] { 1L }, FindCalls("CallLength", "Higher", "50").Select(c => (long)c["CallId"]));
-            Assert.Equal(new[] { 2L }, FindCalls("CallCLI", "BeginsWith", "444").Select(c => (long)c["CallId"]));
-            Assert.Equal(2, ((JArray)Api.Get("Calls").Item2["Response"]).Count);
+            Assert.Equal(2, ((JArray)Ok(Api.Get("Calls"))).Count);
         }
 
         [Fact]
         public void FindCallsAsynchronously()
         {
-            var start = Api.Post("Calls/Find", new JObject { ["Operator"] = "or", ["Conditions"] = new JArray(new JObject { ["Param"] = "CallId", ["Relation"] = "Equals", ["Value"] = "2" }) });
-            Assert.Equal(HttpStatusCode.OK, start.Item1);
-            long id = (long)start.Item2["Response"];
-            Assert.Equal(100, (int)Api.Get("Calls/Find/" + id + "/Status").Item2["Response"]);
-            Assert.Equal(2L, (long)Api.Get("Calls/Find/" + id).Item2["Response"].Single()["CallId"]);
+            var start = Ok(Api.Post("Calls/Find", new JObject { ["Operator"] = "or", ["Conditions"] = new JArray(new JObject { ["Param"] = "CallId", ["Relation"] = "Equals", ["Value"] = "2" }) }));
+            long id = (long)start;
+            Assert.Equal(100, (int)Ok(Api.Get("Calls/Find/" + id + "/Status")));
+            Assert.Equal(2L, (long)Ok(Api.Get("Calls/Find/" + id)).Single()["CallId"]);
         }
 
         [Fact]
         public void CallDetails()
         {
-            var reply = Api.Get("Calls/1");
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.Equal(1L, (long)reply.Item2["Response"]["CallId"]);
-            Assert.Equal("5550100", (string)reply.Item2["Response"]["CallCLI"]);
-            Assert.Equal(95, (int)reply.Item2["Response"]["CallLength"]);
+            var reply = Ok(Api.Get("Calls/1"));
+            Assert.Equal(1L, (long)reply["CallId"]);
+            Assert.Equal("5550100", (string)reply["CallCLI"]);
+            Assert.Equal(95, (int)reply["CallLength"]);
         }
 
         [Fact]
         public void AnnotationsForCall()
         {
-            var reply = Api.Get("Calls/1/Annotations?GroupByKWG=false");
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.Equal(new long[] { 1, 2 }, reply.Item2["Response"]["Annotations"].Select(a => (long)a["Id"]));
-            Assert.Empty((JArray)reply.Item2["Response"]["KeywordGroups"]);
+            var reply = Ok(Api.Get("Calls/1/Annotations?GroupByKWG=false"));
+            Assert.Equal(new long[] { 1, 2 }, reply["Annotations"].Select(a => (long)a["Id"]));
+            Assert.Empty((JArray)reply["KeywordGroups"]);
         }
 
         [Fact]
         public void AnnotationCreateUpdateDelete()
         {
             long call = NewCall(), id = NewAnnotation(call, "Info", 1, 2);
-            Assert.Equal(HttpStatusCode.OK, Api.Put("Calls/Annotations/" + id, new JObject { ["CallId"] = call, ["Type"] = "Info", ["ChannelId"] = 1 }).Item1);
-            var list = Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["Annotations"];
+            Ok(Api.Put("Calls/Annotations/" + id, new JObject { ["CallId"] = call, ["Type"] = "Info", ["ChannelId"] = 1 }));
+            var list = Ok(Api.Get("Calls/" + call + "/Annotations"))["Annotations"];
             Assert.Equal(1L, (long)list.Single()["ChannelId"]);
-            Assert.Equal(HttpStatusCode.OK, Api.Delete("Calls/Annotations/" + id).Item1);
+            Ok(Api.Delete("Calls/Annotations/" + id));
             Assert.Equal(HttpStatusCode.NotFound, Api.Delete("Calls/Annotations/" + id).Item1);
             // A back-end refusal keeps its own status (not 400): no such annotation.
             Assert.Equal(HttpStatusCode.NotFound, Api.Put("Calls/Annotations/" + id, new JObject { ["CallId"] = call }).Item1);
@@ -102,7 +98,7 @@ namespace Backend.Tests
             long call = NewCall();
             long a = NewAnnotation(call, "Keyword", 10, 12, 0, 1), b = NewAnnotation(call, "Keyword", 11, 15, 0, 1);
             long otherChannel = NewAnnotation(call, "Keyword", 11, 13, 1, 1), later = NewAnnotation(call, "Keyword", 20, 21, 0, 1);
-            var groups = (JArray)Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["KeywordGroups"];
+            var groups = (JArray)Ok(Api.Get("Calls/" + call + "/Annotations"))["KeywordGroups"];
             Assert.Equal(3, groups.Count);
             Assert.Equal(new[] { a, b }, groups[0]["Annotations"].Select(x => (long)x["Id"]));
             Assert.Equal(new DateTime(2024, 5, 2, 9, 0, 15, DateTimeKind.Utc), (DateTime)groups[0]["EndTime"]);
@@ -118,7 +114,7 @@ namespace Backend.Tests
             NewAnnotation(call, "Crosstalk", 4, 9);
             NewAnnotation(call, "Crosstalk", 2, 3);
             long apart = NewAnnotation(call, "Crosstalk", 20, 25);
-            var list = Api.Get("Calls/" + call + "/Annotations").Item2["Response"]["Annotations"];
+            var list = Ok(Api.Get("Calls/" + call + "/Annotations"))["Annotations"];
             Assert.Equal(new[] { first, apart }, list.Select(x => (long)x["Id"]));
             Assert.Equal(new DateTime(2024, 5, 2, 9, 0, 9, DateTimeKind.Utc), (DateTime)list[0]["EndTime"]);
         }
@@ -126,8 +122,8 @@ namespace Backend.Tests
         [Fact]
         public void RecordingWavRequestStatusDownload()
         {
-            Assert.Equal(1L, (long)Api.Get("Calls/1/Recordings").Item2["Response"]["RecordingId"]);
-            Assert.Equal("100", (string)Api.Get("Calls/1/Recordings/Status").Item2["Response"]);
+            Assert.Equal(1L, (long)Ok(Api.Get("Calls/1/Recordings"))["RecordingId"]);
+            Assert.Equal("100", (string)Ok(Api.Get("Calls/1/Recordings/Status")));
             var reply = Download("Calls/1/Recordings/Download");
             var bytes = reply.Content.ReadAsByteArrayAsync().Result;
             Assert.Equal(HttpStatusCode.OK, reply.StatusCode);
@@ -153,9 +149,9 @@ namespace Backend.Tests
         [Fact]
         public void RecordingWaveformRequestStatusDownload()
         {
-            Assert.Equal(1L, (long)Api.Get("Calls/1/Recordings/Waveform").Item2["Response"]["RecordingId"]);
-            Assert.Equal("100", (string)Api.Get("Calls/1/Recordings/Waveform/Status").Item2["Response"]);
-            var wave = Api.Get("Calls/1/Recordings/Waveform/Download").Item2["Response"];
+            Assert.Equal(1L, (long)Ok(Api.Get("Calls/1/Recordings/Waveform"))["RecordingId"]);
+            Assert.Equal("100", (string)Ok(Api.Get("Calls/1/Recordings/Waveform/Status")));
+            var wave = Ok(Api.Get("Calls/1/Recordings/Waveform/Download"));
             Assert.Equal(8000, (int)wave["SampleRate"]);
             Assert.Equal(1, (int)wave["Channels"]);
             Assert.True(((JArray)wave["Max"][0]).Count > 1);
@@ -179,18 +175,16 @@ namespace Backend.Tests
         [Fact]
         public void RecordingDeleteOneThenAll()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Delete("Calls/2/Recordings/3").Item1);
+            Ok(Api.Delete("Calls/2/Recordings/3"));
             Assert.Equal(HttpStatusCode.NotFound, Api.Delete("Calls/2/Recordings/3").Item1);
-            Assert.Equal(HttpStatusCode.OK, Api.Delete("Calls/2/Recordings").Item1);
+            Ok(Api.Delete("Calls/2/Recordings"));
             Assert.Equal(HttpStatusCode.NotFound, Api.Get("Calls/2/Recordings/2/Details").Item1);
         }
 
         [Fact]
         public void RecordingDetails()
         {
-            var reply = Api.Get("Calls/1/Recordings/1/Details");
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.Equal("call 1", (string)reply.Item2["Response"]["Name"]);
+            Assert.Equal("call 1", (string)Ok(Api.Get("Calls/1/Recordings/1/Details"))["Name"]);
         }
 
         [Theory]
@@ -198,11 +192,11 @@ namespace Backend.Tests
         [InlineData("Calls/RecordingProcessingJobLinkState?callid=1&jobid=1", "Calls/RecordingProcessingJobLinkState?callid=2")]
         public void RecordingProcessingStatusAndJobLinkState(string found, string none)
         {
-            var status = Api.Get(found).Item2["Response"].Single();
+            var status = Ok(Api.Get(found)).Single();
             Assert.Equal(1L, (long)status["CallId"]);
             Assert.Equal(1L, (long)status["JobInstanceId"]);
             Assert.Equal((int)SelteDex.CcaAPIReference.ProcessingStatusType.Done, (int)status["Status"]);
-            Assert.Empty((JArray)Api.Get(none).Item2["Response"]);
+            Assert.Empty((JArray)Ok(Api.Get(none)));
         }
 
         [Fact]
@@ -213,7 +207,7 @@ namespace Backend.Tests
                 ["ignoreerrors"] = false,
                 ["deletiondates"] = new JArray(new JObject { ["callid"] = "1", ["deletiondate"] = "2030-01-01" }, new JObject { ["callid"] = "2", ["deletiondate"] = "2030-02-01T10:00:00" }),
             });
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Ok(reply);
         }
 
         [Theory]

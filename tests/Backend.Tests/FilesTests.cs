@@ -4,6 +4,7 @@ using System.Net;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -12,7 +13,7 @@ namespace Backend.Tests
     {
         static string Request(string name)
         {
-            return (string)Api.Get("Files/" + name).Item2["Response"]["datatoken"];
+            return (string)Ok(Api.Get("Files/" + name))["datatoken"];
         }
 
         static byte[] Download(string dataToken, string query = "")
@@ -30,7 +31,7 @@ namespace Backend.Tests
         [Fact]
         public void ListApplicationFiles()
         {
-            var names = ((JArray)Api.Get("Files").Item2["Response"]).Select(n => (string)n).ToArray();
+            var names = ((JArray)Ok(Api.Get("Files"))).Select(n => (string)n).ToArray();
             Assert.Contains("CatiSetup", names);
             Assert.Contains("SupervisorClickAndGo", names);
         }
@@ -39,7 +40,7 @@ namespace Backend.Tests
         public void RequestStatusAndDownloadAFile()
         {
             string dataToken = Request("catisetup");
-            Assert.Equal("100", (string)Api.Get("Files/Requests/" + dataToken + "/Status").Item2["Response"]);
+            Assert.Equal("100", (string)Ok(Api.Get("Files/Requests/" + dataToken + "/Status")));
             Assert.StartsWith("CATI client setup", Encoding.ASCII.GetString(Download(dataToken)));
             Assert.Equal("client", Encoding.ASCII.GetString(Download(dataToken, "?offset=5&length=6")));
         }

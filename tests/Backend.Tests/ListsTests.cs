@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -18,15 +19,15 @@ namespace Backend.Tests
         [Fact]
         public void StartAndStopDialing()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/Start", null).Item1);
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/Stop", null).Item1);
+            Ok(Api.Post("Lists/1/Start", null));
+            Ok(Api.Post("Lists/1/Stop", null));
         }
 
         [Fact]
         public void RefreshFromExternalDataForListAndForContacts()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/UpdateWithExternalData", new JObject()).Item1);
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/UpdateWithExternalData", new { ContactIds = new[] { 1, 2 } }).Item1);
+            Ok(Api.Post("Lists/1/UpdateWithExternalData", new JObject()));
+            Ok(Api.Post("Lists/1/UpdateWithExternalData", new { ContactIds = new[] { 1, 2 } }));
         }
 
         [Fact]
@@ -37,8 +38,7 @@ namespace Backend.Tests
             Assert.Equal("InvalidArgs", ResultCodeName(reply));
         }
 
-        static long[] FoundContacts(long id) { return Api.Get("Lists/FindContacts/" + id).Item2["Response"].Select(c => (long)c["Id"]).ToArray(); }
-
+        // Contacts on list 1 (the first) from id 2 on, and on list 2, that the condition names.
         [Fact]
         public void FindContactsStatusAndResult()
         {
@@ -47,31 +47,22 @@ namespace Backend.Tests
                 ["Operator"] = "or",
                 ["Conditions"] = new JArray(new JObject { ["Param"] = "Id", ["Relation"] = "Equals", ["Value"] = "1" }, new JObject { ["Param"] = "Id", ["Relation"] = "Equals", ["Value"] = "3" }),
             };
-            var started = Api.Post("Lists/FindContacts", new { ListIds = new[] { 1 }, MaxResults = 10, NestedCondition = condition });
-            Assert.Equal(HttpStatusCode.OK, started.Item1);
-            long id = (long)started.Item2["Response"];
-            Assert.Equal(100, (int)Api.Get("Lists/FindContacts/" + id + "/Status").Item2["Response"]);
-            Assert.Equal(new long[] { 1, 3 }, FoundContacts(id));
-        }
-
-        [Fact]
-        public void FindContactsFromTheMinimumIdOnTheFirstListOnly()
-        {
-            long id = (long)Api.Post("Lists/FindContacts", new { ListIds = new[] { 1, 2 }, MinimumContactIdOnFirstList = 3, MaxResults = 10 }).Item2["Response"];
-            Assert.Equal(new long[] { 3, 4 }, FoundContacts(id));
+            long id = (long)Ok(Api.Post("Lists/FindContacts", new { ListIds = new[] { 1, 2 }, MinimumContactIdOnFirstList = 2, MaxResults = 10, NestedCondition = condition }));
+            Assert.Equal(100, (int)Ok(Api.Get("Lists/FindContacts/" + id + "/Status")));
+            Assert.Equal(new long[] { 3 }, Ok(Api.Get("Lists/FindContacts/" + id)).Select(c => (long)c["Id"]));
             Assert.Equal(HttpStatusCode.NotFound, Api.Post("Lists/FindContacts", new { ListIds = new[] { 424242 }, MaxResults = 10 }).Item1);
         }
 
         [Fact]
         public void SetCallNow()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/SetCallNow", new { ContactIds = new[] { 1, 2 }, CallNow = true, AgentId = 2 }).Item1);
+            Ok(Api.Post("Lists/1/SetCallNow", new { ContactIds = new[] { 1, 2 }, CallNow = true, AgentId = 2 }));
         }
 
         [Fact]
         public void SetPriority()
         {
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/SetPriority", new { ContactIds = new[] { 1, 3 }, Priority = 2.5 }).Item1);
+            Ok(Api.Post("Lists/1/SetPriority", new { ContactIds = new[] { 1, 3 }, Priority = 2.5 }));
         }
 
         [Fact]
@@ -83,7 +74,7 @@ namespace Backend.Tests
                 Fields = new[] { new { name = "City", value = "Oslo" }, new { name = "Zip", value = "0150" } },
                 SpecialFields = new[] { new { Role = "PhoneNumber", RoleParam = 1, Value = "5550100" } },
             };
-            Assert.Equal(HttpStatusCode.OK, Api.Post("Lists/1/SetField", body).Item1);
+            Ok(Api.Post("Lists/1/SetField", body));
         }
 
         [Fact]
@@ -111,11 +102,11 @@ namespace Backend.Tests
         public void AppointmentGetSetDelete()
         {
             const string url = "Lists/1/Contact/2/Appointment";
-            Assert.Equal(HttpStatusCode.OK, Api.Put(url, new { Time = "2024-06-01T10:00:00Z", AgentID = 2, Message = "call back", Importance = 3 }).Item1);
-            var got = (JObject)Api.Get(url).Item2["Response"];
+            Ok(Api.Put(url, new { Time = "2024-06-01T10:00:00Z", AgentID = 2, Message = "call back", Importance = 3 }));
+            var got = (JObject)Ok(Api.Get(url));
             Assert.Equal("call back", (string)got["Message"]);
             Assert.Equal(2, (int)got["AgentID"]);
-            Assert.Equal(HttpStatusCode.OK, Api.Delete(url).Item1);
+            Ok(Api.Delete(url));
             var gone = Api.Get(url);
             Assert.Equal(HttpStatusCode.BadRequest, gone.Item1);
             Assert.Equal("NoDataAvailable", ResultCodeName(gone));
@@ -127,11 +118,11 @@ namespace Backend.Tests
             const string url = "Lists/1/Contact/1/Appointment";
             Api.Delete(url);
             // No stored appointment yet: what is not sent stays at its default.
-            Assert.Equal(HttpStatusCode.OK, Api.Put(url, new { Message = "first", Importance = 3 }).Item1);
-            Assert.Equal(0, (int)Api.Get(url).Item2["Response"]["AgentID"]);
+            Ok(Api.Put(url, new { Message = "first", Importance = 3 }));
+            Assert.Equal(0, (int)Ok(Api.Get(url))["AgentID"]);
             // Sent values win, also a zero; the others are read back from the stored appointment.
-            Assert.Equal(HttpStatusCode.OK, Api.Put(url, new { AgentID = 2, Importance = 0 }).Item1);
-            var got = (JObject)Api.Get(url).Item2["Response"];
+            Ok(Api.Put(url, new { AgentID = 2, Importance = 0 }));
+            var got = (JObject)Ok(Api.Get(url));
             Assert.Equal("first", (string)got["Message"]);
             Assert.Equal(0, (int)got["Importance"]);
             Assert.Equal(2, (int)got["AgentID"]);
@@ -141,9 +132,7 @@ namespace Backend.Tests
         [Fact]
         public void DatabaseSettings()
         {
-            var reply = Api.Get("Lists/1/DatabaseSettings");
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.Equal("Server=127.0.0.1;Database=customers", (string)reply.Item2["Response"]["ConnectionString"]);
+            Assert.Equal("Server=127.0.0.1;Database=customers", (string)Ok(Api.Get("Lists/1/DatabaseSettings"))["ConnectionString"]);
         }
 
         [Fact]

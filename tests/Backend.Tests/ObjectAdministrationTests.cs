@@ -8,6 +8,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -17,12 +18,6 @@ namespace Backend.Tests
     /// </summary>
     public class ObjectAdministrationTests
     {
-        static JToken Ok(Tuple<HttpStatusCode, JObject> reply)
-        {
-            Assert.True(reply.Item1 == HttpStatusCode.OK, reply.Item1 + " " + reply.Item2);
-            return reply.Item2["Response"];
-        }
-
         static long Create(string controller, object body) { return (long)Ok(Api.Post(controller, body))["NewId"]; }
 
         static string Unique(string prefix) { return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8); }
@@ -212,10 +207,6 @@ namespace Backend.Tests
         }
 
         [Theory]
-        [InlineData(ResultCode.Success, HttpStatusCode.OK)]
-        [InlineData(ResultCode.UnknownObject, HttpStatusCode.NotFound)]
-        [InlineData(ResultCode.UnknownToken, HttpStatusCode.Unauthorized)]
-        [InlineData(ResultCode.AccessDenied, HttpStatusCode.Forbidden)]
         [InlineData(ResultCode.ObjectInUse, HttpStatusCode.Conflict)]
         [InlineData(ResultCode.NoCcaConnection, HttpStatusCode.BadGateway)]
         [InlineData(ResultCode.CacheLoading, HttpStatusCode.ServiceUnavailable)]

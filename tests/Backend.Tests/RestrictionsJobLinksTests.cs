@@ -3,13 +3,14 @@ using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
     /// <summary>Restrictions permission checks, job links and speech job links over HTTP.</summary>
     public class RestrictionsJobLinksTests
     {
-        static readonly string agent1 = (string)Api.Send(HttpMethod.Post, "Session", new JObject { ["username"] = "agent1", ["password"] = "agent1" }, null).Item2["Response"]["Token"];
+        static readonly string agent1 = (string)Ok(Api.Send(HttpMethod.Post, "Session", new JObject { ["username"] = "agent1", ["password"] = "agent1" }, null))["Token"];
 
         // The admin has no restriction; agent1's (data.json) allows viewing logs and nothing else that a member names.
         [Theory]
@@ -23,10 +24,8 @@ namespace Backend.Tests
         [InlineData("Restrictions/Allowed/Environment/Web", false)]
         public void PermissionCheck(string url, bool agentAllowed)
         {
-            var reply = Api.Get(url);
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            Assert.True((bool)reply.Item2["Response"]);
-            Assert.Equal(agentAllowed, (bool)Api.Send(HttpMethod.Get, url, null, agent1).Item2["Response"]);
+            Assert.True((bool)Ok(Api.Get(url)));
+            Assert.Equal(agentAllowed, (bool)Ok(Api.Send(HttpMethod.Get, url, null, agent1)));
         }
 
         [Theory]
@@ -42,12 +41,12 @@ namespace Backend.Tests
         [InlineData("SpeechJobLinks", "{\"Name\":\"speech link\",\"JobId\":4}")]
         public void StartAndStopALink(string controller, string body)
         {
-            long id = (long)Api.Post(controller, JObject.Parse(body)).Item2["Response"]["NewId"];
-            Assert.Empty((JArray)Api.Get(controller + "/" + id + "/Instances").Item2["Response"]);
-            Assert.Equal(HttpStatusCode.OK, Api.Put(controller + "/" + id + "/Start", null).Item1);
-            var run = Api.Get(controller + "/" + id + "/Instances").Item2["Response"].Single();
-            Assert.Equal(id, (long)Api.Get(controller + "/Instances/" + (long)run["Id"]).Item2["Response"]["JobLinkId"]);
-            Assert.Equal(HttpStatusCode.OK, Api.Put(controller + "/" + id + "/Stop", null).Item1);
+            long id = (long)Ok(Api.Post(controller, JObject.Parse(body)))["NewId"];
+            Assert.Empty((JArray)Ok(Api.Get(controller + "/" + id + "/Instances")));
+            Ok(Api.Put(controller + "/" + id + "/Start", null));
+            var run = Ok(Api.Get(controller + "/" + id + "/Instances")).Single();
+            Assert.Equal(id, (long)Ok(Api.Get(controller + "/Instances/" + (long)run["Id"]))["JobLinkId"]);
+            Ok(Api.Put(controller + "/" + id + "/Stop", null));
             Assert.Equal(HttpStatusCode.NotFound, Api.Put(controller + "/999999/Start", null).Item1);
         }
 
@@ -56,9 +55,9 @@ namespace Backend.Tests
         [InlineData("SpeechJobLinks")]
         public void InstancesOfALinkAndOneInstance(string controller)
         {
-            var ofLink = (JArray)Api.Get(controller + "/1/Instances").Item2["Response"];
+            var ofLink = (JArray)Ok(Api.Get(controller + "/1/Instances"));
             Assert.Contains(ofLink, i => (long)i["Id"] == 1);
-            Assert.Equal(1, (long)Api.Get(controller + "/Instances/1").Item2["Response"]["JobLinkId"]);
+            Assert.Equal(1, (long)Ok(Api.Get(controller + "/Instances/1"))["JobLinkId"]);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/999999/Instances").Item1);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/Instances/999999").Item1);
         }

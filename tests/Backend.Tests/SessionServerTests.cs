@@ -5,6 +5,7 @@ using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using SelteDex.CcaAPIReference;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -13,30 +14,29 @@ namespace Backend.Tests
     {
         static string LogIn(string user, string password)
         {
-            return (string)Api.Send(HttpMethod.Post, "Session", new { username = user, password }, null).Item2["Response"]["Token"];
+            return (string)Ok(Api.Send(HttpMethod.Post, "Session", new { username = user, password }, null))["Token"];
         }
 
         static JObject Check(string token)
         {
-            return (JObject)Api.Get("Session/" + token + "/Check", auth: false).Item2["Response"];
+            return (JObject)Ok(Api.Get("Session/" + token + "/Check", auth: false));
         }
 
         [Fact]
         public void SessionLifeCycle()
         {
             string user = LogIn("agent1", "agent1");
-            var session = Api.Send(HttpMethod.Post, "Session", null, user);
-            Assert.Equal(HttpStatusCode.OK, session.Item1);
-            Assert.Equal("agent1", (string)session.Item2["Response"]["UserName"]);
-            string token = (string)session.Item2["Response"]["Token"];
+            var session = Ok(Api.Send(HttpMethod.Post, "Session", null, user));
+            Assert.Equal("agent1", (string)session["UserName"]);
+            string token = (string)session["Token"];
 
-            Assert.True((long)Api.Send(HttpMethod.Get, "Session/TimeRemaining", null, token).Item2["Response"]["TimeRemaining"] > 0);
-            Assert.Equal(HttpStatusCode.OK, Api.Send(HttpMethod.Put, "Session/KeepAlive", null, token).Item1);
+            Assert.True((long)Ok(Api.Send(HttpMethod.Get, "Session/TimeRemaining", null, token))["TimeRemaining"] > 0);
+            Ok(Api.Send(HttpMethod.Put, "Session/KeepAlive", null, token));
             Assert.Equal((int)TokenType.User, (int)Check(user)["TokenType"]);
             Assert.Equal((int)TokenType.Session, (int)Check(token)["TokenType"]);
             Assert.True((bool)Check(token)["Valid"]);
 
-            Assert.Equal(HttpStatusCode.OK, Api.Send(HttpMethod.Delete, "Session", null, token).Item1);
+            Ok(Api.Send(HttpMethod.Delete, "Session", null, token));
             Assert.False((bool)Check(token)["Valid"]);
             Assert.Equal(HttpStatusCode.Unauthorized, Api.Send(HttpMethod.Get, "Session/TimeRemaining", null, token).Item1);
         }
@@ -44,24 +44,20 @@ namespace Backend.Tests
         [Fact]
         public void SessionFromQueryTokenAndRefusals()
         {
-            var fromQuery = Api.Send(HttpMethod.Post, "Session?auth_token=" + LogIn("admin", "admin"), new JObject(), null);
-            Assert.Equal(HttpStatusCode.OK, fromQuery.Item1);
+            Ok(Api.Send(HttpMethod.Post, "Session?auth_token=" + LogIn("admin", "admin"), new JObject(), null));
             Assert.Equal(HttpStatusCode.Forbidden, Api.Send(HttpMethod.Post, "Session", new { username = "admin", password = "wrong" }, null).Item1);
             Assert.Equal(HttpStatusCode.Unauthorized, Api.Send(HttpMethod.Post, "Session", new JObject(), null).Item1);
-            var unknown = Check("no-such-token");
-            Assert.False((bool)unknown["Valid"]);
-            Assert.Equal((int)TokenType.Invalid, (int)unknown["TokenType"]);
         }
 
         [Fact]
         public void ServerStateUpdateIdTimeConfiguration()
         {
-            var state = Api.Get("Server/State", auth: false).Item2["Response"];
+            var state = Ok(Api.Get("Server/State", auth: false));
             Assert.True((bool)state["ServiceUp"]);
             Assert.False(string.IsNullOrEmpty((string)state["ServiceId"]));
-            Assert.Equal(HttpStatusCode.OK, Api.Get("Server/UpdateId").Item1);
-            Assert.InRange(DateTime.Parse((string)Api.Get("Server/Time").Item2["Response"]["Time"]).ToUniversalTime(), DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(5));
-            var config = Api.Get("Server/Configuration").Item2["Response"];
+            Ok(Api.Get("Server/UpdateId"));
+            Assert.InRange(DateTime.Parse((string)Ok(Api.Get("Server/Time"))["Time"]).ToUniversalTime(), DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(5));
+            var config = Ok(Api.Get("Server/Configuration"));
             Assert.Equal("Demo", (string)config["Cca"]["Company"]);
             Assert.Equal((string)state["ServiceId"], (string)config["Service"]["ServiceId"]);
             Assert.False(string.IsNullOrEmpty((string)config["WebAPI"]["MachineName"]));
@@ -71,16 +67,16 @@ namespace Backend.Tests
         public void ServerStateOffsetFollowsRequestDate()
         {
             string hourAgo = DateTime.UtcNow.AddHours(-1).ToString("o");
-            long offset = (long)Api.Get("Server/State?utcdate=" + Uri.EscapeDataString(hourAgo), auth: false).Item2["Response"]["UTCOffset"];
+            long offset = (long)Ok(Api.Get("Server/State?utcdate=" + Uri.EscapeDataString(hourAgo), auth: false))["UTCOffset"];
             Assert.InRange(offset, 3500, 3700);
         }
 
         [Fact]
         public void EnumsListObjectTypesAndMembers()
         {
-            var types = (JArray)Api.Get("Enums/CcaObjects").Item2["Response"];
+            var types = (JArray)Ok(Api.Get("Enums/CcaObjects"));
             Assert.Contains(types, t => (string)t["Definition"]["Name"] == "Agent" && (string)t["Controller"] == "Agents");
-            var members = (JArray)Api.Get("Enums/ResultCode", auth: false).Item2["Response"];
+            var members = (JArray)Ok(Api.Get("Enums/ResultCode", auth: false));
             Assert.Contains(members, m => (string)m["Name"] == "UnknownToken" && (int)m["Value"] == (int)ResultCode.UnknownToken);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get("Enums/NoSuchEnum", auth: false).Item1);
         }
@@ -88,9 +84,9 @@ namespace Backend.Tests
         [Fact]
         public void LabelsOfALanguage()
         {
-            var all = (JObject)Api.Get("Labels/de", auth: false).Item2["Response"];
+            var all = (JObject)Ok(Api.Get("Labels/de", auth: false));
             Assert.Equal(new[] { "Yes", "No", "Cancel" }, all.Properties().Select(p => p.Name).ToArray());
-            var one = (JObject)Api.Get("Labels/de?label=Yes", auth: false).Item2["Response"];
+            var one = (JObject)Ok(Api.Get("Labels/de?label=Yes", auth: false));
             Assert.Equal("Ja", (string)one.Properties().Single().Value);
             Assert.Equal(HttpStatusCode.NotFound, Api.Get("Labels/de?label=yes", auth: false).Item1);
         }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -42,7 +43,7 @@ namespace Backend.Tests
             return all;
         }
 
-        static long NewSkill(string name) { return (long)Api.Post("Skills", new { Name = name }).Item2["Response"]["NewId"]; }
+        static long NewSkill(string name) { return (long)Ok(Api.Post("Skills", new { Name = name }))["NewId"]; }
 
         [Fact]
         public void ObjectUpdatesReachTheSubscribedConnectionUntilUnsubscribed()
@@ -72,7 +73,7 @@ namespace Backend.Tests
         {
             string conn = Connect();
             Assert.Equal(Success, Call(conn, "SubscribeToCallEventNotifications", "calls", ""));
-            var started = Api.Post("Clients/Cati/StartManualCall", new { Number = "5550101", Tag = "signalr" }).Item2["Response"];
+            var started = Ok(Api.Post("Clients/Cati/StartManualCall", new { Number = "5550101", Tag = "signalr" }));
             var evt = WaitFor(conn, "NotifyCallEvent", "calls").First(c => (long)c["Args"][1] == (long)started["CallId"]);
             Assert.Equal(1, (long)evt["Args"][2]); // admin's agent id
             var call = evt["Args"][5];
@@ -92,7 +93,7 @@ namespace Backend.Tests
         public void ObjectEventsAndQuotaUpdatesReachTheSubscribedConnection()
         {
             string conn = Connect();
-            long list = (long)Api.Post("Lists", new { Name = "signalr-events" }).Item2["Response"]["NewId"];
+            long list = (long)Ok(Api.Post("Lists", new { Name = "signalr-events" }))["NewId"];
             Assert.Equal(Success, Call(conn, "SubscribeToObjectEventNotifications", "lists", "List", "4711," + list, ""));
             Api.Post("Lists/" + list + "/Start", new { });
             var evt = WaitFor(conn, "NotifyObjectEvent", "lists").First(c => Sub(c) == "lists");

@@ -5,6 +5,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -13,12 +14,6 @@ namespace Backend.Tests
     public class SurveyTasksTests
     {
         const string S = "SurveyTasks/1/";
-
-        static JToken Ok(System.Tuple<HttpStatusCode, JObject> reply)
-        {
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            return reply.Item2["Response"];
-        }
 
         static string DataToken(string url)
         {

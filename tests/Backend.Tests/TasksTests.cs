@@ -5,6 +5,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Backend.Tests.Api;
 
 namespace Backend.Tests
 {
@@ -43,16 +44,12 @@ namespace Backend.Tests
 
         static long Create(string controller, string encoding)
         {
-            var reply = Send(HttpMethod.Post, controller, Multipart("{\"Name\":\"" + controller + " test\"}", "main.txt", "first " + controller, encoding));
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            return (long)reply.Item2["Response"]["NewId"];
+            return (long)Ok(Send(HttpMethod.Post, controller, Multipart("{\"Name\":\"" + controller + " test\"}", "main.txt", "first " + controller, encoding)))["NewId"];
         }
 
         static string WorkingCopy(string url)
         {
-            var reply = Api.Get(url);
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
-            return Download((string)reply.Item2["Response"]["DataToken"]);
+            return Download((string)Ok(Api.Get(url))["DataToken"]);
         }
 
         [Theory]
@@ -62,7 +59,7 @@ namespace Backend.Tests
         public void CreateTaskWithFileAndReadItsWorkingCopy(string controller, string encoding, int objectType)
         {
             long id = Create(controller, encoding);
-            Assert.Equal(objectType, (int)Api.Get("Tasks/" + id).Item2["Response"]["CcaObjectType"]);
+            Assert.Equal(objectType, (int)Ok(Api.Get("Tasks/" + id))["CcaObjectType"]);
             Assert.Equal("first " + controller, WorkingCopy("Tasks/" + id + "/Content"));
             Assert.Equal("first " + controller, WorkingCopy(controller + "/" + id + "/Content"));
         }
@@ -75,8 +72,7 @@ namespace Backend.Tests
         public void UpdateTaskContent(string kind, string controller)
         {
             long id = Create(kind, null);
-            var reply = Send(HttpMethod.Put, controller + "/" + id + "/Content?ignoreWarnings=true", Multipart(null, "new.txt", "second", "base64"));
-            Assert.Equal(HttpStatusCode.OK, reply.Item1);
+            Ok(Send(HttpMethod.Put, controller + "/" + id + "/Content?ignoreWarnings=true", Multipart(null, "new.txt", "second", "base64")));
             Assert.Equal("second", WorkingCopy(controller + "/" + id + "/Content"));
         }
 
