@@ -7,8 +7,11 @@
 // - uploads keep their bytes under a data token; data-token status and (partial) downloads read them back;
 // - subscriptions are kept per connection and subscription id; the matching callbacks are sent;
 // - list commands check the list and its contacts; a contact's appointment is kept; database settings are encrypted with a given RSA key;
+// - finds compare by FindRelation's names on the member a condition names; a request naming what the store doesn't
+//   hold answers UnknownObject; permission checks, manual calls, job instances, SeeIn, quota locks and verification
+//   and interview values are answered from the store;
 // - objects only the back end creates (calls, recordings, surveys, interviews, quotas, languages, ...) come
-//   from the data file (data.json); commands answer Success.
+//   from the data file (data.json); commands that drive telephony, dialers and desktops answer Success.
 using System;
 using System.Collections;
 using System.Collections.Generic;

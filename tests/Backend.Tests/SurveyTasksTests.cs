@@ -2,7 +2,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Text;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using static Backend.Tests.Api;
