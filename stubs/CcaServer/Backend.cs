@@ -362,10 +362,11 @@ namespace CcaServer
             }
             if (n == "QuotaVerify")
                 return VerifyQuota(Num(q["taskId"]), a);
-            if (n == "SetQuotaValues")
+            var quotaNodes = n == "SetQuotaValues" ? QuotaNodes(Num(q["taskId"])) : null;
+            if (quotaNodes != null)
                 foreach (var change in (Array)q["changes"] ?? new object[0])
                 {
-                    var node = QuotaNodes(Num(q["taskId"])).FirstOrDefault(o => Num(Prop(o, "Token")) == Num(Prop(change, "QuotaToken")));
+                    var node = quotaNodes.FirstOrDefault(o => Num(Prop(o, "Token")) == Num(Prop(change, "QuotaToken")));
                     if (node == null) return "UnknownObject";
                     foreach (var c in (IDictionary<string, string>)Prop(change, "Changes") ?? new Dictionary<string, string>()) SetProp(node, c.Key, c.Value);
                 }
