@@ -326,7 +326,6 @@ namespace CcaServer
                         raw["State"] = "Finished";
                         raw["EndTime"] = DateTime.UtcNow;
                     }
-                return "Success";
             }
             if (n.StartsWith("GetAllow") || n == "GetEnvironmentEnabled")
             {
@@ -347,7 +346,6 @@ namespace CcaServer
                 a["host"] = (string)data["ccaConfiguration"]?["CcaExternalAddress"];
                 a["port"] = (int)data["ccaConfiguration"][(bool)q["iswebsocket"] ? "SeeInWebSocketPort" : "SeeInPort"] + (int)agent;
                 a["pass"] = pass;
-                return "Success";
             }
             if (n == "DeleteAuthenticationToken")
                 return Remove(ProxyType("AuthenticationToken"), null, false, o => (string)Prop(o, "Token") == Str(q, "tokenToDelete")) ? "Success" : "UnknownObject";

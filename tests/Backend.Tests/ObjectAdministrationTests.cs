@@ -94,7 +94,7 @@ namespace Backend.Tests
 
         // Sub-objects travel whole: a list's fields and a job schedule's daily timing read back as posted.
         [Theory]
-        [InlineData("Lists", "{\"Name\":\"fields\",\"Fields\":[{\"Name\":\"Phone\",\"Type\":10,\"Role\":2}]}")]
+        [InlineData("Lists", "{\"Name\":\"fields\",\"Fields\":[{\"Name\":\"Phone\",\"Type\":10,\"Role\":2},{\"Name\":\"City\"}]}")]
         [InlineData("JobSchedules", "{\"Name\":\"daily\",\"JobScheduleDaily\":{\"Interval\":2,\"Timezone\":1,\"StartTimeTZ\":\"2024-01-01T08:00:00Z\"}}")]
         public void SubObjectsReadBackAsPosted(string controller, string body)
         {

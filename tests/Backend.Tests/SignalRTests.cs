@@ -99,6 +99,9 @@ namespace Backend.Tests
             var evt = WaitFor(conn, "NotifyObjectEvent", "lists").First(c => Sub(c) == "lists");
             Assert.Equal(list, (long)evt["Args"][2]);
             Assert.Equal(Success, Call(conn, "UnsubscribeFromObjectEventNotifications", "lists"));
+            Assert.Equal(Success, Call(conn, "SubscribeToObjectEventNotifications", "links", "JobLink", "1", ""));
+            Ok(Api.Put("JobLinks/1/Start", null));
+            Assert.Equal("StartJob", (string)WaitFor(conn, "NotifyObjectEvent", "links").First(c => Sub(c) == "links")["Args"][3]);
 
             Assert.Equal(Success, Call(conn, "SubscribeToQuotaUpdateNotifications", "quota", 1, 0));
             Api.Post("SurveyTasks/1/Quota/Save", new { });

@@ -398,7 +398,7 @@ namespace SelteDex.CcaAPIReference {
         private System.DateTime EndTimeTZField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ContactCenter.Models.CcaObject.ListScheduleMonthlyType MonthlyTypeField;
+        private System.Nullable<ContactCenter.Models.CcaObject.ListScheduleMonthlyType> MonthlyTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private SelteDex.CcaAPIReference.Months MonthsField;
@@ -488,7 +488,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public ContactCenter.Models.CcaObject.ListScheduleMonthlyType MonthlyType {
+        public System.Nullable<ContactCenter.Models.CcaObject.ListScheduleMonthlyType> MonthlyType {
             get {
                 return this.MonthlyTypeField;
             }
@@ -1653,7 +1653,7 @@ namespace SelteDex.CcaAPIReference {
         private SelteDex.CcaAPIReference.ListFieldRole RoleField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private SelteDex.CcaAPIReference.ListFieldType TypeField;
+        private System.Nullable<SelteDex.CcaAPIReference.ListFieldType> TypeField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1692,7 +1692,7 @@ namespace SelteDex.CcaAPIReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public SelteDex.CcaAPIReference.ListFieldType Type {
+        public System.Nullable<SelteDex.CcaAPIReference.ListFieldType> Type {
             get {
                 return this.TypeField;
             }
