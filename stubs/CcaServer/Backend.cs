@@ -151,8 +151,6 @@ namespace CcaServer
                 case "GetApplicationFileVersion":
                     a[op.Result.Name] = (string)data["applicationFiles"]?[q["appFile"].ToString()]?["Version"];
                     return "Success";
-                case "GetApplicationFile":
-                    return ApplicationFile(q, a, op);
                 case "UploadFile":
                     {
                         string dt = Guid.NewGuid().ToString();
@@ -183,6 +181,7 @@ namespace CcaServer
                 switch (n)
                 {
                     case "LogOut": tokens.Remove(token); return "Success";
+                    case "GetApplicationFile": return ApplicationFile(q, a, op);
                     case "KeepAlive": tk.Expires = DateTime.UtcNow.AddSeconds(SessionSeconds); return "Success";
                     case "GetRemainingSession": a["seconds"] = (long)(tk.Expires - DateTime.UtcNow).TotalSeconds; return "Success";
                     case "CreateSession":
@@ -231,7 +230,7 @@ namespace CcaServer
                             string xml = Encoding.UTF8.GetString(bytes);
                             var t = ProxyType("SurveyInterviewData");
                             var m = Regex.Match(xml, @"<interview\b[^>]*\bid=""(\d+)""");
-                            long iv = m.Success ? long.Parse(m.Groups[1].Value) : All(t).Select(o => Num(Prop(o, "InterviewId"))).DefaultIfEmpty(0).Max() + 1;
+                            long iv = m.Success ? long.Parse(m.Groups[1].Value) : NextId(All(t), "InterviewId");
                             Remove(t, null, false, o => Num(Prop(o, "SurveyId")) == Num(q["surveyId"]) && Num(Prop(o, "InterviewId")) == iv);
                             var interview = Make(t, new { SurveyId = Num(q["surveyId"]), InterviewId = iv });
                             Raw.Add(interview, new JObject { ["Completed"] = true, ["Content"] = xml });
@@ -316,7 +315,7 @@ namespace CcaServer
                 long link = Num(q["joblinkid"]);
                 if (n == "StartJob")
                 {
-                    var run = Make(instance, new { Id = All(instance).Select(Id).DefaultIfEmpty(0).Max() + 1, JobLinkId = link });
+                    var run = Make(instance, new { Id = NextId(All(instance), "Id"), JobLinkId = link });
                     Raw.Add(run, new JObject { ["State"] = "Running", ["StartTime"] = DateTime.UtcNow });
                     Put(run);
                 }
@@ -502,7 +501,7 @@ namespace CcaServer
                 var ended = Enum.Parse(ProxyType("CallStatus"), "Ended");
                 long agent = Id(Valid(token)?.Agent);
                 var call = n == "CatiEndTask" ? All(live).FirstOrDefault(o => Num(Prop(o, "CallId")) == Num(q["callId"]) && !ended.Equals(Prop(o, "CallStatus")))
-                    : Make(live, new { CallId = Calls().Select(o => Num(Prop(o, "CallId"))).DefaultIfEmpty(0).Max() + 1, CallAgent = agent, CallStatus = Enum.Parse(ProxyType("CallStatus"), "ConnectingOutbound") });
+                    : Make(live, new { CallId = NextId(Calls(), "CallId"), CallAgent = agent, CallStatus = Enum.Parse(ProxyType("CallStatus"), "ConnectingOutbound") });
                 if (call == null) return "UnknownObject";
                 if (n == "CatiEndTask") SetProp(call, "CallStatus", ended);
                 else Put(call);
@@ -577,6 +576,9 @@ namespace CcaServer
         static PropertyInfo IdProp(Type t) => t.IsClass && t != typeof(string) ? t.GetProperty("Id") : null;
 
         static long Id(object o) => Num(Prop(o, "Id"));
+
+        /// <summary>One above the highest value of the member among the objects (1 when there are none).</summary>
+        static long NextId(IEnumerable<object> objects, string member) => objects.Select(o => Num(Prop(o, member))).DefaultIfEmpty(0).Max() + 1;
 
         void Put(object o)
         {
@@ -657,7 +659,7 @@ namespace CcaServer
                 // New ids are unique across one kind's family (Job, Task, Group: the gateway looks an id up in each kind).
                 var family = objPart.Type;
                 while (family.BaseType != null && family.BaseType.GetProperty("Id") != null && family.BaseType.Name != "BaseCcaObject") family = family.BaseType;
-                id = All(family).Select(Id).DefaultIfEmpty(0).Max() + 1;
+                id = NextId(All(family), "Id");
                 SetProp(o, "Id", id);
                 // A new object starts with the back end's defaults for the fields its proxy type doesn't carry.
                 if (defaults.TryGetValue(o.GetType().Name, out JObject d) && !Raw.TryGetValue(o, out _)) Raw.Add(o, (JObject)d.DeepClone());
@@ -807,7 +809,6 @@ namespace CcaServer
 
         string ApplicationFile(Dictionary<string, object> q, Dictionary<string, object> a, Op op)
         {
-            if (Valid(Str(q, "token")) == null) return "UnknownToken";
             string name = q["appFile"].ToString();
             var content = (string)data["applicationFiles"]?[name]?["Content"];
             if (content == null) { a[op.Result.Name] = null; return "FileNotFound"; }
@@ -820,7 +821,6 @@ namespace CcaServer
 
         string RecordingFile(Op op, Dictionary<string, object> q, Dictionary<string, object> a)
         {
-            if (Valid(Str(q, "token")) == null) return "UnknownToken";
             long callId = Num(q["callId"]);
             var rec = All(ProxyType("Recording")).FirstOrDefault(o => Num(Prop(o, "CallId")) == callId && data["recordingFiles"]?[Id(o).ToString()] != null);
             if (rec == null) return "UnknownObject";
@@ -882,7 +882,6 @@ namespace CcaServer
 
         string Subscribe(string n, Dictionary<string, object> q, Peer peer)
         {
-            if (Valid(Str(q, "token")) == null) return "UnknownToken";
             string kind = n.Contains("ObjectUpdate") ? "ObjectUpdate" : n.Contains("ObjectEvent") ? "ObjectEvent" : n.Contains("Quota") ? "Quota" : "CallEvent";
             string conn = Str(q, "connectionId"), sub = Str(q, "subscriptionId");
             bool existed = subs.RemoveAll(s => s.Kind == kind && s.ConnId == conn && s.SubId == sub) > 0;
