@@ -1,6 +1,7 @@
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
+using System.Globalization;
 using Newtonsoft.Json.Linq;
 using SelteDex.Filters;
 using SelteDex.Exceptions;
@@ -87,7 +88,7 @@ namespace SelteDex.Controllers
 			DateTime requestutc;
 			// The request time comes from the "utcdate" setting if it parses, otherwise the HTTP
 			// Date header, otherwise this server's UTC clock.
-			if (!DateTime.TryParse(utcdate, out requestutc))
+			if (!DateTime.TryParse(utcdate, CultureInfo.CurrentCulture, DateTimeStyles.AdjustToUniversal, out requestutc))
 			{
 				if (Request.Headers.Date.HasValue)
 				{
