@@ -262,14 +262,24 @@ namespace SelteDex.Controllers
             filters.Add(new CcaKeyValuePairOfstringstring() { Key = "JobInstanceId", Value = id.ToString() });
             GetJobInstancesResponse result = await ccaservice.CcaService.GetJobInstancesAsync(new GetJobInstancesRequest() { token = Utilities.GetToken(Request), lstFindArgs = filters.ToArray() });
 
-            // The result code is not checked here; any missing list gives 404.
+            // A failure result code throws; any missing list gives 404.
+            if (result != null && result.GetJobInstancesResult != ResultCode.Success)
+            {
+                throw new OperationFailedException(result.GetJobInstancesResult);
+            }
+
             if (result == null || result.outLstResults == null)
             {
                 return NotFound();
             }
 
-            // Only the first match is returned; an empty list yields 200 with a null body.
+            // Only the first match is returned; an empty list gives 404.
             JobInstance instance = result.outLstResults.FirstOrDefault();
+
+            if (instance == null)
+            {
+                return NotFound();
+            }
 
             return Ok(instance);
         }
