@@ -56,10 +56,15 @@ namespace SelteDex.Filters
 
 			lock(traceLock)
 			{
-				if (File.Exists(fileName))
-					File.AppendAllText(fileName, entry);
-				else
-					File.WriteAllText(fileName, entry);
+				try
+				{
+					if (File.Exists(fileName))
+						File.AppendAllText(fileName, entry);
+					else
+						File.WriteAllText(fileName, entry);
+				}
+				catch (IOException) { }
+				catch (UnauthorizedAccessException) { }
 			}
         }
 	}
