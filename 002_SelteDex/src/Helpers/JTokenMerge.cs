@@ -26,8 +26,8 @@ namespace SelteDex.Helpers
 				else
 				{
 					var leftObj = leftProp as JObject;
-					// no objects - replace
-					if (leftObj == null)
+					// not both objects - replace
+					if (leftObj == null || rightProp.Value.Type != JTokenType.Object)
 					{
 						var leftProperty = leftProp.Parent as JProperty;
 						leftProperty.Value = rightProp.Value;
