@@ -209,6 +209,11 @@ namespace SelteDex.Helpers
 		private System.Threading.Timer reconnectTimer = null;
 
 		/// <summary>
+		/// Guards replacement of the shared client instances.
+		/// </summary>
+		private readonly object clientSwapLock = new object();
+
+		/// <summary>
 		/// Verifies the clients (on thread).
 		/// </summary>
 		/// <param name="Timeout">The timeout.</param>
@@ -363,6 +368,8 @@ namespace SelteDex.Helpers
 				duplexClient.InnerDuplexChannel.Faulted += InnerDuplexChannel_Faulted;
 			}
 
+			lock (clientSwapLock)
+			{
 			if (Client != null)
             {
 				client = Client as ClientBase<TInterface>;
@@ -376,6 +383,7 @@ namespace SelteDex.Helpers
 			}
 
 			Client = oClient;
+			}
 			return VerifyClientResult.Created;
 		}
 
