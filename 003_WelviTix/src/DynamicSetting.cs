@@ -23,6 +23,7 @@ namespace WelviTix
             {
                 CMergeQuestionnaireInteractive.CDynamicSettings.EmptyDynamicSetting(currentSetting);
                 new IntPtr(currentSetting).Destroy(sizeof(CMergeQuestionnaireInteractive.CDynamicSettings));
+                setting = null;
             }
             GC.KeepAlive(this);
         }
