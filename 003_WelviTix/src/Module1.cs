@@ -16,7 +16,7 @@ internal partial class Module1
     [DllImport("", EntryPoint = "??Z?$CStr@D@@Q$BT@EABV0@PEBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int CompareCString(ATL.gg* text, char* other);
-    [DllImport("", EntryPoint = "??0CInternetTheme@@QEAA@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("", EntryPoint = "??1CInternetTheme@@QEAA@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void ReleaseInternetTheme(CInternetTheme* theme);
 
@@ -717,7 +717,7 @@ internal partial class Module1
                 int _switchValue;
                 string pathRoot;
                 pathRoot = System.IO.Path.GetPathRoot(path);
-                if (pathRoot.StartsWith("\\\\") || pathRoot.EndsWith("\\"))
+                if (pathRoot.StartsWith("\\\\"))
                 {
                     _switchValue = 1;
                 }
