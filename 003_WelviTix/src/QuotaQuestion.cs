@@ -495,11 +495,13 @@ namespace WelviTix
             // The group is removed through the quota using its token, not through this question's
             // handle.
             Module1.qgj(_Quota.RawPointer, nToken);
+            _AllocatedForWeb = null;
+            _AllocatedForFace = null;
             // If the group was a direct child, the whole response collection is rebuilt from the
             // native set. Otherwise only the parent group refreshes its response set.
             if (parent.Token == Token)
             {
-                // Allocation caches are not cleared here.
+                // Allocation caches were cleared above.
                 _QuotaResponses = new QuotaResponseCollection(_Quota, Token, (CQuotaResponseSet)_pQuotaQuestion);
             }
             else
