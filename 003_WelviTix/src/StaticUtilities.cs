@@ -14,7 +14,7 @@ namespace WelviTix
         {
             try
             {
-                var fileStream = new FileStream(fullPath, FileMode.Open);
+                var fileStream = new FileStream(fullPath, FileMode.Open, FileAccess.Read);
                 // The cast to int means files of 2 GB or more cannot be read in one call.
                 var data = new BinaryReader(fileStream).ReadBytes((int)fileStream.Length);
                 fileStream.Close();
