@@ -2283,10 +2283,10 @@ namespace WelviTix
                             do
                             {
                                 CQuestionnaire* pEnqueteNat = this.questionnaire.op_MemberSelection();
-                                // A question is included when bUnknown differs from
+                                // A question is included when bUnknown equals
                                 // isForDeletedItems. QuestionIterator.MoveNext applies the same
                                 // test, so Count and enumeration agree.
-                                if (isForDeletedItems != pEnqueteNat->apQuestions[questionNo]->bUnknown)
+                                if (isForDeletedItems == pEnqueteNat->apQuestions[questionNo]->bUnknown)
                                     filteredCount = (filteredCount + 1);
                                 questionNo = (questionNo + 1);
                             } while (questionNo < questionnaire.op_MemberSelection()->nombreQuestions);
@@ -2444,7 +2444,7 @@ namespace WelviTix
                         do
                         {
                             CQuestionnaire* pEnqueteNat = this.questionnaire.op_MemberSelection();
-                            if (isForDeletedItems != pEnqueteNat->apQuestions[index]->bUnknown)
+                            if (isForDeletedItems == pEnqueteNat->apQuestions[index]->bUnknown)
                                 break;
                             i = index + 1;
                             index = i;
