@@ -164,16 +164,24 @@ namespace SelteDex.Controllers
             filters.Add(new CcaKeyValuePairOfstringstring() { Key = "JobInstanceId", Value = id.ToString() });
             GetJobInstancesResponse result = await ccaservice.CcaService.GetJobInstancesAsync(new GetJobInstancesRequest() { token = Utilities.GetToken(Request), lstFindArgs = filters.ToArray() });
 
-            // Unlike GetInstances, a null response or failed lookup with no list gives 404 and the
-            // result code is not inspected.
+            // A failure result code throws; a null response or missing list gives 404.
+            if (result != null && result.GetJobInstancesResult != ResultCode.Success)
+            {
+                throw new OperationFailedException(result.GetJobInstancesResult);
+            }
+
             if (result == null || result.outLstResults == null)
             {
                 return NotFound();
             }
 
-            // Only the first match is returned; an empty list yields 200 with a null body rather
-            // than 404.
+            // Only the first match is returned; an empty list gives 404.
             JobInstance instance = result.outLstResults.FirstOrDefault();
+
+            if (instance == null)
+            {
+                return NotFound();
+            }
 
             return Ok(instance);
         }
