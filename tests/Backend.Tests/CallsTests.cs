@@ -34,13 +34,11 @@ namespace Backend.Tests
 
         static long NewAnnotation(long call, string type, int start, int end, long channel = 0, long group = 0)
         {
-            var reply = Api.Post("Calls/Annotations", new JObject
+            return (long)Ok(Api.Post("Calls/Annotations", new JObject
             {
                 ["CallId"] = call, ["Type"] = type, ["ChannelId"] = channel, ["KeywordGroupId"] = group,
                 ["StartTime"] = new DateTime(2024, 5, 2, 9, 0, start, DateTimeKind.Utc), ["EndTime"] = new DateTime(2024, 5, 2, 9, 0, end, DateTimeKind.Utc),
-            });
-            Ok(reply);
-            return (long)reply.Item2["Response"]["NewId"];
+            }))["NewId"];
         }
 
         [Fact]
@@ -56,8 +54,7 @@ namespace Backend.Tests
         [Fact]
         public void FindCallsAsynchronously()
         {
-            var start = Ok(Api.Post("Calls/Find", new JObject { ["Operator"] = "or", ["Conditions"] = new JArray(new JObject { ["Param"] = "CallId", ["Relation"] = "Equals", ["Value"] = "2" }) }));
-            long id = (long)start;
+            long id = (long)Ok(Api.Post("Calls/Find", new JObject { ["Operator"] = "or", ["Conditions"] = new JArray(new JObject { ["Param"] = "CallId", ["Relation"] = "Equals", ["Value"] = "2" }) }));
             Assert.Equal(100, (int)Ok(Api.Get("Calls/Find/" + id + "/Status")));
             Assert.Equal(2L, (long)Ok(Api.Get("Calls/Find/" + id)).Single()["CallId"]);
         }
@@ -202,12 +199,11 @@ namespace Backend.Tests
         [Fact]
         public void RecordingDeletionDates()
         {
-            var reply = Api.Post("Calls/Recordings/SetDeletionDate", new JObject
+            Ok(Api.Post("Calls/Recordings/SetDeletionDate", new JObject
             {
                 ["ignoreerrors"] = false,
                 ["deletiondates"] = new JArray(new JObject { ["callid"] = "1", ["deletiondate"] = "2030-01-01" }, new JObject { ["callid"] = "2", ["deletiondate"] = "2030-02-01T10:00:00" }),
-            });
-            Ok(reply);
+            }));
         }
 
         [Theory]

@@ -14,8 +14,7 @@ namespace Backend.Tests
         [Fact]
         public void KeyedActionWithoutTokenIsRefused()
         {
-            var reply = Api.Get("Server/UpdateId", auth: false);
-            Assert.Equal(HttpStatusCode.Unauthorized, reply.Item1);
+            Assert.Equal(HttpStatusCode.Unauthorized, Api.Get("Server/UpdateId", auth: false).Item1);
         }
     }
 }

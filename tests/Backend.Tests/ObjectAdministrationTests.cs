@@ -67,17 +67,17 @@ namespace Backend.Tests
         public void CreateListGetUpdateDelete(string controller, bool hasDefault)
         {
             string name = Unique(controller);
-            long a = Create(controller, new { Name = name });
-            AssertListed(controller, a);
+            long id = Create(controller, new { Name = name });
+            AssertListed(controller, id);
             if (hasDefault)
                 Assert.Equal(0L, (long)Ok(Api.Get(controller + "/Default"))["Id"]);
-            Assert.Equal(name, (string)Ok(Api.Get(controller + "/" + a))["Name"]);
+            Assert.Equal(name, (string)Ok(Api.Get(controller + "/" + id))["Name"]);
 
-            Ok(Api.Put(controller + "/" + a, new { Name = name + "-renamed" }));
-            Assert.Equal(name + "-renamed", (string)Ok(Api.Get(controller + "/" + a))["Name"]);
+            Ok(Api.Put(controller + "/" + id, new { Name = name + "-renamed" }));
+            Assert.Equal(name + "-renamed", (string)Ok(Api.Get(controller + "/" + id))["Name"]);
 
-            Ok(Api.Delete(controller + "/" + a));
-            Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/" + a).Item1);
+            Ok(Api.Delete(controller + "/" + id));
+            Assert.Equal(HttpStatusCode.NotFound, Api.Get(controller + "/" + id).Item1);
         }
 
         // A stray Id in the body is replaced on create; on update the stored Id wins and the other object is untouched.

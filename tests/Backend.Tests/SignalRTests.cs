@@ -14,7 +14,7 @@ namespace Backend.Tests
     /// </summary>
     public class SignalRTests
     {
-        const int Success = 0, UnknownObject = 103, InvalidArgs = 114;
+        const int Success = (int)SelteDex.CcaAPIReference.ResultCode.Success, UnknownObject = (int)SelteDex.CcaAPIReference.ResultCode.UnknownObject, InvalidArgs = (int)SelteDex.CcaAPIReference.ResultCode.InvalidArgs;
 
         static string Connect() { return (string)JObject.Parse(Api.Raw("signalr/connect?hub=CcaAPI"))["ConnectionId"]; }
 
