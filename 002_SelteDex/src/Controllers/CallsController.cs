@@ -132,7 +132,7 @@ namespace SelteDex.Controllers
                     settings.Converters.Add(new JsonEnumTypeConverter());
                     // Validity check only; any parse failure becomes 400, and the value is re-read
                     // from the JObject below.
-                    var result = JsonConvert.DeserializeObject<FindCallNestedCondition>(FindCallNestedCondition, settings);
+                    JsonConvert.DeserializeObject<FindCallNestedCondition>(FindCallNestedCondition, settings);
                     jObj = JObject.Parse(FindCallNestedCondition);
                     fccbncreq.conditions = jObj.ToObject<FindCallNestedCondition>();
                 }
@@ -232,7 +232,7 @@ namespace SelteDex.Controllers
                     // Typed deserialization with the enum converter is the validity check:
                     // malformed JSON or bad enum names throw and give 400. The result itself is
                     // not used; the JObject form is what is sent.
-                    var result = JsonConvert.DeserializeObject<FindAnnotationNestedCondition>(annotationRequest.FindAnnotationNestedCondition, settings);
+                    JsonConvert.DeserializeObject<FindAnnotationNestedCondition>(annotationRequest.FindAnnotationNestedCondition, settings);
                     jObj = JObject.Parse(annotationRequest.FindAnnotationNestedCondition);
                     // Without the workflow filter the caller's condition becomes the root; with
                     // it, the caller's condition is nested under the AND root.

@@ -24,8 +24,7 @@ namespace SelteDex.Controllers
         {
             // The settings are parsed from the request regardless; the per-type sections below are
             // only read when the settings query string was given.
-            var psettings = APIHelper.GetSettings(Request); //First we turn the settings into an object
-            JObject settingsobject = psettings;
+            JObject settingsobject = APIHelper.GetSettings(Request); //First we turn the settings into an object
             JObject insettings = null;
             JObject outsettings = null;
             JObject capisettings = null;

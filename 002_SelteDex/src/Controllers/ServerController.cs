@@ -123,7 +123,7 @@ namespace SelteDex.Controllers
 			{
 				// The call serves only as a liveness probe. Its result is discarded, and any
 				// exception means the backend is unreachable.
-				string removed = ccaservice.CcaService.GetIPAddress();
+				ccaservice.CcaService.GetIPAddress();
 			}
 			catch (Exception)
 			{

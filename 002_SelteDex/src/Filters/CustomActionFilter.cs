@@ -98,7 +98,7 @@ namespace SelteDex.Filters
 						File.WriteAllText(fileName, entry);
 				}
             }
-            catch (Exception ex2) { }
+            catch (Exception) { }
         }
     }
 }

@@ -20,8 +20,6 @@ namespace SelteDex.Helpers
         /// </summary>
         public APIRequest(HttpRequestMessage request)
         {
-            var ctx = request.GetRequestContext();
-
             this.Method = request.Method.ToString();
             this.Url = request.RequestUri.ToString();
         }

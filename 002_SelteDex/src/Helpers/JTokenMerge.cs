@@ -16,8 +16,7 @@ namespace SelteDex.Helpers
 		{
 			foreach (var rightChild in right.Children<JProperty>())
 			{
-				var rightProp = rightChild;
-				var leftProp = left.SelectToken(rightProp.Name);
+				var leftProp = left.SelectToken(rightChild.Name);
 				// no matching property, just add
 				if (leftProp == null)
 				{
@@ -27,14 +26,14 @@ namespace SelteDex.Helpers
 				{
 					var leftObj = leftProp as JObject;
 					// not both objects - replace
-					if (leftObj == null || rightProp.Value.Type != JTokenType.Object)
+					if (leftObj == null || rightChild.Value.Type != JTokenType.Object)
 					{
 						var leftProperty = leftProp.Parent as JProperty;
-						leftProperty.Value = rightProp.Value;
+						leftProperty.Value = rightChild.Value;
 					}
 					else
 					{
-						MergeInto(leftObj, rightProp.Value);
+						MergeInto(leftObj, rightChild.Value);
 					}
 				}
 			}

@@ -81,10 +81,9 @@ namespace SelteDex.Helpers
         {
             var jsonObject = JObject.Load(reader);
             var target = new T();
-            var type = objectType;
             System.Collections.Generic.ICollection<string> changedPropertiesCollection = null;
 
-            var changedPropertiesField = type.GetField("ChangedProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetField);
+            var changedPropertiesField = objectType.GetField("ChangedProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetField);
             if (changedPropertiesField != null && typeof(System.Collections.Generic.ICollection<string>).IsAssignableFrom(changedPropertiesField.FieldType))
             {
                 // The collection must already be created by T's constructor; if the field is null
