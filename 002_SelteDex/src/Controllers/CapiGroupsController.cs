@@ -39,13 +39,13 @@ namespace SelteDex.Controllers
 		public async Task<IHttpActionResult> Get(int id, [FromUri] CapiGroupSettings usettings, [FromUri] string settings = null)
 		{
 			var jsettings = APIHelper.GetSettings(Request);
-			var agent = await APIHelper.GetObjectTaskAsync<CapiGroup, CapiGroupSettings>(Request, id, Utilities.MergeObjects(new CapiGroupSettings { CapiMemberships = true }, jsettings));
-			if (agent == null)
+			var capiGroup = await APIHelper.GetObjectTaskAsync<CapiGroup, CapiGroupSettings>(Request, id, Utilities.MergeObjects(new CapiGroupSettings { CapiMemberships = true }, jsettings));
+			if (capiGroup == null)
 			{
 				return NotFound();
 			}
 
-			return Ok(agent);
+			return Ok(capiGroup);
 		}
 
 		/// <summary>
@@ -60,13 +60,13 @@ namespace SelteDex.Controllers
 			var jsettings = APIHelper.GetSettings(Request);
 			// ID 0 requests the default group. Unlike the other reads, no details are switched on
 			// by default, so only query settings add them.
-			var agent = await APIHelper.GetObjectTaskAsync<CapiGroup, CapiGroupSettings>(Request, 0, Utilities.MergeObjects(new CapiGroupSettings(), jsettings));
-			if (agent == null)
+			var capiGroup = await APIHelper.GetObjectTaskAsync<CapiGroup, CapiGroupSettings>(Request, 0, Utilities.MergeObjects(new CapiGroupSettings(), jsettings));
+			if (capiGroup == null)
 			{
 				return NotFound();
 			}
 
-			return Ok(agent);
+			return Ok(capiGroup);
 		}
 
 		[RequireAPIKey]

@@ -70,30 +70,30 @@ namespace SelteDex.Controllers
             SpeechJobSettings jobsettings = Utilities.MergeObjects<SpeechJobSettings>(new SpeechJobSettings(), objsettings);
             // Speech jobs are tried first, so if an ID exists under more than one kind, the speech
             // job wins.
-            Job speechjob = await APIHelper.GetObjectTaskAsync<SpeechJob, SpeechJobSettings>(base.Request, id, jobsettings);
-            if (speechjob == null)
+            Job job = await APIHelper.GetObjectTaskAsync<SpeechJob, SpeechJobSettings>(base.Request, id, jobsettings);
+            if (job == null)
             {
                 var jobemailsettings = Utilities.MergeObjects(new ListJobEmailSettings(), objsettings);
-                speechjob = await APIHelper.GetObjectTaskAsync<ListJobEmail, ListJobEmailSettings>(base.Request, id, jobemailsettings);
+                job = await APIHelper.GetObjectTaskAsync<ListJobEmail, ListJobEmailSettings>(base.Request, id, jobemailsettings);
             }
-            if (speechjob == null)
+            if (job == null)
             {
                 // UpdateFields defaults to true here as well, matching the list action.
                 var jobupdatedatasettings = Utilities.MergeObjects(new ListJobUpdateDataSettings() { UpdateFields = true }, objsettings);
-                speechjob = await APIHelper.GetObjectTaskAsync<ListJobUpdateData, ListJobUpdateDataSettings>(base.Request, id, jobupdatedatasettings);
+                job = await APIHelper.GetObjectTaskAsync<ListJobUpdateData, ListJobUpdateDataSettings>(base.Request, id, jobupdatedatasettings);
             }
-            if (speechjob == null)
+            if (job == null)
             {
                 var jobswitchcontactmodesettings = Utilities.MergeObjects(new ListJobSwitchContactModeSettings(), objsettings);
-                speechjob = await APIHelper.GetObjectTaskAsync<ListJobSwitchContactMode, ListJobSwitchContactModeSettings>(base.Request, id, jobswitchcontactmodesettings);
+                job = await APIHelper.GetObjectTaskAsync<ListJobSwitchContactMode, ListJobSwitchContactModeSettings>(base.Request, id, jobswitchcontactmodesettings);
             }
 
             // A 404 is returned only after all four lookups come back null.
-            if (speechjob == null)
+            if (job == null)
             {
                 return NotFound();
             }
-            return Ok(speechjob);
+            return Ok(job);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace SelteDex.Controllers
 		public async Task<IHttpActionResult> Put(int id, JObject data)
 		{
 			// UpdateFields = true makes this PUT change only the fields present in the request
-			// body. Of the three controllers shown, only this one sets it.
+			// body. Of the three list-job controllers, only this one sets it.
 			await APIHelper.PutObjectTaskAsync<ListJobUpdateData, ListJobUpdateDataSettings>(Request, new ListJobUpdateDataSettings { UpdateFields = true }, id, data);
 
 			return Ok();

@@ -28,7 +28,7 @@ namespace SelteDex.Controllers
         [ResponseType(typeof(List[]))]
         public async Task<IHttpActionResult> Get([FromUri]ListSettings usettings, [FromUri]string settings = null)
         {
-            JObject fettings = APIHelper.GetSettings(Request);
+            JObject jsettings = APIHelper.GetSettings(Request);
             // The defaults request every optional section. Settings parsed from the request are
             // merged over them, so a caller can switch sections off. The usettings and settings
             // parameters are declared only so the query string binds; the values are read again
@@ -40,7 +40,7 @@ namespace SelteDex.Controllers
                 MailingOptions = true,
                 Schedules = true,
                 DerivationSettings = true,
-            }, fettings));
+            }, jsettings));
             return Ok(listresult);
         }
 
@@ -48,7 +48,7 @@ namespace SelteDex.Controllers
         [ResponseType(typeof(List))]
         public async Task<IHttpActionResult> Get(int id, [FromUri]ListSettings usettings, [FromUri]string settings = null)
         {
-            JObject fettings = APIHelper.GetSettings(Request);
+            JObject jsettings = APIHelper.GetSettings(Request);
             var listresult = await APIHelper.GetObjectTaskAsync<List, ListSettings>(Request, id, Utilities.MergeObjects<ListSettings>(new ListSettings()
             {
                 AppointmentSettings = true,
@@ -56,7 +56,7 @@ namespace SelteDex.Controllers
                 MailingOptions = true,
                 Schedules = true,
                 DerivationSettings = true,
-            }, fettings));
+            }, jsettings));
 
             if (listresult == null)
             {
@@ -99,7 +99,7 @@ namespace SelteDex.Controllers
         [ResponseType(typeof(List))]
         public async Task<IHttpActionResult> Default([FromUri]ListSettings usettings, [FromUri]string settings = null)
         {
-            JObject fettings = APIHelper.GetSettings(Request);
+            JObject jsettings = APIHelper.GetSettings(Request);
             // Id 0 asks for the default list template rather than a stored list. It uses the same
             // default sections as a normal read.
             var listresult = await APIHelper.GetObjectTaskAsync<List, ListSettings>(Request, 0, Utilities.MergeObjects<ListSettings>(new ListSettings()
@@ -109,7 +109,7 @@ namespace SelteDex.Controllers
                 MailingOptions = true,
                 Schedules = true,
                 DerivationSettings = true,
-            }, fettings));
+            }, jsettings));
 
             if (listresult == null)
             {
@@ -528,10 +528,10 @@ namespace SelteDex.Controllers
                 }
             }
 
-            var setappfesult = await ccaservice.CcaService.SetListContactAppointmentAsync(Utilities.GetToken(Request), id, contactid, fullAppointment);
-            if (setappfesult != ResultCode.Success)
+            var setappresult = await ccaservice.CcaService.SetListContactAppointmentAsync(Utilities.GetToken(Request), id, contactid, fullAppointment);
+            if (setappresult != ResultCode.Success)
             {
-                throw new OperationFailedException(setappfesult, "");
+                throw new OperationFailedException(setappresult, "");
             }
 
             return Ok();

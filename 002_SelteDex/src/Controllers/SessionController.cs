@@ -90,12 +90,12 @@ namespace SelteDex.Controllers
 
 				if (string.IsNullOrEmpty(token))
 				{
-					string queryramaterial = ActionContext.Request.RequestUri.Query;
-					if (!string.IsNullOrWhiteSpace(queryramaterial))
+					string query = ActionContext.Request.RequestUri.Query;
+					if (!string.IsNullOrWhiteSpace(query))
 					{
 						// Substring(1) strips the leading '?' of the query before parsing. The
 						// token is read from "auth_token".
-						token = HttpUtility.ParseQueryString(queryramaterial.Substring(1))["auth_token"];
+						token = HttpUtility.ParseQueryString(query.Substring(1))["auth_token"];
 					}
 				}
 

@@ -695,11 +695,11 @@ namespace SelteDex.Controllers
             // When the body binds to no list elements but its raw JSON is an object, the alternate
             // shape is read instead. That shape is { changes: [ { QuotaToken, Changes: { name:
             // value } } ] }, and each change value is passed on as a string exactly as given.
-            if (data != null && data.Count == 0 && (object)data.RawData is JObject)
+            if (data != null && data.Count == 0 && data.RawData is JObject)
             {
                     // A missing "changes" or "Changes" key, or a missing QuotaToken, throws here
                     // rather than producing a BadRequest.
-                    foreach (var quotaLineidWithChanges in (JToken)data.RawData["changes"])
+                    foreach (var quotaLineidWithChanges in data.RawData["changes"])
                     {
                         var changes = new Dictionary<string, string>();
                         foreach (var h in quotaLineidWithChanges["Changes"].Value<JObject>())
@@ -717,13 +717,13 @@ namespace SelteDex.Controllers
                 // resetting the other fields to their defaults.
                 var t = typeof(UpdateQuotaLineValues);
 
-                foreach (UpdateQuotaLineValues d2 in data)
+                foreach (UpdateQuotaLineValues lineValues in data)
                 {
                     QuotaValues v = new QuotaValues();
-                    v.QuotaToken = d2.Token;
+                    v.QuotaToken = lineValues.Token;
                     v.Changes = new Dictionary<string, string>();
                     // Token identifies the line and is never sent as a change itself.
-                    foreach (var field in d2.ChangedProperties.Where(p => p != nameof(UpdateQuotaLineValues.Token)))
+                    foreach (var field in lineValues.ChangedProperties.Where(p => p != nameof(UpdateQuotaLineValues.Token)))
                     {
                         var propertyinfo = t.GetProperty(field);
                         if (propertyinfo != null)
@@ -732,14 +732,14 @@ namespace SelteDex.Controllers
                             // as "1" rather than its member name.
                             if (propertyinfo.PropertyType.IsEnum)
                             {
-                                v.Changes.Add(propertyinfo.Name, ((int)propertyinfo.GetValue(d2)).ToString());
+                                v.Changes.Add(propertyinfo.Name, ((int)propertyinfo.GetValue(lineValues)).ToString());
                             }
                             else
                             {
                                 // Non-enum values use ToString, which follows the current culture.
                                 // A double such as 12.5 may therefore be formatted with a comma on
                                 // some server cultures.
-                                v.Changes.Add(propertyinfo.Name, propertyinfo.GetValue(d2).ToString());
+                                v.Changes.Add(propertyinfo.Name, propertyinfo.GetValue(lineValues).ToString());
                             }
                         }
                     }
@@ -888,9 +888,9 @@ namespace SelteDex.Controllers
             // move fails, the new group stays in the quota structure and an error is returned.
             if (data.Responses?.Length > 0)
             {
-                var result2 = await ccaservice.CcaQuota.MoveResponsesAsync(Utilities.GetToken(Request), id, token, data.Responses, result.newQuotaToken);
-                if (result2 != ResultCode.Success)
-                    throw new OperationFailedException(result2);
+                var moveResult = await ccaservice.CcaQuota.MoveResponsesAsync(Utilities.GetToken(Request), id, token, data.Responses, result.newQuotaToken);
+                if (moveResult != ResultCode.Success)
+                    throw new OperationFailedException(moveResult);
             }
 
             return Ok(new { token = result.newQuotaToken });
@@ -1440,15 +1440,15 @@ namespace SelteDex.Controllers
         [HttpGet, RequireAPIKey, ResponseType(typeof(short)), Route("SurveyTasks/{id}/FindInterviews/{requestId}/Status")]
         public async Task<IHttpActionResult> GetFindInterviewsStatus(long id, long requestId)
         {
-            var adstatus = await ccaservice.CcaService.GetFindSurveyInterviewIdsStatusAsync(
+            var findStatus = await ccaservice.CcaService.GetFindSurveyInterviewIdsStatusAsync(
                 new GetFindSurveyInterviewIdsStatusRequest
                     {
                         token = Utilities.GetToken(Request),
                         findInterviewRequestId = requestId
                     });
-            if (adstatus.GetFindSurveyInterviewIdsStatusResult != ResultCode.Success)
-                throw new OperationFailedException(adstatus.GetFindSurveyInterviewIdsStatusResult);
-            return Ok(adstatus.percentage);
+            if (findStatus.GetFindSurveyInterviewIdsStatusResult != ResultCode.Success)
+                throw new OperationFailedException(findStatus.GetFindSurveyInterviewIdsStatusResult);
+            return Ok(findStatus.percentage);
         }
 
         /// <summary>
@@ -1558,7 +1558,7 @@ namespace SelteDex.Controllers
                     interviewIds = result.interviewIds;
                 }
             }
-            var result2 = await ccaservice.CcaService.GetSurveyQuestionDataAsync(new GetSurveyQuestionDataRequest
+            var questionDataResult = await ccaservice.CcaService.GetSurveyQuestionDataAsync(new GetSurveyQuestionDataRequest
             {
                 token = Utilities.GetToken(Request),
                 surveyId = id,
@@ -1569,9 +1569,9 @@ namespace SelteDex.Controllers
                 fromId = fromInterviewId,
                 count = numberOfInterviews
             });
-            if (result2.GetSurveyQuestionDataResult != ResultCode.Success)
-                throw new OperationFailedException(result2.GetSurveyQuestionDataResult);
-            return Ok(result2.data);
+            if (questionDataResult.GetSurveyQuestionDataResult != ResultCode.Success)
+                throw new OperationFailedException(questionDataResult.GetSurveyQuestionDataResult);
+            return Ok(questionDataResult.data);
         }
 
         public class UpdateInterviewsDataRequest
@@ -1676,15 +1676,15 @@ namespace SelteDex.Controllers
         [HttpGet, RequireAPIKey, ResponseType(typeof(short)), Route("SurveyTasks/FindInterviews/{requestId}/Status")]
         public async Task<IHttpActionResult> GetFindInterviewsAllSurveysStatus(long requestId)
         {
-            var adstatus = await ccaservice.CcaService.GetFindInterviewsInAllSurveysStatusAsync(
+            var findStatus = await ccaservice.CcaService.GetFindInterviewsInAllSurveysStatusAsync(
                 new GetFindInterviewsInAllSurveysStatusRequest()
                     {
                         token = Utilities.GetToken(Request),
                         findInterviewsInAllSurveysRequestId = requestId
                     });
-            if (adstatus.GetFindInterviewsInAllSurveysStatusResult != ResultCode.Success)
-                throw new OperationFailedException(adstatus.GetFindInterviewsInAllSurveysStatusResult);
-            return Ok(adstatus.percentage);
+            if (findStatus.GetFindInterviewsInAllSurveysStatusResult != ResultCode.Success)
+                throw new OperationFailedException(findStatus.GetFindInterviewsInAllSurveysStatusResult);
+            return Ok(findStatus.percentage);
         }
 
         /// <summary>

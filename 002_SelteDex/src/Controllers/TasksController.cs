@@ -158,12 +158,12 @@ namespace SelteDex.Controllers
                 throw new OperationFailedException(ResultCode.UnknownObject, "");
 
 
-            var task = new UpdateTaskContentRequest();
-            task.token = Utilities.GetToken(this.Request);
-            task.surveyid = id;
-            task.ignoreWarnings = args.IgnoreWarnings;
-            task.datatoken = strDataToken;
-            var result = await ccaservice.CcaService.UpdateTaskContentAsync(task);
+            var contentRequest = new UpdateTaskContentRequest();
+            contentRequest.token = Utilities.GetToken(this.Request);
+            contentRequest.surveyid = id;
+            contentRequest.ignoreWarnings = args.IgnoreWarnings;
+            contentRequest.datatoken = strDataToken;
+            var result = await ccaservice.CcaService.UpdateTaskContentAsync(contentRequest);
 
             // Compatibility warnings and aborted updates are reported to the caller as 400 with
             // the service message, so the client can retry with IgnoreWarnings set.

@@ -235,13 +235,13 @@ namespace SelteDex.Controllers
                 throw new OperationFailedException(ResultCode.UnknownObject, "");
             }
 
-            var task = new UpdateTaskContentRequest();
-            task.token = Utilities.GetToken(this.Request);
+            var contentRequest = new UpdateTaskContentRequest();
+            contentRequest.token = Utilities.GetToken(this.Request);
             // The service request field is named surveyid but carries the id of any task kind.
-            task.surveyid = id;
-            task.ignoreWarnings = ignoreWarnings;
-            task.datatoken = strDataToken;
-            var result = await ccaservice.CcaService.UpdateTaskContentAsync(task);
+            contentRequest.surveyid = id;
+            contentRequest.ignoreWarnings = ignoreWarnings;
+            contentRequest.datatoken = strDataToken;
+            var result = await ccaservice.CcaService.UpdateTaskContentAsync(contentRequest);
 
             // Warnings and aborts come back as 400 with the service code and message so the caller
             // can resend with ignoreWarnings true.

@@ -300,17 +300,17 @@ namespace SelteDex.Helpers
             ServiceObject ccaservice = ServiceObject.GetInstance();
 
             // Delete methods take an int id, unlike the long ids used for reads and writes.
-            MethodInfo method = GetMagicServiceTypeByObjectType(ccaservice, typeof(T)).GetMethod("Delete" + typeof(T).Name);
+            MethodInfo method = GetServiceClientType(ccaservice, typeof(T)).GetMethod("Delete" + typeof(T).Name);
 
             object[] args = 
             {
                 Utilities.GetToken(request),
-                (int) id
+                id
             };
 
             // The target instance must be the same client whose type supplied the method, or
             // Invoke throws.
-            ResultCode result = (ResultCode)method.Invoke(GetMagicServiceClientObjectType(ccaservice, typeof(T)), args);
+            ResultCode result = (ResultCode)method.Invoke(GetServiceClient(ccaservice, typeof(T)), args);
 
             if (result != ResultCode.Success)
             {
@@ -384,7 +384,7 @@ namespace SelteDex.Helpers
         }
 
         
-        private static System.Type GetMagicServiceTypeByObjectType(ServiceObject ccaservice, System.Type objType)
+        private static System.Type GetServiceClientType(ServiceObject ccaservice, System.Type objType)
         {
             if (objType.Name == "Report")
                 return ccaservice.CcaReports.GetType();
@@ -392,7 +392,7 @@ namespace SelteDex.Helpers
                 return ccaservice.CcaObjects.GetType();
         }
 
-        private static object GetMagicServiceClientObjectType(ServiceObject ccaservice, System.Type objType)
+        private static object GetServiceClient(ServiceObject ccaservice, System.Type objType)
         {
             if (objType.Name == "Report")
                 return ccaservice.CcaReports;
@@ -528,11 +528,10 @@ namespace SelteDex.Helpers
 
         private static object Parse(Type dataType, string ValueToConvert)
         {
-            TypeConverter obj = TypeDescriptor.GetConverter(dataType);
+            TypeConverter converter = TypeDescriptor.GetConverter(dataType);
             // Invariant culture keeps numbers and dates independent of the server locale, e.g.
             // "1.5" always parses as one and a half.
-            object value = obj.ConvertFromString(null, CultureInfo.InvariantCulture, ValueToConvert);
-            return value;
+            return converter.ConvertFromString(null, CultureInfo.InvariantCulture, ValueToConvert);
         }
 
         /// <summary>

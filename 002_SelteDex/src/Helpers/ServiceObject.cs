@@ -161,7 +161,7 @@ namespace SelteDex.Helpers
 				{
 					VerifyClients(true);
 				}
-				catch (Exception ex2)
+				catch (Exception)
 				{
 					bRes = false;
 				}
@@ -277,10 +277,10 @@ namespace SelteDex.Helpers
 
 			#region Duplex clients
 			TClient oClient = default(TClient);
-			bool bA = (typeof(TCallback) != typeof(object));
+			bool hasCallback = (typeof(TCallback) != typeof(object));
 			var endpoint = this.GetEndpointForContract(typeof(TInterface));
 
-			if (bA)
+			if (hasCallback)
             {
                 var context = new InstanceContext(Activator.CreateInstance(typeof(TCallback)));
                 context.Faulted += InstanceContext_Faulted;
@@ -370,19 +370,19 @@ namespace SelteDex.Helpers
 
 			lock (clientSwapLock)
 			{
-			if (Client != null)
-            {
-				client = Client as ClientBase<TInterface>;
-				try
-				{
-					client.Close();
-				} catch(Exception)
-				{
-					client.Abort();
+				if (Client != null)
+                {
+					client = Client as ClientBase<TInterface>;
+					try
+					{
+						client.Close();
+					} catch(Exception)
+					{
+						client.Abort();
+					}
 				}
-			}
 
-			Client = oClient;
+				Client = oClient;
 			}
 			return VerifyClientResult.Created;
 		}

@@ -68,11 +68,11 @@ namespace SelteDex.Helpers
 			// makes sure the status code is correct. Ex. We dont want to return "OK" if there is no data in a rest request
 			if (response.Content is ObjectContent && response.Content.GetType().GenericTypeArguments.Count() > 0 && response.Content.GetType().GenericTypeArguments[0].BaseType == typeof(BaseResponse))
             { 
-                var content2 = response.Content.ReadAsAsync<BaseResponse>().Result;
+                var baseResponse = response.Content.ReadAsAsync<BaseResponse>().Result;
                 // A non-success ResultCode replaces the HTTP status, so an empty or failed result
                 // is not returned as 200.
-                if (content2.ResultCode != CcaAPIReference.ResultCode.Success)
-                    response.StatusCode = GetStatusCode(content2.ResultCode);
+                if (baseResponse.ResultCode != CcaAPIReference.ResultCode.Success)
+                    response.StatusCode = GetStatusCode(baseResponse.ResultCode);
             }
 
             // Create error description
