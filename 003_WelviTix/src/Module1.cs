@@ -714,18 +714,9 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsNetworkPath(string path)
     {
-                int _switchValue;
                 string pathRoot;
                 pathRoot = System.IO.Path.GetPathRoot(path);
-                if (pathRoot.StartsWith("\\\\"))
-                {
-                    _switchValue = 1;
-                }
-                else
-                {
-                    _switchValue = 0;
-                }
-                return _switchValue != 0;
+                return pathRoot.StartsWith("\\\\");
             
     }
     /// <summary>
@@ -884,13 +875,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.bmm* iterator, std.bmm* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0) == 0 ? 1 : 0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.bmm* iterator, std.bmm* _Right)
     {
-                return ((byte)((*(long*)(iterator) == *(long*)(_Right) ? 1 : 0)))!=0;
+                return *(long*)(iterator) == *(long*)(_Right);
             
     }
     internal static unsafe void PushBack(std.bmn* list, int* _Val)
@@ -922,7 +913,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.bmp* iterator, std.bmp* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     internal static unsafe std.bmr* Find(std.bmq* tree, std.bmr* result, int* _Keyval)
@@ -1032,13 +1023,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.bnf* iterator, std.bnf* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.bnf* iterator, std.bnf* _Right)
     {
-                return ((byte)((*(long*)(iterator) == *(long*)(_Right) ? 1 : 0)))!=0;
+                return *(long*)(iterator) == *(long*)(_Right);
             
     }
     internal static unsafe std.bky* Begin(std.bng* tree, std.bky* result)
@@ -1055,7 +1046,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.bni* iterator, std.bni* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     internal static unsafe std.sn* NodeValue(std.bni* iterator)
@@ -1082,7 +1073,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.bnm* iterator, std.bnm* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     internal static unsafe std.bnm* Find(std.bnn* tree, std.bnm* result, uint* _Keyval)
@@ -1126,7 +1117,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.bnr* iterator, std.bnr* _Right)
     {
-                return ((byte)((*(long*)(iterator) == *(long*)(_Right) ? 1 : 0)))!=0;
+                return *(long*)(iterator) == *(long*)(_Right);
             
     }
     internal static unsafe std.ble* Find(std.bns* tree, std.ble* result, int* _Keyval)
@@ -1170,13 +1161,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.ahf* iterator, std.ahf* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.ahf* iterator, std.ahf* _Right)
     {
-                return ((byte)((*(long*)(iterator) == *(long*)(_Right) ? 1 : 0)))!=0;
+                return *(long*)(iterator) == *(long*)(_Right);
             
     }
     internal static unsafe void PushBack(std.aix* vector, CMergeQuestionnaireInteractive.CDynamicSettings* _Val)
@@ -1198,13 +1189,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.bnv* iterator, std.bnv* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.hq* iterator, std.hq* _Right)
     {
-                return ((byte)((*(long*)(iterator) == *(long*)(_Right) ? 1 : 0)))!=0;
+                return *(long*)(iterator) == *(long*)(_Right);
             
     }
     internal static unsafe std.ahf* Find(std.agt* tree, std.ahf* result, int* _Keyval)
@@ -1222,13 +1213,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.hv* iterator, std.hv* _Right)
     {
-                return ((byte)(((*(long*)(iterator) == *(long*)(_Right)) ? 1 : 0)==0 ? 1 :0))!=0;
+                return *(long*)(iterator) != *(long*)(_Right);
             
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.hv* iterator, std.hv* _Right)
     {
-                return ((byte)((*(long*)(iterator) == *(long*)(_Right) ? 1 : 0)))!=0;
+                return *(long*)(iterator) == *(long*)(_Right);
             
     }
     internal static unsafe std.hv* Increment(std.hv* iterator)
@@ -1337,16 +1328,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsStringMatch(ATL.gg* str1, char* psz2)
     {
-                int _switchValue;
-                if (CompareCString(str1, psz2) == 0)
-                {
-                    _switchValue = 0;
-                }
-                else
-                {
-                    _switchValue = 1;
-                }
-                return _switchValue != 0;
+                return CompareCString(str1, psz2) != 0;
             
     }
     /// <summary>

@@ -49,26 +49,26 @@ namespace WelviTix
 		{
 			get
 			{
-				int num;
+				int id;
 				lock (this.survey == null ? this.pageTemplateLock : this.survey.surveyLock)
 				{
-					int num1 = this.resource.Id;
+					int resourceId = this.resource.Id;
 					// An Id of -1 falls back to CaseId; for example, Id -1 with CaseId 7 returns
 					// 7.
-					if (num1 == -1)
+					if (resourceId == -1)
 					{
-						num = this.resource.CaseId;
+						id = this.resource.CaseId;
 						// KeepAlive keeps this instance reachable until the resource has been read
 						// inside the lock.
 						GC.KeepAlive(this);
 					}
 					else
 					{
-						num = num1;
+						id = resourceId;
 						GC.KeepAlive(this);
 					}
 				}
-				return num;
+				return id;
 			}
 		}
 
@@ -130,13 +130,13 @@ namespace WelviTix
 
 		public virtual bool IsLoaded()
 		{
-			bool flag;
+			bool loaded;
 			lock (this.survey == null ? this.pageTemplateLock : this.survey.surveyLock)
 			{
 				GC.KeepAlive(this);
-				flag = this.isLoaded;
+				loaded = this.isLoaded;
 			}
-			return flag;
+			return loaded;
 		}
 
 		public virtual bool IsDeleted()

@@ -533,7 +533,7 @@ namespace WelviTix
           short rosterType = Module1.pyx(question);
           // prg is compared with 1 exactly, so any other value, zero or not, reads as single
           // answer.
-          bool multipleAnswer = Module1.prg(question) == 1 ? true : false;
+          bool multipleAnswer = Module1.prg(question) == 1;
           // The codes are decoded in order: static first, then roster or dynamic, then the
           // multiple flag. Any combination not listed reads as Chapter instead of throwing.
           // Examples are an unknown static code, a question with DynamicTypeNone, or a loop whose
@@ -1920,15 +1920,15 @@ namespace WelviTix
     {
       get
       {
-        byte isAtPageBorder;
+        bool isAtPageBorder;
         lock(this.survey.surveyLock)
         {
           GC.KeepAlive(this);
           // The result is true when the question is first or last on its page. Both checks run
           // under the same lock, so they read one consistent page state.
-          isAtPageBorder = (this.IsFirstInPage || this.IsLastInPage) ? (byte)1 : (byte)0;
+          isAtPageBorder = this.IsFirstInPage || this.IsLastInPage;
         }
-        return isAtPageBorder != 0;
+        return isAtPageBorder;
       }
     }
     
@@ -3166,8 +3166,7 @@ namespace WelviTix
               if (Module1.pvl(response) == responseId)
               {
                 GC.KeepAlive(this);
-                IResponse managedResponse = new Response(this.question, response);
-                return managedResponse;
+                return new Response(this.question, response);
               }
             }
         

@@ -54,11 +54,11 @@ namespace WelviTix
             IQuotaNode parent = pNode.Parent;
             if (parent != null)
             {
-                var IntForAllocation = parent as QuotaQuestion;
-                if (IntForAllocation != null)
+                var parentQuestion = parent as QuotaQuestion;
+                if (parentQuestion != null)
                 {
-                    IntForAllocation.AllocatedForFace = null;
-                    IntForAllocation.AllocatedForWeb = null;
+                    parentQuestion.AllocatedForFace = null;
+                    parentQuestion.AllocatedForWeb = null;
                 }
             }
         }

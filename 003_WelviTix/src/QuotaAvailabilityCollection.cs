@@ -24,24 +24,24 @@ namespace WelviTix
 		public QuotaAvailabilityCollection(IQuotaAvailabilityCollection lstQuotaAvailability)
 		{
 			this._lstQuotaAvailability = new List<IQuotaAvailability>(29);
-			int num = 0;
+			int index = 0;
 			do
 			{
-				this._lstQuotaAvailability.Add(new QuotaAvailability(lstQuotaAvailability[num]));
+				this._lstQuotaAvailability.Add(new QuotaAvailability(lstQuotaAvailability[index]));
 			}
-			while (++num < 29);
+			while (++index < 29);
 			GC.KeepAlive(this);
 		}
 
 		public QuotaAvailabilityCollection()
 		{
 			this._lstQuotaAvailability = new List<IQuotaAvailability>(29);
-			uint num = 29u;
+			uint remaining = 29u;
 			do
 			{
 				this._lstQuotaAvailability.Add(new QuotaAvailability());
 			}
-			while (--num != 0);
+			while (--remaining != 0);
 			GC.KeepAlive(this);
 		}
 

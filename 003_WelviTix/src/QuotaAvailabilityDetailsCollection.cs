@@ -324,7 +324,7 @@ namespace WelviTix
 		//     the collection.
 		public IEnumerator<KeyValuePair<int, IQuotaAvailabilityDetails>> GetEnumerator()
 		{
-			return (IEnumerator<KeyValuePair<int, IQuotaAvailabilityDetails>>)this._dicAvailability.GetEnumerator();
+			return this._dicAvailability.GetEnumerator();
 		}
 
 		public virtual IEnumerator GetEnumeratorBase()

@@ -90,9 +90,9 @@ namespace WelviTix
                 {
                     throw new NullReferenceException();
                 }
-                int num = Module1.qfc(_pQuotaQuestion);
+                int token = Module1.qfc(_pQuotaQuestion);
                 GC.KeepAlive(this);
-                return num;
+                return token;
             }
         }
         //
@@ -107,9 +107,9 @@ namespace WelviTix
                 {
                     throw new NullReferenceException();
                 }
-                int num = Module1.qfb(_pQuotaQuestion);
+                int parentToken = Module1.qfb(_pQuotaQuestion);
                 GC.KeepAlive(this);
-                return num;
+                return parentToken;
             }
         }
         //
@@ -121,9 +121,9 @@ namespace WelviTix
             {
                 // Parent is found through the whole quota, not just this question's subtree, so a
                 // parent above this question can still be returned.
-                Quota obj = _Quota;
+                Quota quota = _Quota;
                 int parentToken = ParentToken;
-                IQuotaNode result = obj.FindNode(parentToken, true);
+                IQuotaNode result = quota.FindNode(parentToken, true);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -140,9 +140,9 @@ namespace WelviTix
                 {
                     throw new NullReferenceException();
                 }
-                int num = Module1.qfo(_pQuotaQuestion);
+                int lineState = Module1.qfo(_pQuotaQuestion);
                 GC.KeepAlive(this);
-                return (QuotaLineState)num;
+                return (QuotaLineState)lineState;
             }
         }
 
@@ -247,8 +247,8 @@ namespace WelviTix
                             if (item.Value.IsMinimumTargetPercentage())
                             {
                                 double plannedSampleSize = Module1.qfp(((QuotaResponse)response).RawPointer);
-                                int num2 = (int)((double)item.Value.MinimumTargetPercentage * plannedSampleSize / -100.0);
-                                quotaAllocation.MinimumTargetCount -= num2;
+                                int minimumDelta = (int)(item.Value.MinimumTargetPercentage * plannedSampleSize / -100.0);
+                                quotaAllocation.MinimumTargetCount -= minimumDelta;
                             }
                             else
                             {
@@ -261,8 +261,8 @@ namespace WelviTix
                                 // The maximum reads a different value from the response than the
                                 // minimum does.
                                 double plannedSampleSize2 = Module1.qfr(((QuotaResponse)response).RawPointer);
-                                int num4 = (int)((double)item.Value.MaximumTargetPercentage * plannedSampleSize2 / -100.0);
-                                quotaAllocation.MaximumTargetCount -= num4;
+                                int maximumDelta = (int)(item.Value.MaximumTargetPercentage * plannedSampleSize2 / -100.0);
+                                quotaAllocation.MaximumTargetCount -= maximumDelta;
                             }
                             else
                             {
@@ -307,8 +307,8 @@ namespace WelviTix
                             if (item.Value.IsMinimumTargetPercentage())
                             {
                                 double plannedSampleSize = Module1.qfp(((QuotaResponse)response).RawPointer);
-                                int num2 = (int)((double)item.Value.MinimumTargetPercentage * plannedSampleSize / -100.0);
-                                quotaAllocation.MinimumTargetCount -= num2;
+                                int minimumDelta = (int)(item.Value.MinimumTargetPercentage * plannedSampleSize / -100.0);
+                                quotaAllocation.MinimumTargetCount -= minimumDelta;
                             }
                             else
                             {
@@ -319,8 +319,8 @@ namespace WelviTix
                                 // The maximum reads a different response value from the one the
                                 // minimum uses.
                                 double plannedSampleSize2 = Module1.qfr(((QuotaResponse)response).RawPointer);
-                                int num4 = (int)((double)item.Value.MaximumTargetPercentage * plannedSampleSize2 / -100.0);
-                                quotaAllocation.MaximumTargetCount -= num4;
+                                int maximumDelta = (int)(item.Value.MaximumTargetPercentage * plannedSampleSize2 / -100.0);
+                                quotaAllocation.MaximumTargetCount -= maximumDelta;
                             }
                             else
                             {
@@ -450,15 +450,15 @@ namespace WelviTix
         {
             get
             {
-                int num;
+                int matchingType;
                 if (_pQuotaQuestion == IntPtr.Zero)
                 {
                     throw new NullReferenceException();
                 }
-                num = Module1.qfn(_pQuotaQuestion);
+                matchingType = Module1.qfn(_pQuotaQuestion);
                 // Raw values 0, 1 and 2 map to Caption, Order and EntryCode. Any other value
                 // throws.
-                return num switch
+                return matchingType switch
                 {
                     0 => QuestionImportationClosedMatchingType.Caption,
                     1 => QuestionImportationClosedMatchingType.Order,

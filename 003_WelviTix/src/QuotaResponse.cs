@@ -78,11 +78,11 @@ namespace WelviTix
 			get
 			{
 				IQuotaNode ret;
-				int ParentToken;
-				ParentToken = this.ParentToken;
+				int parentToken;
+				parentToken = this.ParentToken;
 				// The parent is looked up recursively from the owning quota, not from this line.
 				// Reading ParentToken first means a disposed line throws before any search starts.
-				ret = _Quota.FindNode(ParentToken, true);
+				ret = _Quota.FindNode(parentToken, true);
 				GC.KeepAlive(this);
 				return ret;
 			}
@@ -146,7 +146,7 @@ namespace WelviTix
 
 		public virtual IQuotaNode FindNode(int token, bool bRecursive)
 		{
-			IQuotaQuestion Question;
+			IQuotaQuestion question;
 			IQuotaNode ret;
 			// The order of checks matters. This line's own token is compared first, so a line
 			// whose Token is -1 still finds itself. Any other -1 request returns null without
@@ -162,15 +162,15 @@ namespace WelviTix
 				// result is null.
 				foreach (var item in _QuotaQuestions)
 				{
-					Question = item;
-					if ((Question.Token == token))
+					question = item;
+					if ((question.Token == token))
 					{
 						GC.KeepAlive(this);
-						return Question;
+						return question;
 					}
-					if (bRecursive == true)
+					if (bRecursive)
 					{
-						ret = Question.FindNode(token, bRecursive);
+						ret = question.FindNode(token, bRecursive);
 						if (!(ret is null))
 						{
 							GC.KeepAlive(this);

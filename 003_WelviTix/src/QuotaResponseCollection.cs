@@ -77,16 +77,16 @@ namespace WelviTix
 		{
 			get
 			{
-				int num = 0;
-				while (num < this._lstResponses.Count)
+				int index = 0;
+				while (index < this._lstResponses.Count)
 				{
-					if (this._lstResponses[num].Token == token)
+					if (this._lstResponses[index].Token == token)
 					{
-						QuotaResponse result = this._lstResponses[num];
+						QuotaResponse result = this._lstResponses[index];
 						GC.KeepAlive(this);
 						return result;
 					}
-					num++;
+					index++;
 				}
 				GC.KeepAlive(this);
 				return null;
@@ -116,16 +116,16 @@ namespace WelviTix
 			{
 				throw new ArgumentException();
 			}
-			int num = 0;
+			int index = 0;
 			// The check before the do-while keeps an empty list from writing anything.
-			if (num < this._lstResponses.Count)
+			if (index < this._lstResponses.Count)
 			{
 				do
 				{
-					QuotaResponse quotaResponse = this._lstResponses[num];
-					array[num + arrayIndex] = quotaResponse;
+					QuotaResponse quotaResponse = this._lstResponses[index];
+					array[index + arrayIndex] = quotaResponse;
 				}
-				while (++num < this._lstResponses.Count);
+				while (++index < this._lstResponses.Count);
 			}
 			GC.KeepAlive(this);
 		}
@@ -153,14 +153,14 @@ namespace WelviTix
 			{
 				return false;
 			}
-			int num = 0;
-			while (num < this._lstResponses.Count)
+			int index = 0;
+			while (index < this._lstResponses.Count)
 			{
-				if ((object)this._lstResponses[num] == (object)quotaResponse)
+				if (this._lstResponses[index] == quotaResponse)
 				{
 					return true;
 				}
-				num++;
+				index++;
 			}
 			GC.KeepAlive(this);
 			return false;

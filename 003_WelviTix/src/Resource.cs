@@ -151,8 +151,8 @@ namespace WelviTix
         {
             lock (survey.surveyLock)
             {
-                IScenarioCollection Scenarios = survey.Scenarios;
-                if (null != Scenarios[scenarioId])
+                IScenarioCollection scenarios = survey.Scenarios;
+                if (null != scenarios[scenarioId])
                 {
                     return defaultResource.AddToScenario(scenarioId);
                 }
@@ -232,22 +232,20 @@ namespace WelviTix
                             // Example: "media/logo.png" with tgtLangId 7 becomes "media/logo_7"
                             // and then "media/logo_7.png". With no dot, the location keeps
                             // whatever Create set.
-                            string out1 = string.Concat(srcResourceFile.FileLocation.Substring(0, extensionIndex), languageSeparator) + tgtLangId;
-                            tgtResourceFile.FileLocation = out1 + resourceExtension;
+                            string taggedLocation = string.Concat(srcResourceFile.FileLocation.Substring(0, extensionIndex), languageSeparator) + tgtLangId;
+                            tgtResourceFile.FileLocation = taggedLocation + resourceExtension;
                         }
                         // This runs even when the rename was skipped, so a local copy always gets
                         // the source's data.
                         tgtResourceFile.Data = srcResourceFile.Data;
-                        IResourceFile tgtResourceFilex = tgtResourceFile;
                         GC.KeepAlive(this);
-                        return tgtResourceFilex;
+                        return tgtResourceFile;
                     }
                     // External files point at the same location for both languages, and no data is
                     // copied.
                     tgtResourceFile.FileLocation = srcResourceFile.FileLocation;
-                    IResourceFile tgtResourceFilexx = tgtResourceFile;
                     GC.KeepAlive(this);
-                    return tgtResourceFilexx;
+                    return tgtResourceFile;
                 }
             }
 

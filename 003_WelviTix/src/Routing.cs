@@ -98,8 +98,7 @@ namespace WelviTix
             using (new msclr.@lock(survey.surveyLock))
             {
                 GC.KeepAlive(this);
-                bool ret = isLoaded;
-                return ret;
+                return isLoaded;
             }
         }
 
@@ -110,8 +109,7 @@ namespace WelviTix
                 using (new msclr.@lock(survey.surveyLock))
                 {
                     GC.KeepAlive(this);
-                    IError ret = lastError;
-                    return ret;
+                    return lastError;
                 }
             }
         }
@@ -762,8 +760,7 @@ namespace WelviTix
                 using (new msclr.@lock(survey.surveyLock))
                 {
                     GC.KeepAlive(this);
-                    IRoutingTargetCollection ret = targets;
-                    return ret;
+                    return targets;
                 }
             }
         }
@@ -1009,8 +1006,7 @@ namespace WelviTix
                 using (new msclr.@lock(survey.surveyLock))
                 {
                     GC.KeepAlive(this);
-                    IEnumerator ret = GetEnumerator();
-                    return ret;
+                    return GetEnumerator();
                 }
             }
 
@@ -1051,8 +1047,7 @@ namespace WelviTix
                         using (new msclr.@lock(survey.surveyLock))
                         {
                             GC.KeepAlive(this);
-                            object ret = Current;
-                            return ret;
+                            return Current;
                         }
                     }
                 }

@@ -34,8 +34,7 @@ namespace WelviTix
         }
         static System.DateTime TicksToDateTime(long ticks)
         {
-            var DateTimeToReturn = new DateTime(ticks, DateTimeKind.Utc);
-            return DateTimeToReturn;
+            return new DateTime(ticks, DateTimeKind.Utc);
         }
 
         /// <summary>

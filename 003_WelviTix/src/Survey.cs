@@ -202,18 +202,18 @@ namespace WelviTix
             lock (surveyLock)
             {
                 int i;
-                int i2 = this.questionnaire.op_MemberSelection()->nombreQuestions;
-                for (i = 0; (i < i2); i = (i + 1))
+                int questionCount = this.questionnaire.op_MemberSelection()->nombreQuestions;
+                for (i = 0; (i < questionCount); i = (i + 1))
                 {
-                    int i3;
-                    int i4;
+                    int responseCount;
+                    int responseIndex;
                     CQuestion* pQuestion = this.questionnaire.op_MemberSelection()->apQuestions[i];
                     if (!pQuestion->bUnknown)
                     {
-                        i3 = pQuestion->nombreModalites;
-                        for (i4 = 0; (i4 < i3); i4 = (i4 + 1))
+                        responseCount = pQuestion->nombreModalites;
+                        for (responseIndex = 0; (responseIndex < responseCount); responseIndex = (responseIndex + 1))
                         {
-                            CModalite* pResponse = pQuestion->pModalites[i4];
+                            CModalite* pResponse = pQuestion->pModalites[responseIndex];
                             if ((pResponse->iNumero == responseId))
                             {
                                 GC.KeepAlive(this);
@@ -239,18 +239,18 @@ namespace WelviTix
                 // simply absent, and an empty survey gives an empty list.
                 List<IResponse> listOfResponses = new List<IResponse>();
                 int i;
-                int i2 = this.questionnaire.op_MemberSelection()->nombreQuestions;
-                for (i = 0; (i < i2); i = (i + 1))
+                int questionCount = this.questionnaire.op_MemberSelection()->nombreQuestions;
+                for (i = 0; (i < questionCount); i = (i + 1))
                 {
-                    int i3;
-                    int i4;
+                    int responseCount;
+                    int responseIndex;
                     CQuestion* pQuestion = this.questionnaire.op_MemberSelection()->apQuestions[i];
                     if (!pQuestion->bUnknown)
                     {
-                        i3 = pQuestion->nombreModalites;
-                        for (i4 = 0; (i4 < i3); i4 = (i4 + 1))
+                        responseCount = pQuestion->nombreModalites;
+                        for (responseIndex = 0; (responseIndex < responseCount); responseIndex = (responseIndex + 1))
                         {
-                            CModalite* pResponse = pQuestion->pModalites[i4];
+                            CModalite* pResponse = pQuestion->pModalites[responseIndex];
                             if (responsesIds.Contains(pResponse->iNumero))
                             {
                                 listOfResponses.Add(new Response(new Question(this, pQuestion), pResponse));
@@ -1483,8 +1483,8 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = this.questionnaire.op_MemberSelection()->pLanguages->nombreLanguages;
-                        for (i = 0; (i < i2); i = (i + 1))
+                        int count = this.questionnaire.op_MemberSelection()->pLanguages->nombreLanguages;
+                        for (i = 0; (i < count); i = (i + 1))
                         {
                             CLanguage* pLanguageCore = this.questionnaire.op_MemberSelection()->pLanguages->pLanguage[i];
                             if (((int)pLanguageCore->iNumero == languageId))
@@ -1752,8 +1752,8 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = questionnaire.op_MemberSelection()->pVersions->NumVersions;
-                        for (i = 0; (i < i2); i = (i + 1))
+                        int count = questionnaire.op_MemberSelection()->pVersions->NumVersions;
+                        for (i = 0; (i < count); i = (i + 1))
                         {
                             CVersion* pScen = questionnaire.op_MemberSelection()->pVersions->ppVersions[i];
                             if ((pScen->uiIdLangue == languageId))
@@ -1887,15 +1887,15 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = questionnaire.op_MemberSelection()->pVersions->NumVersions;
+                        int count = questionnaire.op_MemberSelection()->pVersions->NumVersions;
                         do
                         {
                             i = index + 1;
                             index = i;
-                            if (i >= i2)
+                            if (i >= count)
                                 break;
                         } while (questionnaire.op_MemberSelection()->pVersions->ppVersions[index]->pszLib->IsEmptyString());
-                        bool result = (index < i2);
+                        bool result = (index < count);
                         GC.KeepAlive(this);
                         return result;
                     }
@@ -1970,8 +1970,8 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = questionnaire.op_MemberSelection()->pClassesQuestion->nombreClassesQuestions;
-                        for (i = 0; (i < i2); i = (i + 1))
+                        int count = questionnaire.op_MemberSelection()->pClassesQuestion->nombreClassesQuestions;
+                        for (i = 0; (i < count); i = (i + 1))
                         {
                             CQuestionClass* pClaQ = questionnaire.op_MemberSelection()->pClassesQuestion->apClasseQuestion[i];
                             if ((pClaQ->uiIdLangue == languageId))
@@ -2090,15 +2090,15 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = questionnaire.op_MemberSelection()->pClassesQuestion->nombreClassesQuestions;
+                        int count = questionnaire.op_MemberSelection()->pClassesQuestion->nombreClassesQuestions;
                         do
                         {
                             i = index + 1;
                             index = i;
-                            if (i >= i2)
+                            if (i >= count)
                                 break;
                         } while (questionnaire.op_MemberSelection()->pClassesQuestion->apClasseQuestion[index]->pszLib->IsEmptyString());
-                        bool result = (index < i2);
+                        bool result = (index < count);
                         GC.KeepAlive(this);
                         return result;
                     }
@@ -2449,8 +2449,7 @@ namespace WelviTix
                             i = index + 1;
                             index = i;
                         } while (i < numQuestions);
-                        bool result = (index < numQuestions);
-                        return result;
+                        return index < numQuestions;
                     }
                 }
 
@@ -2538,8 +2537,8 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = questionnaire.op_MemberSelection()->pFiltresEnquete->nombreFiltres;
-                        for (i = 0; (i < i2); i = (i + 1))
+                        int count = questionnaire.op_MemberSelection()->pFiltresEnquete->nombreFiltres;
+                        for (i = 0; (i < count); i = (i + 1))
                         {
                             CFiltre* pRouting = questionnaire.op_MemberSelection()->pFiltresEnquete->apFiltres[i];
                             if ((pRouting->iId == questionId))
@@ -2880,8 +2879,8 @@ namespace WelviTix
                     lock (survey.surveyLock)
                     {
                         int i;
-                        int i2 = questionnaire.op_MemberSelection()->pElements->NumElements;
-                        for (i = 0; (i < i2); i = (i + 1))
+                        int count = questionnaire.op_MemberSelection()->pElements->NumElements;
+                        for (i = 0; (i < count); i = (i + 1))
                         {
                             CDOMElement* pElement = questionnaire.op_MemberSelection()->pElements->ppDOMElements[i];
                             if ((pElement->iId == elementId))
@@ -2901,8 +2900,8 @@ namespace WelviTix
                 lock (survey.surveyLock)
                 {
                     int i;
-                    int i2 = questionnaire.op_MemberSelection()->pElements->NumElements;
-                    for (i = 0; (i < i2); i = (i + 1))
+                    int count = questionnaire.op_MemberSelection()->pElements->NumElements;
+                    for (i = 0; (i < count); i = (i + 1))
                     {
                         CDOMElement* pElement = questionnaire.op_MemberSelection()->pElements->ppDOMElements[i];
                         if ((pElement->iId == id))
@@ -2925,8 +2924,8 @@ namespace WelviTix
                 {
                     CDOMElement.Type idType = Element.WelviTixElementTypeToAskCmnElementType(type);
                     int i;
-                    int i2 = questionnaire.op_MemberSelection()->pElements->NumElements;
-                    for (i = 0; (i < i2); i = (i + 1))
+                    int count = questionnaire.op_MemberSelection()->pElements->NumElements;
+                    for (i = 0; (i < count); i = (i + 1))
                     {
                         CDOMElement* pElement = questionnaire.op_MemberSelection()->pElements->ppDOMElements[i];
                         if ((pElement->type == idType))
@@ -4024,8 +4023,7 @@ namespace WelviTix
                     {
                         index = index + 1;
                         // This bound must match ThemePropertyCollection.Count.
-                        bool result = (index < 25);
-                        return result;
+                        return index < 25;
                     }
                 }
 

@@ -251,11 +251,9 @@ namespace WelviTix
                 {
                     lock (theme.themeLock)
                     {
-                        int num = index + 1;
-                        index = num;
                         // Returns true for indexes 0 to 24. From the 25th call on it returns
                         // false, but index keeps growing.
-                        return (num < 25) ? true : false;
+                        return ++index < 25;
                     }
                 }
 

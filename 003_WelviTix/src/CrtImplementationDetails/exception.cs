@@ -83,8 +83,8 @@ namespace CrtImplementationDetails
 		{
 			// Missing inner, message or nested exceptions become empty strings so the formatted
 			// text keeps all four sections.
-			string str2 = (this.InnerException == null) ? string.Empty : this.InnerException.ToString();
-			return string.Format(formatString, base.GetType(), this.Message ?? string.Empty, str2 ?? string.Empty, (this._NestedException != null) ? this._NestedException.ToString() : string.Empty);
+			string innerText = (this.InnerException == null) ? string.Empty : this.InnerException.ToString();
+			return string.Format(formatString, base.GetType(), this.Message ?? string.Empty, innerText ?? string.Empty, (this._NestedException != null) ? this._NestedException.ToString() : string.Empty);
 		}
 
 		[System.Security.SecurityCritical]

@@ -53,9 +53,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	internal unsafe CObArray* InputErrors;
 
 	private InterviewMethodResult MoveOn_CheckQuota() {
-		System.Object obj;
-		obj = this.survey.surveyLock;
-		lock(obj){
+		lock(this.survey.surveyLock){
 			// Keeps this object reachable until the locked section ends. This stops the native
 			// form it holds from being released mid-call.
 			GC.KeepAlive(this);
@@ -64,18 +62,14 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	}
 
 	InterviewMethodResult MoveOn_Save() {
-		System.Object obj;
-		obj = this.survey.surveyLock;
-		lock(obj){
+		lock(this.survey.surveyLock){
 			GC.KeepAlive(this);
 			return new InterviewMethodResult();
 		}
 	}
 
 	InterviewMethodResult MoveOn_Pause() {
-		System.Object obj;
-		obj = this.survey.surveyLock;
-		lock(obj){
+		lock(this.survey.surveyLock){
 			GC.KeepAlive(this);
 			return new InterviewMethodResult();
 		}
@@ -86,11 +80,9 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	/// result with a NoPage error and the native form is not touched.
 	/// </summary>
 	internal unsafe InterviewMethodResult MoveOn_PreparePage(CMasqueAjaxImpact* ajaxImpact, CObArray* arrErrors) {
-		System.Object obj;
 		Error error;
 		InterviewMethodResult result;
-		obj = this.survey.surveyLock;
-		lock(obj){
+		lock(this.survey.surveyLock){
 			CDOMElement* pPage = GetPage(CurrentPosition);
 			if (pPage == (null)) {
 				result = new InterviewMethodResult();
@@ -110,9 +102,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 
 	public virtual unsafe IElement CurrentPage {
 		get {
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				CDOMElement* element = GetPage(CurrentPosition);
 				if (element == (null))
 					return null;
@@ -123,10 +113,8 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 
 	public virtual unsafe int CurrentPosition {
 		get {
-			System.Object obj;
 			int position;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				position = MasqueInterop.GetCurrentResponse((CMasqueSaisie*)masqueSaisie);
 				GC.KeepAlive(this);
 				return position;
@@ -137,9 +125,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	public virtual unsafe int PreviousPosition {
 		get {
 			int position;
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				// Walks backward from the current response. It stops at the first enabled,
 				// answered response of any of the four kinds. If none matches, the loop leaves
 				// position at -1.
@@ -160,9 +146,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 
 	public virtual unsafe IElement PreviousPage {
 		get {
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				CDOMElement* element = GetPage(PreviousPosition);
 				if (element == (null))
 					return null;
@@ -174,9 +158,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	public virtual unsafe int NextPosition {
 		get {
 			int position;
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				// The forward scan is looser than PreviousPosition. It accepts only Lasseur or
 				// Page kinds and ignores whether the response was answered. It returns -1 when
 				// nothing past the current response qualifies.
@@ -196,9 +178,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 
 	public virtual unsafe IElement NextPage {
 		get {
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				CDOMElement* element = GetPage(NextPosition);
 				if (element == (null))
 					return null;
@@ -210,9 +190,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	public virtual IInterviewWebInformation WebInformation {
 		get
 		{
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				GC.KeepAlive(this);
 				return this.webInformation;
 			}
@@ -222,11 +200,9 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 	public virtual unsafe string ResourcesFolderUrl {
 		get
 		{
-			System.Object obj;
 			CMasqueSaisieErrorStoring* masque;
 			string resourcesFolderUrl;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				// Returns an empty string when there is no native form. The text is copied into a
 				// managed string while the lock is still held.
 				masque = masqueSaisie;
@@ -250,10 +226,8 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 
 	unsafe CDOMElement* GetPage(int activeResponse)
 	{
-		System.Object obj;
 		CDOMElement* page;
-		obj = this.survey.surveyLock;
-		lock(obj){
+		lock(this.survey.surveyLock){
 			page = MasqueInterop.GetPage((CMasqueSaisie*)masqueSaisie, activeResponse);
 			GC.KeepAlive(this);
 			return page;
@@ -314,9 +288,7 @@ internal partial class Interview : global::WelviTix.IInterview, System.IDisposab
 
 	internal unsafe virtual CMasqueSaisieErrorStoring* MasqueSaisie {
 		get {
-			System.Object obj;
-			obj = this.survey.surveyLock;
-			lock(obj){
+			lock(this.survey.surveyLock){
 				// Starts the native form on first access with arguments -1, -1, true. Later calls
 				// return the same pointer without starting it again.
 				if (!MasqueInterop.IsStarted((CMasqueSaisie*)masqueSaisie))
