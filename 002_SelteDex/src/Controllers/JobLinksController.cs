@@ -164,20 +164,14 @@ namespace SelteDex.Controllers
             filters.Add(new CcaKeyValuePairOfstringstring() { Key = "JobInstanceId", Value = id.ToString() });
             GetJobInstancesResponse result = await ccaservice.CcaService.GetJobInstancesAsync(new GetJobInstancesRequest() { token = Utilities.GetToken(Request), lstFindArgs = filters.ToArray() });
 
-            // A failure result code throws; a null response or missing list gives 404.
+            // A failure result code throws; a null response, a missing list or an empty one gives 404.
             if (result != null && result.GetJobInstancesResult != ResultCode.Success)
             {
                 throw new OperationFailedException(result.GetJobInstancesResult);
             }
 
-            if (result == null || result.outLstResults == null)
-            {
-                return NotFound();
-            }
-
-            // Only the first match is returned; an empty list gives 404.
-            JobInstance instance = result.outLstResults.FirstOrDefault();
-
+            // Only the first match is returned.
+            JobInstance instance = result?.outLstResults?.FirstOrDefault();
             if (instance == null)
             {
                 return NotFound();
