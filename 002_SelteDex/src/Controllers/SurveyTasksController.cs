@@ -1531,8 +1531,7 @@ namespace SelteDex.Controllers
             if (findInterviewRequestId.HasValue)
             {
                 // Waits up to 60 seconds for a pending search, polling every 100 ms. If the search
-                // is still pending at the timeout, interviewIds stays null and the question data
-                // call runs without an interview restriction.
+                // is still pending at the timeout, the request ends with CcaTimeout.
                 var timeout = DateTime.Now.AddSeconds(60);
                 while (interviewIds == null && DateTime.Now < timeout)
                 {
@@ -1557,6 +1556,8 @@ namespace SelteDex.Controllers
                         throw new OperationFailedException(ResultCode.UnknownError);
                     interviewIds = result.interviewIds;
                 }
+                if (interviewIds == null)
+                    throw new OperationFailedException(ResultCode.CcaTimeout);
             }
             var questionDataResult = await ccaservice.CcaService.GetSurveyQuestionDataAsync(new GetSurveyQuestionDataRequest
             {
