@@ -36,8 +36,7 @@ namespace SelteDex.Filters
                         actionContext.Response.ReasonPhrase = ErrMsg.NotSufficientPermission.ErrDesc;
                     }
                 }
-                else if ( identity != null
-                   && (actionContext.ActionDescriptor.ActionName == "Get"))
+                else if (identity != null)
                 {
                     bool haveClaim = true;
                     
