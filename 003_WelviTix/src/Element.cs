@@ -238,10 +238,9 @@ namespace WelviTix
                         }
                         else
                         {
-                            // The same merged-page rule as ParentId applies. The search covers
-                            // only the questionnaire's top-level children, so a parent found
-                            // deeper in the tree yields null. Each call returns a new wrapper over
-                            // the same native element.
+                            // The same merged-page rule as ParentId applies. A parent that is
+                            // not one of the questionnaire's top-level children is wrapped as it
+                            // is. Each call returns a new wrapper over the same native element.
                             int parentId = parentDomElement->isInMergingPage() ? parentDomElement->parent->id : parentDomElement->id;
                             int nChildren = questionnaire.questionnaire->countChildren();
                             for (int i = 0; i < nChildren; i++)
@@ -252,7 +251,7 @@ namespace WelviTix
                                     return new Element(context, survey, child);
                                 }
                             }
-                            return null;
+                            return new Element(context, survey, parentDomElement->isInMergingPage() ? parentDomElement->parent : parentDomElement);
                         }
                     }
                 }
