@@ -1244,9 +1244,13 @@ internal partial class Module1
                 nys(((std.bol*)tree), ((std.bpu*)tree));
             
     }
+    /// <summary>
+    /// The tree's first field is its head node, which End returns; the first element is the head's
+    /// left link.
+    /// </summary>
     internal static unsafe std.hv* Begin(std.ib* tree, std.hv* result)
     {
-                *(long*)(result) = *(long*)(tree);
+                *(long*)(result) = *(long*)(*(long*)(tree));
                 return result;
             
     }
