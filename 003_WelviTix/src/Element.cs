@@ -241,7 +241,8 @@ namespace WelviTix
                             // The same merged-page rule as ParentId applies. A parent that is
                             // not one of the questionnaire's top-level children is wrapped as it
                             // is. Each call returns a new wrapper over the same native element.
-                            int parentId = parentDomElement->isInMergingPage() ? parentDomElement->parent->id : parentDomElement->id;
+                            CDOMElement* parentElement = parentDomElement->isInMergingPage() ? parentDomElement->parent : parentDomElement;
+                            int parentId = parentElement->id;
                             int nChildren = questionnaire.questionnaire->countChildren();
                             for (int i = 0; i < nChildren; i++)
                             {
@@ -251,7 +252,7 @@ namespace WelviTix
                                     return new Element(context, survey, child);
                                 }
                             }
-                            return new Element(context, survey, parentDomElement->isInMergingPage() ? parentDomElement->parent : parentDomElement);
+                            return new Element(context, survey, parentElement);
                         }
                     }
                 }
